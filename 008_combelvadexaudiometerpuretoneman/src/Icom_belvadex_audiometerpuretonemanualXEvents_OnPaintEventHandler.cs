@@ -1,0 +1,11 @@
+/*
+ * Handler type for the paint event; it takes no arguments.
+ */
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace com_belvadex_audiometerpuretonemanual
+{
+	[ComVisible(false)]
+	public delegate void Icom_belvadex_audiometerpuretonemanualXEvents_OnPaintEventHandler();
+}
