@@ -127,12 +127,12 @@ namespace Utils
             // raising an error.
             if ((importWorker != null) && (importWorker.IsBusy))
                 return;
-            importCompleted = false;
-            ImportBusy = true;
             if (!string.IsNullOrWhiteSpace(path))
                 mainPath = path;
             else
                 return;
+            importCompleted = false;
+            ImportBusy = true;
             addImportedTag = createUnderImportedTag;
             // A new worker is built for each job, so the DoWork handler is attached once; reusing
             // one worker would stack another handler on every start.
@@ -327,7 +327,8 @@ namespace Utils
         {
             if (importWorker != null)
                 importWorker.CancelAsync();
-            logFileLocation = SaveErrorLog();
+            if (errorLog != null)
+                logFileLocation = SaveErrorLog();
             return logFileLocation;
         }
 
@@ -458,12 +459,12 @@ namespace Utils
             // Same one-job guard as for imports, since the worker is shared.
             if ((importWorker != null) && (importWorker.IsBusy))
                 return;
-            importCompleted = false;
-            ImportBusy = true;
             if (!string.IsNullOrWhiteSpace(path))
                 mainPath = path;
             else
                 return;
+            importCompleted = false;
+            ImportBusy = true;
             // A fresh worker for each job, running ExportData.
             importWorker = new BackgroundWorker();
             importWorker.DoWork += new DoWorkEventHandler(ExportData);

@@ -93,7 +93,7 @@ namespace Utils
 
         /// <summary>
         /// Folder name of the last patient handed to AddPatient. Both the counting pass and the
-        /// import loop skip folders with this name, and it is not reset between runs.
+        /// import loop skip folders with this name; each of them starts with it cleared.
         /// </summary>
         private static string currentPatientId = "";
         /// <summary>
@@ -153,11 +153,11 @@ namespace Utils
         /// <param name="path">Path to root Patient folder - this will only process the patients in the folder "Current" underneath</param>
         public void StartImportJob(string division, string subdivision, string user, string path, bool createUnderImportedTag = true)
         {
-            // BuidLookup reads mainPath before this method assigns it, so the lookups come from
-            // the path set by an earlier DiscoverDataForImport or job, and with no earlier call
-            // mainPath is null and this throws. Exceptions here reach the caller before any worker
-            // exists.
+            // The lookups are built from this job's path. Exceptions here reach the caller before
+            // any worker exists.
+            mainPath = path;
             BuidLookup();
+            installationId = AppManager.GetInstallationId();
             this.division = division;
             this.subdivision = subdivision;
             email = user;
@@ -168,7 +168,6 @@ namespace Utils
 
             importCompleted = false;
             ImportBusy = true;
-            mainPath = path;
             // When true, every tag path written for a patient starts with "Imported/".
             addImportedTag = createUnderImportedTag;
             importWorker = new BackgroundWorker();
@@ -193,6 +192,7 @@ namespace Utils
                 insertPatientCount = 0;
                 errorCount = 0;
                 warningCount = 0;
+                currentPatientId = "";
 
                 StartLog();
 
@@ -306,6 +306,7 @@ namespace Utils
         {
             patientCountTotal = 0;
             testCountTotal = 0;
+            currentPatientId = "";
             mainPath = path;
             GetPatientCount();
 
@@ -315,15 +316,16 @@ namespace Utils
 
         /// <summary>
         /// CancelAsync only raises the pending flag, and the worker stops at its next folder check.
-        /// The log is saved at once with whatever has been written so far, which requires errorLog
-        /// to exist, meaning a job has already started in this process.
+        /// The log is saved at once with whatever has been written so far, once a job has started
+        /// in this process.
         /// </summary>
         public string StopImport()
         {
             if (importWorker != null)
                 importWorker.CancelAsync();
 
-            logFileLocation = SaveErrorLog();
+            if (errorLog != null)
+                logFileLocation = SaveErrorLog();
             return logFileLocation;
         }
 
@@ -472,12 +474,13 @@ namespace Utils
         /// <returns>A list of tags found in the folder path.</returns>
         private List<string> GetTagTreeForPatient(string patientFolder, Guid patientId)
         {            
-            // Splits on backslash only and walks every segment. Once a segment equal to "Current"
-            // (case-sensitive) has been seen, each later segment is added unless it equals the
-            // patient id written as 32 lower-case hex digits, compared case-insensitively.
-            // Segments after a second "Current" are also added, including that "Current" itself.
+            // Splits on the folder separator and walks every segment. Once a segment equal to
+            // "Current" (case-sensitive) has been seen, each later segment is added unless it
+            // equals the patient id written as 32 lower-case hex digits, compared
+            // case-insensitively. Segments after a second "Current" are also added, including that
+            // "Current" itself.
             List<string> result = new List<string>() ;
-            string[] patientIdSegments = patientFolder.Split('\\');
+            string[] patientIdSegments = patientFolder.Split(Path.DirectorySeparatorChar);
             bool currentFound = false;
             foreach (string segment in patientIdSegments)
             {
@@ -520,8 +523,8 @@ namespace Utils
 
         /// <summary>
         /// Imports every .xml cover file in the patient's Clinical Data folder, each named after
-        /// its test Guid. All of them are stored with the Guid that GetClientGUID returns for this
-        /// folder path as PatientId. A failing file is logged and the loop moves on to the next.
+        /// its test Guid. All of them are stored with the patient's Guid as PatientId. A failing
+        /// file is logged and the loop moves on to the next.
         /// </summary>
         private void CreateClinicalData(string patientFolder, Guid patientId)
         {
@@ -532,9 +535,6 @@ namespace Utils
             currentFile = clinicalDataFolder;
 
             string[] dataFiles = Directory.GetFiles(clinicalDataFolder);
-            // An empty result from GetClientGUID makes the Guid constructor throw, which ends this
-            // method; AddPatient then logs the error.
-            Guid clinicDetail = new Guid(GetClientGUID(clinicalDataFolder));
             foreach (string dataFile in dataFiles)
             {
                 currentFile = dataFile;
@@ -546,11 +546,10 @@ namespace Utils
                         // The cover file name must be a Guid; otherwise the constructor throws and
                         // the file is logged as an error and not counted.
                         testGuid = new Guid(Path.GetFileNameWithoutExtension(dataFile));
-                        ImportXmlClinicalData(clinicDetail, testGuid, dataFile);
-                        // ImportXmlClinicalData catches its own errors and returns normally, so
-                        // this counts every cover file with a Guid name, including files whose
-                        // note name matched no branch. ImportClinicalNote offsets the count by
-                        // decrementing when its data file is missing.
+                        ImportXmlClinicalData(patientId, testGuid, dataFile);
+                        // ImportXmlClinicalData catches its own errors and returns normally; where
+                        // a test is not imported (no data file, unknown note name) it takes the
+                        // count back.
                         insertTestCount++;
                     }
                     catch (Exception ex)
@@ -612,7 +611,13 @@ namespace Utils
                 else if (NoteName == "Cyvovia SD (Speech Discrimination) audiometry tes")
                 {
                     ImportTTATest(patientGuid, testGuid, clinicalDataCoverFile, QueryLkp.PLUGIN_TP_SD);
-                }                
+                }
+                else
+                {
+                    AddToErrorLog("WARNING: Unknown note name '" + NoteName + "' in " + clinicalDataCoverFile + ". Test " + testGuid.ToString() + " not imported.");
+                    warningCount++;
+                    insertTestCount--;
+                }
             }
             catch (Exception ex)
             {
@@ -746,6 +751,7 @@ namespace Utils
             {
                 AddToErrorLog("WARNING: Could not find clinical data file " + clinicalDataFile + ". Test " + testGuid.ToString() + " not imported.");
                 warningCount++;
+                insertTestCount--;
                 return;
             }
 
@@ -1521,7 +1527,8 @@ namespace Utils
             // Example: a root ending in "\Patients\Current" gives the same path ending in
             // "\Lookups"; a root without that text is used unchanged. A missing folder throws
             // here, before the worker starts.
-            string lookupPath = mainPath.Replace(@"\Patients\Current", @"\Lookups");
+            char sep = Path.DirectorySeparatorChar;
+            string lookupPath = mainPath.Replace(sep + "Patients" + sep + "Current", sep + "Lookups");
             List<string> patientFiles = Directory.EnumerateFiles(lookupPath, "*.xml", SearchOption.AllDirectories).ToList();
 
             foreach (string cl in patientFiles)

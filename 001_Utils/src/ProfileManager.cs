@@ -2,7 +2,6 @@
  * Holds the active profile name in one static property and reports whether one is set.
  */
 using DataLayer;
-using syraTec.Plugins;
 using SQLite;
 using System.Windows.Forms;
 

@@ -6,7 +6,6 @@
  */
 using System;
 using DataLayer;
-using syraTec.Plugins;
 using System.Threading;
 using System.Windows.Forms;
 using Utils;
@@ -59,7 +58,7 @@ namespace Utils {
         /// retried after 500 ms while tryCount is at most 5, so the sixth lock error, or any other
         /// error, is rethrown. Each attempt may also wait out the 10-second busy timeout first.
         /// </summary>
-        public static void ConnectionExecute(string query, object[] args)
+        public static void ConnectionExecute(string query, params object[] args)
         {
             bool moreTries = true;
             int  tryCount = 0;

@@ -363,15 +363,13 @@ namespace Utils
             // The folder tag defaults to the current patient folder. With addImportedTag it
             // becomes importedTag, or importedTag + "/" + company when a company is given;
             // "Imported" and "Mining" give "Imported/Mining".
+            // A blank folder setting defaults to "Automatic Import".
+            if (string.IsNullOrWhiteSpace(AppManager.CurrentPatientFolder)) AppManager.CurrentPatientFolder = "Automatic Import";
             string tagName = AppManager.CurrentPatientFolder;
             if (addImportedTag && !string.IsNullOrWhiteSpace(syratecPatient.CompanyName))
                 tagName = importedTag + "/" + syratecPatient.CompanyName;
             else if (addImportedTag) tagName = importedTag;
 
-            // This runs after tagName has been taken. A blank folder setting therefore gives this
-            // call a blank tag, which SavePersonTag ignores when empty, and the default affects
-            // only later calls.
-            if (string.IsNullOrWhiteSpace(AppManager.CurrentPatientFolder)) AppManager.CurrentPatientFolder = "Automatic Import";
             SavePersonTag(tagName, personId, AppManager.CurrentDivision, AppManager.CurrentSubdivision);
 
             return personId;

@@ -10,7 +10,6 @@
  */
 using System.Collections.Generic;
 using syraTec.Data;
-using syraTec.Data.Context;
 using syraTec.Data.Lkp;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -312,7 +311,7 @@ namespace Utils
             // because the table name was checked above.
             string sql = "SELECT Id FROM " + lkpTable + " WHERE LOWER(Name)=LOWER(?)" + Query.AND_NOT_EXPIRED;
 
-            object id = ConnectionExecuteScalar<int>(sql, lkpTpName);
+            object id = ConnectionExecuteScalar<int?>(sql, lkpTpName);
             if (id != null)
                 return (int) id;
             else
@@ -334,7 +333,7 @@ namespace Utils
             // wildcard. An empty name becomes "%%", which matches every non-null Name. The query
             // has no ORDER BY, so when several rows match, the SQL does not fix which Id comes
             // back.
-            object id = ConnectionExecuteScalar<int>(sql, "%" + lkpTpName + "%");
+            object id = ConnectionExecuteScalar<int?>(sql, "%" + lkpTpName + "%");
             if (id != null)
                 return (int)id;
             else

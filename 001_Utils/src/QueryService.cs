@@ -12,6 +12,7 @@ using System.Linq;
 using syraTec.Data.Local;
 using SQLite;
 using syraTec.Data.Sync;
+using DataLayer;
 
 namespace Utils
 {

@@ -19,6 +19,7 @@ using System.Net;
 using System.Diagnostics;
 using System.Threading;
 using System.ServiceProcess;
+using System.Configuration;
 using System.Security.Principal;
 using System.Xml.Linq;
 using System.Text.RegularExpressions;
@@ -47,6 +48,12 @@ namespace Utils
 		/// presence matters.
 		/// </summary>
 		public const string ALPHA_TESTER_FILE_PATH = "c:\\syraTecDotNet\\alphatester";
+
+		/// <summary>
+		/// Address of the syraTec server that the connection checks reach: the appSettings value
+		/// "syraTecServer" of the program's config file, else the server's own address.
+		/// </summary>
+		public static string ServerAddress = ConfigurationManager.AppSettings["syraTecServer"] ?? "203.0.113.10";
 
 
 		/// <summary>
@@ -119,7 +126,7 @@ namespace Utils
 		{
 		}
 		/// <summary>
-		/// Success means only that a read stream to the fixed server URL could be opened; any
+		/// Success means only that a read stream to the server URL could be opened; any
 		/// exception, such as a DNS or HTTP failure, yields false.
 		/// </summary>
 		public static bool CheckForInternetConnection()
@@ -128,7 +135,7 @@ namespace Utils
 			{
 				using (var client = new WebClient())
 				{
-					using (client.OpenRead("http://203.0.113.10/syraTecServer"))
+					using (client.OpenRead("http://" + ServerAddress + "/syraTecServer"))
 					{
 						return true;
 					}
@@ -307,7 +314,7 @@ namespace Utils
 			return IsAnyProcessOpen("BitTorrentSync", "BTSync", "Resilio");
 		}
 		/// <summary>
-		/// Sends up to three pings to the fixed address, with a 120 ms timeout and a 32-byte
+		/// Sends up to three pings to the server address, with a 120 ms timeout and a 32-byte
 		/// payload each. Only the last reply decides the result, and an exception (for example, no
 		/// network stack) gives false.
 		/// </summary>
@@ -321,9 +328,9 @@ namespace Utils
 			int timeout = 120;
 			try
 			{
-				var reply = pingSender.Send("203.0.113.10", timeout, buffer, options);
-				if (reply.Status != IPStatus.Success) reply = pingSender.Send("203.0.113.10", timeout, buffer, options);
-				if (reply.Status != IPStatus.Success) reply = pingSender.Send("203.0.113.10", timeout, buffer, options);
+				var reply = pingSender.Send(ServerAddress, timeout, buffer, options);
+				if (reply.Status != IPStatus.Success) reply = pingSender.Send(ServerAddress, timeout, buffer, options);
+				if (reply.Status != IPStatus.Success) reply = pingSender.Send(ServerAddress, timeout, buffer, options);
 
 				return (reply.Status == IPStatus.Success);
 			}

@@ -13,10 +13,8 @@ using System.Linq;
 using System.Text;
 using DataLayer;
 using System.IO;
-using syraTec.Data.Demogr;
 using Utils;
 using DataRevertToLive.Model.Demogr;
-using DataRevertToLive.Model.Clindat;
 using syraTec.Data.Clindat;
 using syraTecPluginManager;
 
@@ -382,20 +380,19 @@ namespace DataRevertToLive
         }
 
         /// <summary>
-        /// Maps null to an empty string and returns any other string unchanged, including
-        /// whitespace.
+        /// Maps null to an empty string and escapes any other string for use inside a quoted XML
+        /// attribute: ampersands, angle brackets, quotes and line breaks become entities.
         /// </summary>
         private static string getValidString(string str)
         {
-            return str == null ? "" : str;
+            return str == null ? "" : System.Security.SecurityElement.Escape(str).Replace("\r", "&#13;").Replace("\n", "&#10;");
         }
 
         private static string convertDateTime(DateTime dt)
         {
-            // Produces a date, a literal T, then a time with milliseconds run straight onto the
-            // seconds with no separator. "hh" is the 12-hour clock in .NET, so 14:05:07.123
-            // becomes "02:05:07123" after the T.
-            return dt.ToString("yyyyMMdd") + "T" + dt.ToString("hh:mm:ssfff");
+            // Produces a date, a literal T, then a time on the 24-hour clock with milliseconds run
+            // straight onto the seconds with no separator: 14:05:07.123 becomes "14:05:07123".
+            return dt.ToString("yyyyMMdd") + "T" + dt.ToString("HH:mm:ssfff");
         }
 
         /// <summary>
@@ -464,12 +461,12 @@ namespace DataRevertToLive
             sb.AppendLine("<ROWDATA>");
             sb.Append("<ROW RowState=\"4\" ");
             // An attribute is written only when its code was found, so a missing identification
-            // leaves that attribute out instead of writing it empty. The Id values are inserted as
-            // they are, without going through getValidString.
-            if (id_ss != null)                  sb.Append("ID_SS =\"" + id_ss.Id + "\" ");
-            if (id_ss_country != null)          sb.Append("ID_SS_Country_index =\"" + id_ss_country.Id + "\" ");
-            if (id_pp != null)                  sb.Append("Passport =\"" + id_pp.Id + "\" ");
-            if (id_pp_country != null)          sb.Append("Passport_Country_index =\"" + id_pp_country.Id + "\" ");
+            // leaves that attribute out instead of writing it empty. The Id values are escaped
+            // through getValidString.
+            if (id_ss != null)                  sb.Append("ID_SS =\"" + getValidString(id_ss.Id) + "\" ");
+            if (id_ss_country != null)          sb.Append("ID_SS_Country_index =\"" + getValidString(id_ss_country.Id) + "\" ");
+            if (id_pp != null)                  sb.Append("Passport =\"" + getValidString(id_pp.Id) + "\" ");
+            if (id_pp_country != null)          sb.Append("Passport_Country_index =\"" + getValidString(id_pp_country.Id) + "\" ");
             // Appended without a line break, so the ROW element and the closing ROWDATA tag end up
             // on the same line.
             sb.Append("/>");
@@ -593,7 +590,7 @@ namespace DataRevertToLive
                 {
                     // One row per contact, in list order, with the contact type as its index
                     // attribute.
-                    sb.AppendLine("<ROW RowState=\"4\" Name=\"" + getValidString(associatedContact.Name) + "\" Phone1=\"" + getValidString(associatedContact.Phone1) + "\" Phone2=\"" + getValidString(associatedContact.Phone2 + "\" Email=\"" + getValidString(associatedContact.Email) + "\" Notes=\"" + getValidString(associatedContact.Notes) + "\" AssociatedContactTypesINDEX=\"" + associatedContact.AssociatedContactType + "\"/>"));
+                    sb.AppendLine("<ROW RowState=\"4\" Name=\"" + getValidString(associatedContact.Name) + "\" Phone1=\"" + getValidString(associatedContact.Phone1) + "\" Phone2=\"" + getValidString(associatedContact.Phone2) + "\" Email=\"" + getValidString(associatedContact.Email) + "\" Notes=\"" + getValidString(associatedContact.Notes) + "\" AssociatedContactTypesINDEX=\"" + associatedContact.AssociatedContactType + "\"/>");
                 }
             }
 
@@ -773,7 +770,7 @@ namespace DataRevertToLive
             // Empty or whitespace registration values are written as "None". Editor, viewer and
             // note names are fixed for every note, ClinicalNoteXMLData is always empty, and no
             // ImportanceFlagINDEX attribute is written here.
-            sb.AppendLine("<ROW RowState=\"4\" Created=\"" + created + "\" LastViewed=\"" + lastViewed + "\" CreatedByHCPRegBody=\""+ (String.IsNullOrWhiteSpace(test.CreatedByHCPRegBody) ? "None" : test.CreatedByHCPRegBody) + "\" CreatedByHCPRegBodyNo=\""+ (String.IsNullOrWhiteSpace(test.CreatedByHCPRegBodyNo) ? "None" : test.CreatedByHCPRegBodyNo)+ "\" EditorName=\"com_belvadex_noteeditorgeneral.ocx\" ViewerName=\"com_belvadex_noteviewergeneral.ocx\" NoteName=\"General notes\" ClinicalNoteXMLData=\"\"/>");
+            sb.AppendLine("<ROW RowState=\"4\" Created=\"" + created + "\" LastViewed=\"" + lastViewed + "\" CreatedByHCPRegBody=\""+ (String.IsNullOrWhiteSpace(test.CreatedByHCPRegBody) ? "None" : getValidString(test.CreatedByHCPRegBody)) + "\" CreatedByHCPRegBodyNo=\""+ (String.IsNullOrWhiteSpace(test.CreatedByHCPRegBodyNo) ? "None" : getValidString(test.CreatedByHCPRegBodyNo))+ "\" EditorName=\"com_belvadex_noteeditorgeneral.ocx\" ViewerName=\"com_belvadex_noteviewergeneral.ocx\" NoteName=\"General notes\" ClinicalNoteXMLData=\"\"/>");
             sb.AppendLine("</ROWDATA>");
             sb.AppendLine("</DATAPACKET>");
 
@@ -870,7 +867,7 @@ namespace DataRevertToLive
             sb.AppendLine("<ROWDATA>");
             // The editor and viewer names and the note name are constants for every tone test.
             // Empty registration values become "None", as in the note index file.
-            sb.AppendLine("<ROW RowState=\"4\" Created=\"" + created + "\" LastViewed=\"" + lastViewed + "\" CreatedByHCPRegBody=\"" + (String.IsNullOrWhiteSpace(test.CreatedByHCPRegBody) ? "None" : test.CreatedByHCPRegBody) + "\" CreatedByHCPRegBodyNo=\"" + (String.IsNullOrWhiteSpace(test.CreatedByHCPRegBodyNo) ? "None" : test.CreatedByHCPRegBodyNo) + "\" ImportanceFlagINDEX=\"0\" EditorName=\"com_belvadex_audiometerpuretonemanual.ocx\" ViewerName=\"com_belvadex_audiometerpuretoneviewer.ocx\" NoteName=\"Cyvovia Tone Threshold audiometry test\" ClinicalNoteXMLData=\"\"/>");
+            sb.AppendLine("<ROW RowState=\"4\" Created=\"" + created + "\" LastViewed=\"" + lastViewed + "\" CreatedByHCPRegBody=\"" + (String.IsNullOrWhiteSpace(test.CreatedByHCPRegBody) ? "None" : getValidString(test.CreatedByHCPRegBody)) + "\" CreatedByHCPRegBodyNo=\"" + (String.IsNullOrWhiteSpace(test.CreatedByHCPRegBodyNo) ? "None" : getValidString(test.CreatedByHCPRegBodyNo)) + "\" ImportanceFlagINDEX=\"0\" EditorName=\"com_belvadex_audiometerpuretonemanual.ocx\" ViewerName=\"com_belvadex_audiometerpuretoneviewer.ocx\" NoteName=\"Cyvovia Tone Threshold audiometry test\" ClinicalNoteXMLData=\"\"/>");
             sb.AppendLine("</ROWDATA>");
             sb.AppendLine("</DATAPACKET>");
 

@@ -79,6 +79,8 @@ namespace DataRevertToLive
             // this DataContext.
             DataContext = viewModel;
             patientFolderDict = new Dictionary<Guid, string>();
+            // "Folder only" is the layout the window previews when it loads.
+            cbFolders.SelectedIndex = 0;
         }
         public event EventHandler CancelRequested;
         public bool ImportBusy { get; private set; }
@@ -237,8 +239,7 @@ namespace DataRevertToLive
         }
 
         /// <summary>
-        /// These are filled once by RetrieveDivSubdiv. The previews read all three, and subdiv is
-        /// also used when the real subdivision paths are built.
+        /// These are filled once by RetrieveDivSubdiv and read by the previews.
         /// </summary>
         private string div = "";
         private string subdiv = "";
@@ -402,8 +403,7 @@ namespace DataRevertToLive
                 // whichever layout is selected.
                 syraTecLivePatientFolder = Path.Combine(syratecLiveFolderTb.Text, "Data", "Patients", "Current");
 
-                // When nothing is selected this text is empty, and it then matches none of the
-                // branches in CreatePatientFolderStructure.
+                // The text of the selected layout, which CreatePatientFolderStructure matches.
                 selectedFolderStructure = cbFolders.Text;
 
                 // StartLog reads the view model totals, which still hold the values from the last
@@ -909,8 +909,8 @@ namespace DataRevertToLive
             string folder = QueryDemogr.GetTagForPerson(person.PersonId);
 
             string patientFolder = "";
-            // These labels must match the combo box item text exactly. When none of them match,
-            // patientFolder stays empty before the GUID folder is appended.
+            // These labels must match the combo box item text exactly; the constructor selects the
+            // first one.
             if (selectedFolderStructure == "Folder only")
                 patientFolder = GetFolderOnlyStructure(folder);
             else if (selectedFolderStructure == "Subdivision > Folder")
@@ -951,15 +951,15 @@ namespace DataRevertToLive
         }
         private string GetDivSubivFolderStructure(string division, string subDivision, string folder)
         {
-            // The path is the patient root, then the division, then the stored subdiv field, then
-            // the tag path.
-            return Path.Combine(syraTecLivePatientFolder, division, subdiv, getFolderPath(folder));
+            // The path is the patient root, then the division, then the subdivision, then the tag
+            // path.
+            return Path.Combine(syraTecLivePatientFolder, division, subDivision, getFolderPath(folder));
         }
 
         private string GetSubdivFolderStructure(string subDivision, string folder)
         {
-            // The path is the patient root, then the stored subdiv field, then the tag path.
-            return Path.Combine(syraTecLivePatientFolder, subdiv, getFolderPath(folder));
+            // The path is the patient root, then the subdivision, then the tag path.
+            return Path.Combine(syraTecLivePatientFolder, subDivision, getFolderPath(folder));
         }
 
         private string GetFolderOnlyStructure(string folder)

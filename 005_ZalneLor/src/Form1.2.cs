@@ -615,11 +615,12 @@ namespace ZalneLor
             }
             else if (closeWithoutSave)
             {
-                // Closing without saving stores the literal text "NULL", not a null reference, so
-                // code that checks for missing data must compare against that string. If neither
-                // flag is set, _TT_KW_Clinical_Data keeps whatever value it already had.
+                // Closing without saving stores the literal text "NULL", not a null reference, and
+                // the tone test no longer counts as completed, so save does not export it. If
+                // neither flag is set, _TT_KW_Clinical_Data keeps whatever value it already had.
                 ka.Close();
                 _TT_KW_Clinical_Data = "NULL";
+                _TT_audiogram_Test_Completed = false;
             }
 
             //dispose

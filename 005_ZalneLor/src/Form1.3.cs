@@ -9,13 +9,10 @@
  */
 using System.Drawing;
 using System.Windows.Forms;
-using NoahInterface;
-using NoahDataInterfaces;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing.Drawing2D;
 using System.Net.Sockets;
 using System.Xml.Serialization;
-using com_belvadex_AudiometerProViewer.Classes;
 
 namespace ZalneLor
 {

@@ -12,10 +12,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Windows.Forms;
-using NoahDataInterfaces;
-using ModuleAPI;
-using AxCOM_BelvaDex_AudiometerPureToneManualLib;
-using AxCOM_BelvaDex_AudiometerSpeechBisylManualLib;
+using Axcom_belvadex_audiometerpuretonemanual;
+using Axcom_belvadex_audiometerspeechbisylmanual;
 using AxCOM_BelvaDex_AudiometerSpeechMonosylManualLib;
 using System.Linq;
 
@@ -23,77 +21,6 @@ namespace ZalneLor
 {
     public partial class Form1 : Form
     {
-        /// <summary>
-        /// Source result strings per ear and conduction type; seperateMarktypeValues passes them to
-        /// getTestResult to read each tone's Frequency and Level, then trims two characters off
-        /// every level.
-        /// </summary>
-        private string _left_air, _right_air, _left_bone, _right_bone, _bone_unmasked;        
-        /// <summary>
-        /// Unmasked tones as "frequency;level|" text, rebuilt from empty on each
-        /// seperateMaskedValues call for that type; for example 1000 Hz at "25.0" becomes
-        /// "1000;25|".
-        /// </summary>
-        private string _left_air_noMasking, _right_air_noMasking, _left_bone_noMasking, _right_bone_noMasking, _bone_unmasked_noMasking;
-        /// <summary>
-        /// Same format for tones that had a qualifying masking entry; the level stored is the
-        /// response level, not the masking level. There is no bone-unmasked counterpart because
-        /// that type keeps only unmasked tones.
-        /// </summary>
-        private string _left_air_Masking, _right_air_Masking, _left_bone_Masking, _right_bone_Masking;
-        /// <summary>
-        /// Mark-code result strings, matched to the source strings by frequency text;
-        /// seperateMarktypeValues reads the code from their Level field.
-        /// </summary>
-        private string _left_air_marktype, _right_air_marktype, _left_bone_marktype, _right_bone_marktype, _bone_unmasked_marktype;
-        /// <summary>
-        /// Final category strings appended by seperateMaskedAndMarktypeValues, which never resets
-        /// them. They start null, which string concatenation treats as empty, and they keep growing
-        /// on every call for the same side.
-        /// </summary>
-        private string _left_air_masked_NotMeasurable, _left_air_masked_NoResponse, _left_air_NotMasked_NotMeasurable, _left_air_NotMasked_NoResponse, _left_air_masked_Normal, _left_air_NotMasked_Normal;
-        private string _left_bone_masked_NotMeasurable, _left_bone_masked_NoResponse, _left_bone_NotMasked_NotMeasurable, _left_bone_NotMasked_NoResponse, _left_bone_masked_Normal, _left_bone_NotMasked_Normal;
-        private string _right_air_masked_NotMeasurable, _right_air_masked_NoResponse, _right_air_NotMasked_NotMeasurable, _right_air_NotMasked_NoResponse, _right_air_masked_Normal, _right_air_NotMasked_Normal;
-        private string _right_bone_masked_NotMeasurable, _right_bone_masked_NoResponse,_right_bone_NotMasked_NotMeasurable, _right_bone_NotMasked_NoResponse, _right_bone_masked_Normal, _right_bone_NotMasked_Normal;
-        /// <summary>
-        /// The bone set without an ear has only not-masked categories, because
-        /// seperateMaskedAndMarktypeValues places that type by the unmasked list alone.
-        /// </summary>
-        private string _bone_unmasked_NotMasked_NotMeasurable, _bone_unmasked_NotMasked_NoResponse, _bone_unmasked_NotMasked_Normal;
-
-        /// <summary>
-        /// Parsed values from seperateMaskedValues, paired by index so that frequencies[i] belongs
-        /// with levels[i]. That method appends to these lists without clearing them, so they must
-        /// exist before its first call, and a second call for the same type adds every tone again.
-        /// </summary>
-        private List<Double> _left_air_frequencies_masked, _right_air_frequencies_masked, _left_air_levels_masked, _right_air_levels_masked;
-        /// <summary>
-        /// The left bone and right bone lists follow the same pairing; the bone-unmasked masked
-        /// list is only read, by seperateMaskedAndMarktypeValues.
-        /// </summary>
-        private List<Double> _left_bone_frequencies_masked, _right_bone_frequencies_masked, _left_bone_levels_masked, _right_bone_levels_masked, _bone_unmasked_frequencies_masked;
-        private List<Double> _left_air_frequencies_NotMasked, _right_air_frequencies_NotMasked, _left_air_levels_NotMasked, _right_air_levels_NotMasked;
-        private List<Double> _left_bone_frequencies_NotMasked, _right_bone_frequencies_NotMasked, _left_bone_levels_NotMasked, _right_bone_levels_NotMasked, _bone_unmasked_frequencies_NotMasked, _bone_unmasked_levels_NotMasked;
-
-        /// <summary>
-        /// String lists filled by seperateMarktypeValues. The _all lists pair every frequency whose
-        /// mark code is neither "-1" nor "0" with its trimmed response level, so the frequency and
-        /// level lists stay the same length.
-        /// </summary>
-        private List<string> _left_air_frequency_marktype_all, _right_air_frequency_marktype_all, _left_air_level_marktype_all, _right_air_level_marktype_all;
-        private List<string> _left_bone_frequency_marktype_all, _right_bone_frequency_marktype_all, _left_bone_level_marktype_all, _right_bone_level_marktype_all, _bone_unmasked_level_marktype_all, _bone_unmasked_frequency_marktype_all;
-        /// <summary>
-        /// Frequencies whose mark code is "3" or "2", with their trimmed response levels;
-        /// seperateMaskedAndMarktypeValues checks the frequency list by exact text.
-        /// </summary>
-        private List<string> _left_air_frequency_marktype_NoResponse, _right_air_frequency_marktype_NoResponse, _left_air_level_marktype_NoResponse, _right_air_level_marktype_NoResponse;
-        private List<string> _left_bone_frequency_marktype_NoResponse, _right_bone_frequency_marktype_NoResponse, _left_bone_level_marktype_NoResponse, _right_bone_level_marktype_NoResponse, _bone_unmasked_level_marktype_NoResponse, _bone_unmasked_frequency_marktype_NoResponse;
-        /// <summary>
-        /// Frequencies whose mark code is "1", paired the same way; like the no-response lists they
-        /// are appended to and not cleared.
-        /// </summary>
-        private List<string> _left_air_frequency_marktype_NotMeasurable, _right_air_frequency_marktype_NotMeasurable, _left_air_level_marktype_NotMeasurable, _right_air_level_marktype_NotMeasurable, _bone_unmasked_frequency_marktype_NotMeasurable, _bone_unmasked_level_marktype_NotMeasurable;
-        private List<string> _left_bone_frequency_marktype_NotMeasurable, _right_bone_frequency_marktype_NotMeasurable, _left_bone_level_marktype_NotMeasurable, _right_bone_level_marktype_NotMeasurable;
 
         //Define the minimum value of the values
         private double getMinimumValue(List<double> values)

@@ -11,7 +11,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Xml;
-using ModuleAPI.Module;
 using Drawing = System.Drawing;
 using Axis = System.Windows.Forms.DataVisualization.Charting.Axis;
 

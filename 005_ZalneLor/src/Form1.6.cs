@@ -13,8 +13,6 @@
 using System.Windows.Forms;
 using System;
 using System.Linq;
-using NOAHsvrAPI_Logins;
-using ModuleAPIv301;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Globalization;
@@ -469,7 +467,8 @@ namespace ZalneLor
         /// <summary>
         /// Fills the per-frequency labels for one ear and conduction type. The masked threshold
         /// comes from the form's masked frequency and level lists, and the masking level from the
-        /// test result named by the matching _masking_max_ field. side selects Left, LeftBone,
+        /// _masking_max_ field of the other ear, where the masking was presented (the pairing of
+        /// setUpTTchart, the viewer and the export). side selects Left, LeftBone,
         /// Right or RightBone; any other value changes nothing. Labels for frequencies with no
         /// masked result are not touched, so they keep whatever text they held before.
         /// </summary>
@@ -479,8 +478,8 @@ namespace ZalneLor
             {
                 // Masking levels come from a separate test result as parallel Frequency and Level
                 // string arrays.
-                string[] FrequenciesMaskedLeft = clinicalDataXML.getTestResult(_masking_max_air_left, "Frequency");
-                string[] LevelsMaskedLeft = clinicalDataXML.getTestResult(_masking_max_air_left, "Level");
+                string[] FrequenciesMaskedLeft = clinicalDataXML.getTestResult(_masking_max_air_right, "Frequency");
+                string[] LevelsMaskedLeft = clinicalDataXML.getTestResult(_masking_max_air_right, "Level");
                 // _left_air_levels_masked[i] is used as the threshold for
                 // _left_air_frequencies_masked[i], so the two lists must stay index-aligned and
                 // the level list at least as long.
@@ -620,9 +619,9 @@ namespace ZalneLor
             if (side == "LeftBone")
             {
                 // Left bone masking levels come from the test result named by
-                // _masking_max_bone_left.
-                string[] FrequenciesMaskedLeft = clinicalDataXML.getTestResult(_masking_max_bone_left, "Frequency");
-                string[] LevelsMaskedLeft = clinicalDataXML.getTestResult(_masking_max_bone_left, "Level");
+                // _masking_max_bone_right.
+                string[] FrequenciesMaskedLeft = clinicalDataXML.getTestResult(_masking_max_bone_right, "Frequency");
+                string[] LevelsMaskedLeft = clinicalDataXML.getTestResult(_masking_max_bone_right, "Level");
 
                 // _left_bone_levels_masked must be index-aligned with
                 // _left_bone_frequencies_masked, as in the air block.
@@ -722,9 +721,9 @@ namespace ZalneLor
             if (side == "Right")
             {
                 // Right-ear air masking levels come from the test result named by
-                // _masking_max_air_right.
-                string[] FrequenciesMaskedRight = clinicalDataXML.getTestResult(_masking_max_air_right, "Frequency");
-                string[] LevelsMaskedRight = clinicalDataXML.getTestResult(_masking_max_air_right, "Level");
+                // _masking_max_air_left.
+                string[] FrequenciesMaskedRight = clinicalDataXML.getTestResult(_masking_max_air_left, "Frequency");
+                string[] LevelsMaskedRight = clinicalDataXML.getTestResult(_masking_max_air_left, "Level");
 
                 for (int i = 0; i < _right_air_frequencies_masked.Count(); i++)
                 {
@@ -853,9 +852,9 @@ namespace ZalneLor
             if (side == "RightBone")
             {
                 // Right bone masking levels come from the test result named by
-                // _masking_max_bone_right.
-                string[] FrequenciesMaskedRight = clinicalDataXML.getTestResult(_masking_max_bone_right, "Frequency");
-                string[] LevelsMaskedRight = clinicalDataXML.getTestResult(_masking_max_bone_right, "Level");
+                // _masking_max_bone_left.
+                string[] FrequenciesMaskedRight = clinicalDataXML.getTestResult(_masking_max_bone_left, "Frequency");
+                string[] LevelsMaskedRight = clinicalDataXML.getTestResult(_masking_max_bone_left, "Level");
 
                 // _right_bone_levels_masked must stay index-aligned with
                 // _right_bone_frequencies_masked.

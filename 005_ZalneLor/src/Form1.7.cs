@@ -255,9 +255,10 @@ namespace ZalneLor
             }
             else if (_dataFromSession == false)
             {
-                // Fresh data needs no prompt. This path does not touch _dataChangedInSession or
-                // save_btn.
+                // Fresh data needs no prompt; as for the tone test, the window now holds unsaved
+                // data. save_btn is left as it is.
                 clearSDData();
+                _dataChangedInSession = true;
                 runCyvoViaSDsoftware();
             }
 
@@ -301,9 +302,10 @@ namespace ZalneLor
             else if (ifErrorOccured == true)
             {
                 speechDiscriminationTable.Close();
-                // When the dialog closes without saving, the literal string "NULL" is stored and
-                // no graph is built.
+                // When the dialog closes without saving, the literal string "NULL" is stored, the
+                // test no longer counts as completed and no graph is built.
                 _SD_KW_Clinical_Data = "NULL";
+                _SD_audiogram_Test_Completed = false;
             }
 
         }
@@ -454,6 +456,7 @@ namespace ZalneLor
             {
                 // Fresh data: clear and retest with no prompt.
                 clearSRTData();
+                _dataChangedInSession = true;
                 runCyvoViaSRTsoftware();
             }
 
@@ -492,8 +495,10 @@ namespace ZalneLor
             else if (ifErrorOccured == true)
             {
                 speechReceptionTable.Close();
-                // Unsaved close stores the literal "NULL" string and leaves the labels untouched.
+                // Unsaved close stores the literal "NULL" string, drops the completed flag and
+                // leaves the labels untouched.
                 _SR_KW_Clinical_Data = "NULL";
+                _SR_audiogram_Test_Completed = false;
             }
 
         }

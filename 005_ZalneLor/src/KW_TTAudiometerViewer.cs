@@ -30,7 +30,7 @@ namespace ZalneLor {
         /// Inserting, removing or reordering entries changes which points count as neighbours in
         /// previousFrequencyWasMarktype and FrequencyDoesNotFollowOn.
         /// </summary>
-        private static string[] _testing_frequencies = {
+        internal static string[] _testing_frequencies = {
 
             "125",
             "250",
@@ -987,6 +987,14 @@ namespace ZalneLor {
         /// index rule callers rely on.
         /// </summary>
         private int addNewConnectionPointSeries(string side)
+        {
+            return addNewConnectionPointSeries(chart_TTAudiogram, ref _current_numberOfTTSeries, side);
+        }
+
+        /// <summary>
+        /// The same for any tone chart and its series counter (Form1 draws its own chart with it).
+        /// </summary>
+        internal static int addNewConnectionPointSeries(Chart chart_TTAudiogram, ref int _current_numberOfTTSeries, string side)
         {
             // Incremented before the add so that the new series, appended at the end of the
             // collection, sits at this index.
@@ -2332,137 +2340,137 @@ namespace ZalneLor {
         private void setUpGraphImages() {
             // Each Resources property is scaled into a new bitmap, and the chart's named image
             // keeps that bitmap for the life of the chart.
-            Image image = resizeImage(Resources.cross, new Size(15, 15));
+            Image image = resizeImage(Properties.Resources.cross, new Size(15, 15));
             NamedImage my_image_cross = new NamedImage("my_image_cross", image);
             this.chart_TTAudiogram.Images.Add(my_image_cross);
 
-            Image image2 = resizeImage(Resources.circle, new Size(15, 15));
+            Image image2 = resizeImage(Properties.Resources.circle, new Size(15, 15));
             NamedImage my_image_circle = new NamedImage("my_image_circle", image2);
             this.chart_TTAudiogram.Images.Add(my_image_circle);
 
             // The red triangle is registered as the masked right air marker.
-            Image image3 = resizeImage(Resources.triangleRed, new Size(15, 15));
+            Image image3 = resizeImage(Properties.Resources.triangleRed, new Size(15, 15));
             NamedImage my_image_masked_air_rigth = new NamedImage("my_image_masked_air_right", image3);
             this.chart_TTAudiogram.Images.Add(my_image_masked_air_rigth);
 
-            Image image4 = resizeImage(Resources.boneLeftSquare, new Size(15, 15));
+            Image image4 = resizeImage(Properties.Resources.boneLeftSquare, new Size(15, 15));
             NamedImage my_image_masked_air_left = new NamedImage("my_image_masked_air_left", image4);
             this.chart_TTAudiogram.Images.Add(my_image_masked_air_left);
 
             // The four unmasked air plateau images, left and right, cover the no-response and
             // not-measurable marks when no masking was used.
-            Image image5 = resizeImage(Resources.airLeftNotMaskedMaxPlateau, new Size(15, 15));
+            Image image5 = resizeImage(Properties.Resources.airLeftNotMaskedMaxPlateau, new Size(15, 15));
             NamedImage my_image_MaxPlateau_air_left = new NamedImage("my_image_MaxPlateau_air_left", image5);
             this.chart_TTAudiogram.Images.Add(my_image_MaxPlateau_air_left);
 
-            Image image6 = resizeImage(Resources.LeftAirMinPlateau, new Size(15, 15));
+            Image image6 = resizeImage(Properties.Resources.LeftAirMinPlateau, new Size(15, 15));
             NamedImage my_image_MinPlateau_air_left = new NamedImage("my_image_MinPlateau_air_left", image6);
             this.chart_TTAudiogram.Images.Add(my_image_MinPlateau_air_left);
 
-            Image image7 = resizeImage(Resources.rightEarMaxPlateau, new Size(15, 15));
+            Image image7 = resizeImage(Properties.Resources.rightEarMaxPlateau, new Size(15, 15));
             NamedImage my_image_MaxPlateau_air_right = new NamedImage("my_image_MaxPlateau_air_right", image7);
             this.chart_TTAudiogram.Images.Add(my_image_MaxPlateau_air_right);
 
-            Image image8 = resizeImage(Resources.RightEarMinPlateau, new Size(15, 15));
+            Image image8 = resizeImage(Properties.Resources.RightEarMinPlateau, new Size(15, 15));
             NamedImage my_image_MinPlateau_air_right = new NamedImage("my_image_MinPlateau_air_right", image8);
             this.chart_TTAudiogram.Images.Add(my_image_MinPlateau_air_right);
 
-            Image image9 = resizeImage(Resources.airLeftMaskedMaxPlateau, new Size(15, 15));
+            Image image9 = resizeImage(Properties.Resources.airLeftMaskedMaxPlateau, new Size(15, 15));
             NamedImage my_image_MaxPlateauMasked_air_left = new NamedImage("my_image_MaxPlateauMasked_air_left", image9);
             this.chart_TTAudiogram.Images.Add(my_image_MaxPlateauMasked_air_left);
 
-            Image image10 = resizeImage(Resources.leftEarMaaskedMinPlateau, new Size(15, 15));
+            Image image10 = resizeImage(Properties.Resources.leftEarMaaskedMinPlateau, new Size(15, 15));
             NamedImage my_image_MinPlateauMasked_air_left = new NamedImage("my_image_MinPlateauMasked_air_left", image10);
             this.chart_TTAudiogram.Images.Add(my_image_MinPlateauMasked_air_left);
 
-            Image image11 = resizeImage(Resources.rightEarMaskedMaxPlateau, new Size(15, 15));
+            Image image11 = resizeImage(Properties.Resources.rightEarMaskedMaxPlateau, new Size(15, 15));
             NamedImage my_image_MaxPlateauMasked_air_right = new NamedImage("my_image_MaxPlateauMasked_air_right", image11);
             this.chart_TTAudiogram.Images.Add(my_image_MaxPlateauMasked_air_right);
 
-            Image image12 = resizeImage(Resources.rightEarMaskedMinPlateau, new Size(15, 15));
+            Image image12 = resizeImage(Properties.Resources.rightEarMaskedMinPlateau, new Size(15, 15));
             NamedImage my_image_MinPlateauMasked_air_right = new NamedImage("my_image_MinPlateauMasked_air_right", image12);
             this.chart_TTAudiogram.Images.Add(my_image_MinPlateauMasked_air_right);
 
             // The bone images come in four sets per ear: plain, masked, masked plateau and
             // unmasked plateau. Each set is named to match the bone branches in
             // addNewTTChartSeries.
-            Image image13 = resizeImage(Resources.boneLeft, new Size(15, 15));
+            Image image13 = resizeImage(Properties.Resources.boneLeft, new Size(15, 15));
             NamedImage my_image_bone_left = new NamedImage("my_image_bone_left", image13);
             this.chart_TTAudiogram.Images.Add(my_image_bone_left);
 
-            Image image14 = resizeImage(Resources.boneRight, new Size(15, 15));
+            Image image14 = resizeImage(Properties.Resources.boneRight, new Size(15, 15));
             NamedImage my_image_bone_right = new NamedImage("my_image_bone_right", image14);
             this.chart_TTAudiogram.Images.Add(my_image_bone_right);
 
-            Image image15 = resizeImage(Resources.boneLeftMasked, new Size(15, 15));
+            Image image15 = resizeImage(Properties.Resources.boneLeftMasked, new Size(15, 15));
             NamedImage my_image_bone_left_masked = new NamedImage("my_image_bone_left_masked", image15);
             this.chart_TTAudiogram.Images.Add(my_image_bone_left_masked);
 
-            Image image16 = resizeImage(Resources.BoneRightMasked, new Size(15, 15));
+            Image image16 = resizeImage(Properties.Resources.BoneRightMasked, new Size(15, 15));
             NamedImage my_image_bone_right_masked = new NamedImage("my_image_bone_right_masked", image16);
             this.chart_TTAudiogram.Images.Add(my_image_bone_right_masked);
 
-            Image image17 = resizeImage(Resources.BoneLeftMaskedMinPlateau, new Size(15, 15));
+            Image image17 = resizeImage(Properties.Resources.BoneLeftMaskedMinPlateau, new Size(15, 15));
             NamedImage my_image_bone_left_masked_minPlateau = new NamedImage("my_image_bone_left_masked_minPlateau", image17);
             this.chart_TTAudiogram.Images.Add(my_image_bone_left_masked_minPlateau);
 
-            Image image18 = resizeImage(Resources.BoneRightMaskedMinPlateau, new Size(15, 15));
+            Image image18 = resizeImage(Properties.Resources.BoneRightMaskedMinPlateau, new Size(15, 15));
             NamedImage my_image_bone_right_masked_minPlateau = new NamedImage("my_image_bone_right_masked_minPlateau", image18);
             this.chart_TTAudiogram.Images.Add(my_image_bone_right_masked_minPlateau);
 
-            Image image19 = resizeImage(Resources.BoneLeftMaskedMaxPlateau, new Size(15, 15));
+            Image image19 = resizeImage(Properties.Resources.BoneLeftMaskedMaxPlateau, new Size(15, 15));
             NamedImage my_image_bone_left_masked_maxPlateau = new NamedImage("my_image_bone_left_masked_maxPlateau", image19);
             this.chart_TTAudiogram.Images.Add(my_image_bone_left_masked_maxPlateau);
 
-            Image image20 = resizeImage(Resources.BoneRightMaskedMaxPlateau, new Size(15, 15));
+            Image image20 = resizeImage(Properties.Resources.BoneRightMaskedMaxPlateau, new Size(15, 15));
             NamedImage my_image_bone_right_masked_maxPlateau = new NamedImage("my_image_bone_right_masked_maxPlateau", image20);
             this.chart_TTAudiogram.Images.Add(my_image_bone_right_masked_maxPlateau);
 
-            Image image21 = resizeImage(Resources.BoneLeftMaxPlateau, new Size(15, 15));
+            Image image21 = resizeImage(Properties.Resources.BoneLeftMaxPlateau, new Size(15, 15));
             NamedImage my_image_bone_left_maxPlateau = new NamedImage("my_image_bone_left_maxPlateau", image21);
             this.chart_TTAudiogram.Images.Add(my_image_bone_left_maxPlateau);
 
-            Image image22 = resizeImage(Resources.BoneRightMaxPlateau, new Size(15, 15));
+            Image image22 = resizeImage(Properties.Resources.BoneRightMaxPlateau, new Size(15, 15));
             NamedImage my_image_bone_right_maxPlateau = new NamedImage("my_image_bone_right_maxPlateau", image22);
             this.chart_TTAudiogram.Images.Add(my_image_bone_right_maxPlateau);
 
-            Image image23 = resizeImage(Resources.BoneLeftMinPlateau, new Size(15, 15));
+            Image image23 = resizeImage(Properties.Resources.BoneLeftMinPlateau, new Size(15, 15));
             NamedImage my_image_bone_left_minPlateau = new NamedImage("my_image_bone_left_minPlateau", image23);
             this.chart_TTAudiogram.Images.Add(my_image_bone_left_minPlateau);
 
-            Image image24 = resizeImage(Resources.BoneRightMinPlateau, new Size(15, 15));
+            Image image24 = resizeImage(Properties.Resources.BoneRightMinPlateau, new Size(15, 15));
             NamedImage my_image_bone_right_minPlateau = new NamedImage("my_image_bone_right_minPlateau", image24);
             this.chart_TTAudiogram.Images.Add(my_image_bone_right_minPlateau);
 
             // UCL and MCL markers are one image per ear and are used only with the marktype_Normal
             // groups.
-            Image image25 = resizeImage(Resources.leftAirUCL, new Size(15, 15));
+            Image image25 = resizeImage(Properties.Resources.leftAirUCL, new Size(15, 15));
             NamedImage my_image_ucl_left = new NamedImage("my_image_ucl_left", image25);
             this.chart_TTAudiogram.Images.Add(my_image_ucl_left);
 
-            Image image26 = resizeImage(Resources.rightAirUCL, new Size(15, 15));
+            Image image26 = resizeImage(Properties.Resources.rightAirUCL, new Size(15, 15));
             NamedImage my_image_ucl_right = new NamedImage("my_image_ucl_right", image26);
             this.chart_TTAudiogram.Images.Add(my_image_ucl_right);
 
-            Image image27 = resizeImage(Resources.leftAirMCL, new Size(15, 15));
+            Image image27 = resizeImage(Properties.Resources.leftAirMCL, new Size(15, 15));
             NamedImage my_image_mcl_left = new NamedImage("my_image_mcl_left", image27);
             this.chart_TTAudiogram.Images.Add(my_image_mcl_left);
 
-            Image image28 = resizeImage(Resources.rightAirMCL, new Size(15, 15));
+            Image image28 = resizeImage(Properties.Resources.rightAirMCL, new Size(15, 15));
             NamedImage my_image_mcl_right = new NamedImage("my_image_mcl_right", image28);
             this.chart_TTAudiogram.Images.Add(my_image_mcl_right);
 
             // The three bone-unmasked images match the normal blue series and the gray plateau
             // series for the bilateral bone results.
-            Image image29 = resizeImage(Resources.BoneUnmaskedMinPlateau, new Size(15, 15));
+            Image image29 = resizeImage(Properties.Resources.BoneUnmaskedMinPlateau, new Size(15, 15));
             NamedImage my_image_bone_unmasked_minPlateau = new NamedImage("my_image_bone_unmasked_minPlateau", image29);
             this.chart_TTAudiogram.Images.Add(my_image_bone_unmasked_minPlateau);
 
-            Image image30 = resizeImage(Resources.BoneUnmaskedMaxPlateau, new Size(15, 15));
+            Image image30 = resizeImage(Properties.Resources.BoneUnmaskedMaxPlateau, new Size(15, 15));
             NamedImage my_image_bone_unmasked_maxPlateau = new NamedImage("my_image_bone_unmasked_maxPlateau", image30);
             this.chart_TTAudiogram.Images.Add(my_image_bone_unmasked_maxPlateau);
 
-            Image image31 = resizeImage(Resources.BoneUnmasked, new Size(15, 15));
+            Image image31 = resizeImage(Properties.Resources.BoneUnmasked, new Size(15, 15));
             NamedImage my_image_bone_unmasked = new NamedImage("my_image_bone_unmasked", image31);
             this.chart_TTAudiogram.Images.Add(my_image_bone_unmasked);
         }

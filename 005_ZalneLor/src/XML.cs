@@ -474,12 +474,13 @@ namespace ZalneLor
 
                             // Stimulus results come from air_left, masking levels from the
                             // opposite ear's masking_max_air_right, and per-frequency mark types
-                            // from marktype_air_left. Each packed string must end with '|' for
-                            // getTestResult to read its last pair.
+                            // from marktype_air_left. getTestResult reads a last pair only when it
+                            // ends with '|'; masking strings are stored without it, so it is added
+                            // to them here as in every masking read.
                             string[] freqLeftAir_allResponces = getTestResult(getKWXMLattributes(KWclinicalData, "air_left"), "Frequency");
                             string[] levelLeftAir_allResponces = getTestResult(getKWXMLattributes(KWclinicalData, "air_left"), "Level");
-                            string[] masking_frequency_array_right = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_air_right"), "Frequency");
-                            string[] masking_level_array_right = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_air_right"), "Level");
+                            string[] masking_frequency_array_right = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_air_right") + "|", "Frequency");
+                            string[] masking_level_array_right = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_air_right") + "|", "Level");
                             string[] marktype_left_frequency = getTestResult(getKWXMLattributes(KWclinicalData, "marktype_air_left"), "Frequency");
                             string[] marktype_left_level = getTestResult(getKWXMLattributes(KWclinicalData, "marktype_air_left"), "Level");
                             
@@ -633,8 +634,8 @@ namespace ZalneLor
                             // marktype_air_right.
                             string[] freqRightAir_allResponces = getTestResult(getKWXMLattributes(KWclinicalData, "air_right"), "Frequency");
                             string[] levelRightAir_allResponces = getTestResult(getKWXMLattributes(KWclinicalData, "air_right"), "Level");
-                            string[] masking_frequency_array_left = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_air_left"), "Frequency");
-                            string[] masking_level_array_left = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_air_left"), "Level");
+                            string[] masking_frequency_array_left = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_air_left") + "|", "Frequency");
+                            string[] masking_level_array_left = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_air_left") + "|", "Level");
                             string[] marktype_right_frequency = getTestResult(getKWXMLattributes(KWclinicalData, "marktype_air_right"), "Frequency");
                             string[] marktype_right_level = getTestResult(getKWXMLattributes(KWclinicalData, "marktype_air_right"), "Level");
                             
@@ -771,8 +772,8 @@ namespace ZalneLor
                             // masking_max_bone_right and with marktype_bone_left.
                             string[] freqLeftBone_allResponces = getTestResult(getKWXMLattributes(KWclinicalData, "bone_left"), "Frequency");
                             string[] levelLeftBone_allResponces = getTestResult(getKWXMLattributes(KWclinicalData, "bone_left"), "Level");
-                            string[] masking_frequency_array_right = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_bone_right"), "Frequency");
-                            string[] masking_level_array_right = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_bone_right"), "Level");
+                            string[] masking_frequency_array_right = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_bone_right") + "|", "Frequency");
+                            string[] masking_level_array_right = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_bone_right") + "|", "Level");
                             string[] marktype_left_frequency = getTestResult(getKWXMLattributes(KWclinicalData, "marktype_bone_left"), "Frequency");
                             string[] marktype_left_level = getTestResult(getKWXMLattributes(KWclinicalData, "marktype_bone_left"), "Level");
 
@@ -910,8 +911,8 @@ namespace ZalneLor
                             // and marktype_bone_right.
                             string[] freqRightBone_allResponces = getTestResult(getKWXMLattributes(KWclinicalData, "bone_right"), "Frequency");
                             string[] levelRightBone_allResponces = getTestResult(getKWXMLattributes(KWclinicalData, "bone_right"), "Level");
-                            string[] masking_frequency_array_left = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_bone_left"), "Frequency");
-                            string[] masking_level_array_left = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_bone_left"), "Level");
+                            string[] masking_frequency_array_left = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_bone_left") + "|", "Frequency");
+                            string[] masking_level_array_left = getTestResult(getKWXMLattributes(KWclinicalData, "masking_max_bone_left") + "|", "Level");
                             string[] marktype_right_frequency = getTestResult(getKWXMLattributes(KWclinicalData, "marktype_bone_right"), "Frequency");
                             string[] marktype_right_level = getTestResult(getKWXMLattributes(KWclinicalData, "marktype_bone_right"), "Level");
 
@@ -1980,90 +1981,91 @@ namespace ZalneLor
 
             // Here lies information about notes about the tests done
             XmlDocument KWClinicalData_prolonged = new XmlDocument();
-            // The notes read the TT string even when no tone test was flagged, so
-            // _TT_KW_Clinical_Data must always hold well-formed XML with the serial number and
-            // calibration date attributes.
-            KWClinicalData_prolonged.LoadXml(_TT_KW_Clinical_Data);
-            XmlNodeList KWclinicalData_prolonged__TT = KWClinicalData_prolonged.GetElementsByTagName("ROW");
-
-
-            // Tone notes
-            XmlElement ToneNotes = noahXMLDocument.CreateElement(String.Empty, "ToneNotes", String.Empty);
-            // ToneNotes is always written, after every measurement element, whichever tests were
-            // done.
-            main_audiogram_node.AppendChild(ToneNotes);
-
-            XmlElement TNAudiometerMakeModel = noahXMLDocument.CreateElement(String.Empty, "AudiometerMakeModel", String.Empty);
-            ToneNotes.AppendChild(TNAudiometerMakeModel);
-            XmlText TNAudiometerMakeModel_ = noahXMLDocument.CreateTextNode("CyvoVia Audiometer");
-            TNAudiometerMakeModel.AppendChild(TNAudiometerMakeModel_);
-
-            XmlElement TNAudiometerSerialNumber = noahXMLDocument.CreateElement(String.Empty, "AudiometerSerialNumber", String.Empty);
-            ToneNotes.AppendChild(TNAudiometerSerialNumber);
-            // The serial number comes from the cyvovia_serial_number attribute of the TT rows;
-            // the last row holding it wins.
-            XmlText TNAudiometerSerialNumber_ = noahXMLDocument.CreateTextNode(getKWXMLattributes(KWclinicalData_prolonged__TT, "cyvovia_serial_number"));
-            TNAudiometerSerialNumber.AppendChild(TNAudiometerSerialNumber_);
-
-            XmlElement TNAudiometerLastCalibration = noahXMLDocument.CreateElement(String.Empty, "AudiometerLastCalibration", String.Empty);
-            ToneNotes.AppendChild(TNAudiometerLastCalibration);
-
-            // ParseExact accepts only text in the exact yyyyMMdd form under the invariant culture.
-            // Anything else, including an absent attribute, throws and ends createXML before any
-            // file is written.
-            DateTime dt = DateTime.ParseExact(getKWXMLattributes(KWclinicalData_prolonged__TT, "device_last_calibration_date"), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None);
-            // The parsed midnight is marked as UTC, not converted, and written in round-trip
-            // format, so a yyyyMMdd value becomes yyyy-MM-ddT00:00:00.0000000Z.
-            XmlText TNAudiometerLastCalibration_ = noahXMLDocument.CreateTextNode(DateTime.SpecifyKind(Convert.ToDateTime(dt), DateTimeKind.Utc).ToString("o"));
-            TNAudiometerLastCalibration.AppendChild(TNAudiometerLastCalibration_);
-
-            XmlElement TNTestMethod = noahXMLDocument.CreateElement(String.Empty, "TestMethod", String.Empty);
-            ToneNotes.AppendChild(TNTestMethod);
-
-            // TestMethod always receives the notes passed to setAdditionalNotes. Comparing them
-            // with care_giver_interpretation does not change the value written.
-            string getCareGiver_interpretation = getKWXMLattributes(KWclinicalData_prolonged__TT, "care_giver_interpretation");
-            string TNTestMethod_value = null;
-            if (_additionalNotes != getCareGiver_interpretation)
+            // The notes read the device's serial number and calibration date from the TT data, so
+            // they are written only with a tone test (a session may hold only speech results).
+            if (_TT_audiogram_Test_Done)
             {
-                TNTestMethod_value = _additionalNotes;
-            }
-            else
-            {
-                TNTestMethod_value = _additionalNotes;
-            }
-            XmlText TNTestMethod_ = noahXMLDocument.CreateTextNode(TNTestMethod_value);
-            TNTestMethod.AppendChild(TNTestMethod_);
+                KWClinicalData_prolonged.LoadXml(_TT_KW_Clinical_Data);
+                XmlNodeList KWclinicalData_prolonged__TT = KWClinicalData_prolonged.GetElementsByTagName("ROW");
 
-            // ADDING SR and SD tags here:
-            if (_SR_audiogram_Test_Done || _SD_audiogram_Test_Done)
-            {
-                // Speech notes
-                XmlElement SpeechNotes = noahXMLDocument.CreateElement(String.Empty, "SpeechNotes", String.Empty);
-                // SpeechNotes is written once when either speech test was flagged. It has the same
-                // serial number and calibration date, taken from the TT data, and no TestMethod.
-                main_audiogram_node.AppendChild(SpeechNotes);
 
-                XmlElement SNAudiometerMakeModel = noahXMLDocument.CreateElement(String.Empty, "AudiometerMakeModel", String.Empty);
-                SpeechNotes.AppendChild(SNAudiometerMakeModel);
-                XmlText SNAudiometerMakeModel_ = noahXMLDocument.CreateTextNode("CyvoVia Audiometer");
-                SNAudiometerMakeModel.AppendChild(SNAudiometerMakeModel_);
+                // Tone notes
+                XmlElement ToneNotes = noahXMLDocument.CreateElement(String.Empty, "ToneNotes", String.Empty);
+                // ToneNotes is written after every measurement element.
+                main_audiogram_node.AppendChild(ToneNotes);
 
-                XmlElement SNAudiometerSerialNumber = noahXMLDocument.CreateElement(String.Empty, "AudiometerSerialNumber", String.Empty);
-                SpeechNotes.AppendChild(SNAudiometerSerialNumber);
-                // The speech notes also read from the TT rows, not from the SD or SRT data.
-                XmlText SNAudiometerSerialNumber_ = noahXMLDocument.CreateTextNode(getKWXMLattributes(KWclinicalData_prolonged__TT, "cyvovia_serial_number"));
-                SNAudiometerSerialNumber.AppendChild(SNAudiometerSerialNumber_);
+                XmlElement TNAudiometerMakeModel = noahXMLDocument.CreateElement(String.Empty, "AudiometerMakeModel", String.Empty);
+                ToneNotes.AppendChild(TNAudiometerMakeModel);
+                XmlText TNAudiometerMakeModel_ = noahXMLDocument.CreateTextNode("CyvoVia Audiometer");
+                TNAudiometerMakeModel.AppendChild(TNAudiometerMakeModel_);
 
-                XmlElement SNAudiometerLastCalibration = noahXMLDocument.CreateElement(String.Empty, "AudiometerLastCalibration", String.Empty);
-                SpeechNotes.AppendChild(SNAudiometerLastCalibration);
+                XmlElement TNAudiometerSerialNumber = noahXMLDocument.CreateElement(String.Empty, "AudiometerSerialNumber", String.Empty);
+                ToneNotes.AppendChild(TNAudiometerSerialNumber);
+                // The serial number comes from the cyvovia_serial_number attribute of the TT rows;
+                // the last row holding it wins.
+                XmlText TNAudiometerSerialNumber_ = noahXMLDocument.CreateTextNode(getKWXMLattributes(KWclinicalData_prolonged__TT, "cyvovia_serial_number"));
+                TNAudiometerSerialNumber.AppendChild(TNAudiometerSerialNumber_);
 
-                // Same parse rule as the tone notes: the date must be exactly yyyyMMdd or
-                // createXML throws here.
-                DateTime SNdt = DateTime.ParseExact(getKWXMLattributes(KWclinicalData_prolonged__TT, "device_last_calibration_date"), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None);
-                XmlText SNAudiometerLastCalibration_ = noahXMLDocument.CreateTextNode(DateTime.SpecifyKind(Convert.ToDateTime(SNdt), DateTimeKind.Utc).ToString("o"));
-                SNAudiometerLastCalibration.AppendChild(SNAudiometerLastCalibration_);
+                XmlElement TNAudiometerLastCalibration = noahXMLDocument.CreateElement(String.Empty, "AudiometerLastCalibration", String.Empty);
+                ToneNotes.AppendChild(TNAudiometerLastCalibration);
+
+                // ParseExact accepts only text in the exact yyyyMMdd form under the invariant culture.
+                // Anything else, including an absent attribute, throws and ends createXML before any
+                // file is written.
+                DateTime dt = DateTime.ParseExact(getKWXMLattributes(KWclinicalData_prolonged__TT, "device_last_calibration_date"), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None);
+                // The parsed midnight is marked as UTC, not converted, and written in round-trip
+                // format, so a yyyyMMdd value becomes yyyy-MM-ddT00:00:00.0000000Z.
+                XmlText TNAudiometerLastCalibration_ = noahXMLDocument.CreateTextNode(DateTime.SpecifyKind(Convert.ToDateTime(dt), DateTimeKind.Utc).ToString("o"));
+                TNAudiometerLastCalibration.AppendChild(TNAudiometerLastCalibration_);
+
+                XmlElement TNTestMethod = noahXMLDocument.CreateElement(String.Empty, "TestMethod", String.Empty);
+                ToneNotes.AppendChild(TNTestMethod);
+
+                // TestMethod always receives the notes passed to setAdditionalNotes. Comparing them
+                // with care_giver_interpretation does not change the value written.
+                string getCareGiver_interpretation = getKWXMLattributes(KWclinicalData_prolonged__TT, "care_giver_interpretation");
+                string TNTestMethod_value = null;
+                if (_additionalNotes != getCareGiver_interpretation)
+                {
+                    TNTestMethod_value = _additionalNotes;
+                }
+                else
+                {
+                    TNTestMethod_value = _additionalNotes;
+                }
+                XmlText TNTestMethod_ = noahXMLDocument.CreateTextNode(TNTestMethod_value);
+                TNTestMethod.AppendChild(TNTestMethod_);
+
+                // ADDING SR and SD tags here:
+                if (_SR_audiogram_Test_Done || _SD_audiogram_Test_Done)
+                {
+                    // Speech notes
+                    XmlElement SpeechNotes = noahXMLDocument.CreateElement(String.Empty, "SpeechNotes", String.Empty);
+                    // SpeechNotes is written once when either speech test was flagged. It has the same
+                    // serial number and calibration date, taken from the TT data, and no TestMethod.
+                    main_audiogram_node.AppendChild(SpeechNotes);
+
+                    XmlElement SNAudiometerMakeModel = noahXMLDocument.CreateElement(String.Empty, "AudiometerMakeModel", String.Empty);
+                    SpeechNotes.AppendChild(SNAudiometerMakeModel);
+                    XmlText SNAudiometerMakeModel_ = noahXMLDocument.CreateTextNode("CyvoVia Audiometer");
+                    SNAudiometerMakeModel.AppendChild(SNAudiometerMakeModel_);
+
+                    XmlElement SNAudiometerSerialNumber = noahXMLDocument.CreateElement(String.Empty, "AudiometerSerialNumber", String.Empty);
+                    SpeechNotes.AppendChild(SNAudiometerSerialNumber);
+                    // The speech notes also read from the TT rows, not from the SD or SRT data.
+                    XmlText SNAudiometerSerialNumber_ = noahXMLDocument.CreateTextNode(getKWXMLattributes(KWclinicalData_prolonged__TT, "cyvovia_serial_number"));
+                    SNAudiometerSerialNumber.AppendChild(SNAudiometerSerialNumber_);
+
+                    XmlElement SNAudiometerLastCalibration = noahXMLDocument.CreateElement(String.Empty, "AudiometerLastCalibration", String.Empty);
+                    SpeechNotes.AppendChild(SNAudiometerLastCalibration);
+
+                    // Same parse rule as the tone notes: the date must be exactly yyyyMMdd or
+                    // createXML throws here.
+                    DateTime SNdt = DateTime.ParseExact(getKWXMLattributes(KWclinicalData_prolonged__TT, "device_last_calibration_date"), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None);
+                    XmlText SNAudiometerLastCalibration_ = noahXMLDocument.CreateTextNode(DateTime.SpecifyKind(Convert.ToDateTime(SNdt), DateTimeKind.Utc).ToString("o"));
+                    SNAudiometerLastCalibration.AppendChild(SNAudiometerLastCalibration_);
                 
+                }
             }
 
             // Write the GUID and patient full name and date of birth to a file that will be read by the noah pos file

@@ -516,8 +516,9 @@ namespace ZalneLor
         /// <summary>
         /// Joins the left air masking frequencies and masking levels into "f;level" pairs separated
         /// by "|", with no trailing separator. Both lists grow together in getXMLData, so index i
-        /// pairs a frequency with its own masking level. For example, frequencies 1000 and 2000
-        /// with levels "40" and "50" give "1000;40|2000;50".
+        /// pairs a frequency with its own masking level, written without ".0" like the bone
+        /// masking and the levels. For example, frequencies 1000 and 2000 with levels "40.0" and
+        /// "50.0" give "1000;40|2000;50".
         /// </summary>
         private string getLeftAirDataMasking()
         {
@@ -531,11 +532,11 @@ namespace ZalneLor
                     // neither starts nor ends with one.
                     if (index < _left_air_masking_at_Frequencies.Count - 1)
                     {
-                        dataMasking = dataMasking + _left_air_masking_at_Frequencies[index] + ";" + _left_air_levelMasking[index] + "|";
+                        dataMasking = dataMasking + _left_air_masking_at_Frequencies[index] + ";" + _left_air_levelMasking[index].Replace(".0", "") + "|";
                     }
                     else
                     {
-                        dataMasking = dataMasking + _left_air_masking_at_Frequencies[index] + ";" + _left_air_levelMasking[index];
+                        dataMasking = dataMasking + _left_air_masking_at_Frequencies[index] + ";" + _left_air_levelMasking[index].Replace(".0", "");
                     }
                 }
             }
@@ -598,11 +599,11 @@ namespace ZalneLor
                 {
                     if (index < _right_air_masking_at_Frequencies.Count - 1)
                     {
-                        dataMasking = dataMasking + _right_air_masking_at_Frequencies[index] + ";" + _right_air_levelMasking[index] + "|";
+                        dataMasking = dataMasking + _right_air_masking_at_Frequencies[index] + ";" + _right_air_levelMasking[index].Replace(".0", "") + "|";
                     }
                     else
                     {
-                        dataMasking = dataMasking + _right_air_masking_at_Frequencies[index] + ";" + _right_air_levelMasking[index];
+                        dataMasking = dataMasking + _right_air_masking_at_Frequencies[index] + ";" + _right_air_levelMasking[index].Replace(".0", "");
                     }
                 }
             }

@@ -82,6 +82,7 @@ namespace KWCrossCheckWizard.View
         /// </summary>
         private static char currentTestSide;
         private AudioTympCtrl.Audiometer audiometer;
+        private KW_CrossCheck kwCrossCheck;
 
         /// <summary>
         /// Created after both sides are graded and kept in fields so RemoveTestCompletedButtons can
@@ -334,8 +335,8 @@ namespace KWCrossCheckWizard.View
                 }
                 
 
-                // Once 100% is detected, test is complete
-                if (kwCrossCheck.m_progress >= 100)
+                // Once 100% is detected and the worker has stored the side's results, test is complete
+                if (kwCrossCheck.m_progress >= 100 && !WorkerIsBusy())
                 {
                    // TestCompleted stops this timer through Cleanup, so each run is graded once.
                    // Exceptions here are only logged and the timer keeps ticking.
@@ -561,7 +562,7 @@ namespace KWCrossCheckWizard.View
                 else
                 {
                     Application.Current.Dispatcher.Invoke(new Action(() => {
-                        progressBarRight.Foreground = Brushes.Red;
+                        progressBarRight.Foreground = Brushes.Blue;
 
                         testStatusRight.Foreground = FindResource("syraTecColourCrossCheckGrey") as System.Windows.Media.Brush;
                         testStatusRight.FontWeight = FontWeights.Light;

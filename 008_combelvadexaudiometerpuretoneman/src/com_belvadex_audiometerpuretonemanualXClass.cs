@@ -1,8 +1,9 @@
 /*
  * Declares the creatable control. The empty interface carries CoClass, so host code can write new
- * on it and get an instance of the class below. That class shares its GUID and combines the Font
- * accessors with the event interface. ComSourceInterfaces names the events interface whose events
- * the provider connects.
+ * on it and get an instance of the class below. That class shares its GUID and combines the
+ * control's properties (the rest are in com_belvadex_audiometerpuretonemanualXClass.2.cs) with the
+ * event interface. ComSourceInterfaces names the events interface whose events the provider
+ * connects.
  */
 using System;
 using System.Runtime.CompilerServices;
@@ -31,17 +32,21 @@ namespace com_belvadex_audiometerpuretonemanual
 		/// class itself has no method bodies.
 		/// </summary>
 		[DispId(-512)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: ComAliasName("stdole.IFontDisp")]
-		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern IFontDisp get_Font();
+		public virtual extern IFontDisp Font
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: ComAliasName("stdole.IFontDisp")]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			[param: ComAliasName("stdole.IFontDisp")]
+			[param: MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
 
 		[DispId(-512)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void let_Font([In][ComAliasName("stdole.IFontDisp")][MarshalAs(UnmanagedType.Interface)] IFontDisp Value);
-
-		[DispId(-512)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern void set_Font([In][ComAliasName("stdole.IFontDisp")][MarshalAs(UnmanagedType.Interface)] ref IFontDisp Value);
 	}
 }

@@ -31,7 +31,7 @@ namespace Utils.SydazaEMR
         public Audiogram(SyratecAudiogram audiogram)
         {
             syraTecTestId = audiogram.syraTecTestId;
-            syraTecTestId = audiogram.syraTecTestId;
+            Significance = audiogram.Significance;
             TestDateTime = audiogram.TestDateTime;
             PdfFileLocation = audiogram.PdfFileLocation;
             CyvoviaSerialNumber = audiogram.CyvoviaSerialNumber;

@@ -1,15 +1,10 @@
 /*
- * Defines the handler type and the argument object used to deliver the component's key-press event
- * to form code. The argument carries the key as a short in a public field that handlers can read
- * or overwrite.
+ * Defines the argument object used to deliver the component's key-press event to form code (its
+ * handler type is declared beside the multicaster). The argument carries the key as a short in a
+ * public field that handlers can read or overwrite.
  */
 namespace Axcom_belvadex_audiometerspeechbisylmanual
 {
-	/// <summary>
-	/// Handler for OnKeyPress events
-	/// </summary>
-	public delegate void Icom_belvadex_audiometerspeechbisylmanualXEvents_OnKeyPressEventHandler(object sender, Icom_belvadex_audiometerspeechbisylmanualXEvents_OnKeyPressEvent e);
-
 	/// <summary>
 	/// Event class for OnKeyPress events
 	/// </summary>

@@ -12,5 +12,14 @@ namespace DataRevertToLive.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("c:\\syraTecDotNet\\Data\\syraTec.sli")]
+        public string DBPath {
+            get {
+                return ((string)(this["DBPath"]));
+            }
+        }
     }
 }

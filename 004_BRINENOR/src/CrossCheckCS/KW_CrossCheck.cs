@@ -239,8 +239,8 @@ namespace CrossCheckCS {
             sw.Restart();
             var result = RunCrossCheckRecordOnly(_impl_p, side, frequency, pure_tone_ms, out c_pptr);
             // Waits at least tone plus margin, e.g. 400 + 100 = 500 ms on a first attempt, and
-            // longer while the audiometer still reports the left tone active.
-            while (audiometer.PureToneLeftActive || sw.ElapsedMilliseconds < pure_tone_ms + wait_margin)
+            // longer while the audiometer still reports the tone on this side active.
+            while ((side == SIDE_LEFT ? audiometer.PureToneLeftActive : audiometer.PureToneRightActive) || sw.ElapsedMilliseconds < pure_tone_ms + wait_margin)
                 Thread.Sleep(50);
             var s = Marshal.PtrToStringAnsi(c_pptr);
             DestroyChar(out c_pptr);

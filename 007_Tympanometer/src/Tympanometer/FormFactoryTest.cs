@@ -1311,6 +1311,20 @@ namespace Tympanometer
 
         private void OnClickMenuItemCalPod(object sender, EventArgs e)
         {
+            //Free up all resources used by the current controls
+            initialiseDisplayWindow();
+
+            label_InstructionsHeading.Text = "Tymp CalPod: WI 43";
+            label_Instructions.Text = "For this test you will need: \n•	 The CalPod (0.5 cc, 2 cc and 5 cc cavities) \n\n" +
+                "1. Click \"Cal Pressure (2 cm3)\" with both probes in the 2 cc cavities \n\n" +
+                "2. Calibrate each side in each cavity, selecting its volume first \n\n" +
+                "3. Click Flash Both";
+            label_Troubleshooting.Text = "";
+            this.im_instructions.Image = (Image)this.m_resources.GetObject("im_servicing_tymp_cal");
+
+            m_UserControl = new UserControlFactoryCalibration();
+            m_UserControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMain.Controls.Add(m_UserControl);
         }
 
         /// <summary>
@@ -1427,7 +1441,7 @@ namespace Tympanometer
         /// Loads the microphone measurement panel. No picture is set, so the image cleared by the
         /// reset stays empty.
         /// </summary>
-        private void OnClickMenuItemMicrophoneMeasurement(object sender, EventArgs e)
+        unsafe private void OnClickMenuItemMicrophoneMeasurement(object sender, EventArgs e)
         {
             string instructions = null;
             string troubleshooting = null;
@@ -1444,7 +1458,8 @@ namespace Tympanometer
             label_Instructions.Text = instructions;
             label_Troubleshooting.Text = troubleshooting;
 
-            m_UserControl = new UserControlMicrophoneMeasurements();
+            m_ikw_p = KudSPI_UDU_wav_DLL.ikw_init();
+            m_UserControl = new UserControlMicrophoneMeasurements((ICyvoVia*)m_ikw_p);
             m_UserControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelMain.Controls.Add(m_UserControl);
         }
@@ -1806,6 +1821,206 @@ namespace Tympanometer
             this.panelMain.Controls.Add(m_UserControl);
         }
 
+
+        /// <summary>
+        /// Loads the pump seal test: the pump pressurises its sealed cavity and the decay is timed.
+        /// </summary>
+        private void OnClickMenuItemPumpSeal(object sender, EventArgs e)
+        {
+            //Free up all resources used by the current controls
+            initialiseDisplayWindow();
+
+            label_InstructionsHeading.Text = "Tymp Pump seal test: WI 39";
+            label_Instructions.Text = "For this test you will need: \n" +
+                "•	 The tymp test jig \n\n" +
+                "1. Install the pump to be tested in the test earcup and block the probe \n\n" +
+                "2. Select the side and click Play \n\n" +
+                "3. Click Test and wait for the pressure to decay \n\n" +
+                "The decay rate indicator should go green";
+            label_Troubleshooting.Text = "If the pressure does not rise, check the probe is blocked and the valve is closed";
+            this.im_instructions.Image = (Image)this.m_resources.GetObject("im_pump_seal");
+
+            m_UserControl = new UserControlFactoryTestPumpSeal();
+            m_UserControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMain.Controls.Add(m_UserControl);
+        }
+
+        /// <summary>
+        /// Loads the pump cavity sweeps: the tympanometer's tymp page, on which sweeps in the test
+        /// cavity show the pump noise.
+        /// </summary>
+        private void OnClickMenuItemPumpCavitySweeps(object sender, EventArgs e)
+        {
+            //Free up all resources used by the current controls
+            initialiseDisplayWindow();
+
+            label_InstructionsHeading.Text = "Tymp Pump cavity sweeps (noise): WI 39";
+            label_Instructions.Text = "For this test you will need: \n" +
+                "•	 The 2 cm3 cavity \n\n" +
+                "1. Place both probes in 2 cm3 cavities \n\n" +
+                "2. Sweep each side several times \n\n" +
+                "3. The traces must be flat: a noisy pump shows as spikes on the tympanogram";
+            label_Troubleshooting.Text = "";
+
+            showFormTymp();
+            m_form_tymp.JumpToTympPage();
+        }
+
+        /// <summary>
+        /// Loads the servicing seal test of the assembled device: the same pump seal screen as the
+        /// assembly test.
+        /// </summary>
+        private void OnClickMenuItemDeviceSealTests(object sender, EventArgs e)
+        {
+            //Free up all resources used by the current controls
+            initialiseDisplayWindow();
+
+            label_InstructionsHeading.Text = "Tymp Seal test: WI 40";
+            label_Instructions.Text = "1. Block the probe of the side to test \n\n" +
+                "2. Select the side and click Play \n\n" +
+                "3. Click Test and wait for the pressure to decay \n\n" +
+                "4. Repeat for the other side";
+            label_Troubleshooting.Text = "A fast decay means a leak in the probe, the tubing or the pump seal";
+            this.im_instructions.Image = (Image)this.m_resources.GetObject("im_pump_seal");
+
+            m_UserControl = new UserControlFactoryTestPumpSeal();
+            m_UserControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMain.Controls.Add(m_UserControl);
+        }
+
+        /// <summary>
+        /// Loads the final cavity sweeps and reflex calibration in the tympanometer itself, on its
+        /// tymp page.
+        /// </summary>
+        private void OnClickMenuItemFinalCavitySweeps(object sender, EventArgs e)
+        {
+            //Free up all resources used by the current controls
+            initialiseDisplayWindow();
+
+            label_InstructionsHeading.Text = "Tymp cavity sweeps and reflex calibration: WI 40";
+            label_Instructions.Text = "For this test you will need: \n" +
+                "•	 The calibration cavities (0.5 cc, 2 cc and 5 cc) \n\n" +
+                "1. Sweep both sides in each cavity; the volume shown must match the cavity \n\n" +
+                "2. Click Next to go to the reflex calibration and calibrate each side";
+            label_Troubleshooting.Text = "";
+
+            showFormTymp();
+            m_form_tymp.JumpToTympPage();
+        }
+
+        /// <summary>
+        /// Loads the reflex quality checks (UC_FactoryReflexes), which the update timer polls.
+        /// </summary>
+        private void OnClickMenuItemReflexes(object sender, EventArgs e)
+        {
+            //Free up all resources used by the current controls
+            initialiseDisplayWindow();
+
+            label_InstructionsHeading.Text = "Tymp Reflex quality checks: WI 40";
+            label_Instructions.Text = "1. Place the left probe in the 0.5 cm3 cavity and run the left 500 Hz test \n\n" +
+                "2. Place it in the 5 cm3 cavity and run the left BBN test \n\n" +
+                "3. Repeat with the right probe";
+            label_Troubleshooting.Text = "If a test could not start, the room may be too noisy";
+
+            UC_FactoryReflexes reflexes = new UC_FactoryReflexes();
+            m_UserControl = reflexes;
+            m_user_control_base = reflexes;
+            m_UserControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMain.Controls.Add(m_UserControl);
+        }
+
+        /// <summary>
+        /// Loads the biological test: the whole tympanometer, from its start page, on a person.
+        /// </summary>
+        private void OnClickMenuItemBiologicalTest(object sender, EventArgs e)
+        {
+            //Free up all resources used by the current controls
+            initialiseDisplayWindow();
+
+            label_InstructionsHeading.Text = "Tymp Biological test";
+            label_Instructions.Text = "1. Check both sides on the start page \n\n" +
+                "2. Run a tympanogram on each ear of a person with normal hearing \n\n" +
+                "3. Run the reflexes";
+            label_Troubleshooting.Text = "";
+
+            showFormTymp();
+        }
+
+        /// <summary>
+        /// IEC 60645-5 5.1.5 with the pressure held: the equivalent volume of the chosen cavity.
+        /// </summary>
+        private void OnMenuItem_60645_5_5p1p5_static(object sender, EventArgs e)
+        {
+            //Free up all resources used by the current controls
+            initialiseDisplayWindow();
+
+            label_Instructions.Text = "Test for IEC60645-5:2004 clause 5.1.5 (static): place both probes in the chosen cavity and click Run";
+            label_Troubleshooting.Text = "";
+
+            m_form_tymp = new FormTymp();
+            m_UserControl = new UserControl_IEC60645_5_8p6p1(m_form_tymp, false);
+            m_UserControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMain.Controls.Add(m_UserControl);
+        }
+
+        /// <summary>
+        /// IEC 60645-5 5.1.5 dynamic and 8.6.1: the equivalent volume of the 2 cm3 cavity during a
+        /// pump sweep.
+        /// </summary>
+        private void OnMenuItem_60645_5_8p6p1Click(object sender, EventArgs e)
+        {
+            //Free up all resources used by the current controls
+            initialiseDisplayWindow();
+
+            label_Instructions.Text = "Test for IEC60645-5:2004 clauses 5.1.5 (dynamic) and 8.6.1: place both probes in 2 cm3 cavities and click Run";
+            label_Troubleshooting.Text = "";
+
+            m_form_tymp = new FormTymp();
+            m_UserControl = new UserControl_IEC60645_5_8p6p1(m_form_tymp, true);
+            m_UserControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMain.Controls.Add(m_UserControl);
+        }
+
+        /// <summary>
+        /// IEC 60645-5 5.1.6: the reflex stimulus, on the tympanometer's reflex calibration page.
+        /// </summary>
+        private void OnMenu5p1p6(object sender, EventArgs e)
+        {
+            //Free up all resources used by the current controls
+            initialiseDisplayWindow();
+
+            label_Instructions.Text = "Test for IEC60645-5:2004 clause 5.1.6: present the reflex stimuli and check their timing";
+            label_Troubleshooting.Text = "";
+
+            showFormTymp();
+            m_form_tymp.FactoryReflexTestMode();
+        }
+
+        /// <summary>
+        /// Shows a new FormTymp inside panelMain. The reset hides and disposes it like any test.
+        /// </summary>
+        private void showFormTymp()
+        {
+            m_form_tymp = new FormTymp();
+            m_form_tymp.TopLevel = false;
+            m_form_tymp.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            m_form_tymp.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMain.Controls.Add(m_form_tymp);
+            m_form_tymp.Show();
+        }
+
+        /// <summary>
+        /// Copies a picture of what panelMain shows (the test screen or the docked tymp window) to
+        /// the clipboard.
+        /// </summary>
+        private void copyDockedWindowToClipboard()
+        {
+            using (Bitmap picture = new Bitmap(Math.Max(1, panelMain.Width), Math.Max(1, panelMain.Height)))
+            {
+                panelMain.DrawToBitmap(picture, new Rectangle(0, 0, picture.Width, picture.Height));
+                Clipboard.SetImage(picture);
+            }
+        }
 
         /// <summary>
         /// Runs every 50 ms on the UI thread, so UC_UpdateUI can update controls directly. The null

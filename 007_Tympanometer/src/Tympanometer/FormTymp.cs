@@ -50,6 +50,184 @@ namespace Tympanometer
         UserControlBase m_page_selected;
         bool m_audio_streams_msg_shown;
 
+        /// <summary>
+        /// The pages Back and Next step through, in order; the advanced and help pages are reached
+        /// by jumping and sit outside it.
+        /// </summary>
+        List<UserControlBase> m_page_order;
+
+        #endregion
+
+        /// <summary>
+        /// Takes a device handle from the device library, builds every page on it and shows the
+        /// start page.
+        /// </summary>
+        public unsafe FormTymp()
+        {
+            InitializeComponent();
+            ikw_p = FwVxdApi.Ik_Create();
+            ICyvoVia* ikw = (ICyvoVia*)ikw_p;
+
+            m_page_start = new UC_StartPage(ikw);
+            m_page_tymp = new UC_Tympanogram(ikw);
+            m_page_reflex_cal = new UserControlReflexCalibration(ikw, ReflexCalibratedHandler);
+            m_page_reflexes = new UserControlReflexes(ikw);
+            m_page_adv = new UC_AdvMode(ikw);
+            m_page_help = new UC_HelpPage();
+
+            m_page_list = new List<UserControlBase> { m_page_start, m_page_tymp, m_page_reflex_cal, m_page_reflexes, m_page_adv, m_page_help };
+            m_page_order = new List<UserControlBase> { m_page_start, m_page_tymp, m_page_reflex_cal, m_page_reflexes };
+            foreach (UserControlBase page in m_page_list)
+            {
+                ((UserControl)page).Dock = DockStyle.Fill;
+            }
+
+            // Keys reach the form first so that it can hand them to the page shown.
+            KeyPreview = true;
+            initialiseUserPreferences();
+            initialiseUI();
+            SelectedPageInit(m_page_start);
+        }
+
+        ////////////////////////////////////
+        #region Navigation
+
+        /// <summary>
+        /// Back and Home are live away from the start page; Next is live when a page follows in the
+        /// order and the shown page allows moving on.
+        /// </summary>
+        private void SetNavigationButtonStates(UserControlBase page)
+        {
+            int index = m_page_order.IndexOf(page);
+            button_Back.Enabled = index != 0;
+            button_Home.Enabled = page != m_page_start;
+            button_Next.Enabled = index >= 0 && index < m_page_order.Count - 1 && page.UC_NextAllowed();
+        }
+
+        private void ButtonNext(object sender, EventArgs e)
+        {
+            int index = m_page_order.IndexOf(m_page_selected);
+            if (index >= 0 && index < m_page_order.Count - 1)
+            {
+                SelectPageNext(m_page_order[index + 1]);
+            }
+        }
+
+        /// <summary>
+        /// Steps back in the order; from a page outside it (advanced, help) back leads home.
+        /// </summary>
+        private void ButtonBack(object sender, EventArgs e)
+        {
+            int index = m_page_order.IndexOf(m_page_selected);
+            if (index > 0)
+            {
+                SelectPagePrev(m_page_order[index - 1]);
+            }
+            else if (index < 0)
+            {
+                SelectPagePrev(m_page_start);
+            }
+        }
+
+        private void ButtonHome(object sender, EventArgs e)
+        {
+            SelectPageJump(m_page_start);
+        }
+
+        private void ButtonHelp(object sender, EventArgs e)
+        {
+            m_page_help.ShowHelpFor(m_page_selected);
+            SelectPageJump(m_page_help);
+        }
+
+        private void ButtonClose(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// Saves a picture of the page shown, named after the page and the time, in the working
+        /// folder.
+        /// </summary>
+        private void ButtonSave(object sender, EventArgs e)
+        {
+            Control page = (Control)m_page_selected;
+            using (Bitmap bitmap = new Bitmap(Math.Max(page.Width, 1), Math.Max(page.Height, 1)))
+            {
+                page.DrawToBitmap(bitmap, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
+                string file = page.Name + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".png";
+                bitmap.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            }
+        }
+
+        /// <summary>
+        /// Talk-forward passes the operator's voice to both ear cups; while it is on, the page's
+        /// actions are stopped, and they start again when it goes off.
+        /// </summary>
+        private unsafe void OnTalkFwd(object sender, EventArgs e)
+        {
+            int on = but_talk_forward.Checked ? 1 : 0;
+            ((IKwEarCup*)FwVxdApi.lprv(ikw_p, 0x40))->TalkForward = on;
+            ((IKwEarCup*)FwVxdApi.lprv(ikw_p, 0x48))->TalkForward = on;
+            if (m_page_selected == null)
+            {
+                return;
+            }
+            if (but_talk_forward.Checked)
+            {
+                m_page_selected.UC_StopPageActions();
+            }
+            else
+            {
+                m_page_selected.UC_StartPageActions();
+            }
+        }
+
+        private void TimerUpdate(object sender, EventArgs e)
+        {
+            if (m_page_selected != null)
+            {
+                m_page_selected.UC_UpdateUI();
+            }
+            updatePageIndependentUI();
+        }
+
+        /// <summary>
+        /// Left and right arrows move back and on; every other key goes to the page shown.
+        /// </summary>
+        private void EventKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Left && e.Modifiers == Keys.None)
+            {
+                ButtonBack(sender, e);
+            }
+            else if (e.KeyCode == Keys.Right && e.Modifiers == Keys.None)
+            {
+                if (button_Next.Enabled)
+                {
+                    ButtonNext(sender, e);
+                }
+            }
+            else if (m_page_selected != null)
+            {
+                m_page_selected.UC_KeyEvent(e);
+            }
+        }
+
+        /// <summary>
+        /// Stops the page shown and the updates once the form is closed; the pages and the device
+        /// handle go in Dispose.
+        /// </summary>
+        private new void Closed(object sender, FormClosedEventArgs e)
+        {
+            timer_update.Stop();
+            if (m_page_selected != null)
+            {
+                m_page_selected.UC_PageDeselected();
+                m_page_selected.UC_StopPageActions();
+            }
+        }
+
         #endregion
         ////////////////////////////////////
         #region Make Form Key Presses Available To UCs

@@ -4,6 +4,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 
 namespace Tympanometer
 {
@@ -63,6 +64,91 @@ namespace Tympanometer
             }
 
             return result;
+        }
+
+        #endregion
+
+        #region UI Helpers
+
+        /// <summary>
+        /// Clicks whichever of the two buttons is not checked. PerformClick raises Click as a user
+        /// click would, so the buttons' handlers run.
+        /// </summary>
+        internal static void ToggleRadioButton(RadioButton rb1, RadioButton rb2)
+        {
+            if (rb1.Checked)
+            {
+                rb2.PerformClick();
+            }
+            else
+            {
+                rb1.PerformClick();
+            }
+        }
+
+        /// <summary>
+        /// The last checked button wins if more than one is checked. If none is checked, index stays 0
+        /// and selection moves to the second button. Selection wraps around.
+        /// </summary>
+        internal static void SelectNextRadioButton(RadioButton[] rb_list)
+        {
+            uint i, index;
+
+            index = 0;
+
+            uint size = (uint)rb_list.Length;
+
+            for (i = 0; i < size; ++i)
+            {
+                if (rb_list[i].Checked)
+                {
+                    index = i;
+                }
+            }
+
+            if (index + 1 < size)
+            {
+                index += 1;
+            }
+            else
+            {
+                index = 0;
+            }
+
+            rb_list[index].Select();
+        }
+
+        /// <summary>
+        /// Writes the raw byte 1 or 0, so the flag always ends as a plain true or false.
+        /// </summary>
+        internal static unsafe void toggle(bool* toggle_me)
+        {
+            if (*(bool*)toggle_me == false)
+            {
+                *(sbyte*)toggle_me = 1;
+            }
+            else
+            {
+                *(sbyte*)toggle_me = 0;
+            }
+        }
+
+        internal static double abs(double _Xx)
+        {
+            return Math.Abs(_Xx);
+        }
+
+        /// <summary>
+        /// Rounds half away from zero, as the C runtime's round does.
+        /// </summary>
+        internal static double round(double x)
+        {
+            return Math.Round(x, MidpointRounding.AwayFromZero);
+        }
+
+        internal static int lround(double x)
+        {
+            return (int)Math.Round(x, MidpointRounding.AwayFromZero);
         }
 
         #endregion

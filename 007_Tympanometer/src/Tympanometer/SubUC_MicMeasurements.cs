@@ -108,6 +108,58 @@ namespace Tympanometer
             Module1.ctlset(Module1.cctl(m_ikw_p->c_p));
         }
 
+        // -----------------------------------------
+
+        /// <summary>
+        /// Averages num_N readings of one probe's microphone and writes them to its column of the
+        /// grid: pressure, admittance, microphone level of the probe tone and the volume in front
+        /// of the probe.
+        /// </summary>
+        private unsafe void measureProbe(IKwEarCup* cup, int column)
+        {
+            string[] fields = { "Pressure (daPa)", "Admittance (mmho)", "Mic level (dB SPL)", "Volume (cm3)" };
+            while (dg.Rows.Count < fields.Length + (dg.AllowUserToAddRows ? 1 : 0))
+            {
+                dg.Rows.Add();
+            }
+            int n = Math.Max(1, (int)num_N.Value);
+            double[] sums = new double[fields.Length];
+            for (int i = 0; i < n; i++)
+            {
+                sums[0] += cup->GaugeReading();
+                sums[1] += cup->Admittance();
+                sums[2] += cup->MicLevel(226, 85);
+                sums[3] += cup->ArtificialEar != 0 ? cup->ArtEcv : cup->Volume;
+            }
+            for (int f = 0; f < fields.Length; f++)
+            {
+                dg.Rows[f].Cells[0].Value = fields[f];
+                dg.Rows[f].Cells[column].Value = format_double(sums[f] / n, 2);
+            }
+        }
+
+        // The run buttons are latching: a measurement runs when one is pressed in, and the button
+        // comes out again when it is done.
+        private unsafe void OnButtonMicLeft(object sender, EventArgs e)
+        {
+            if (!but_run_left.Checked)
+            {
+                return;
+            }
+            measureProbe((IKwEarCup*)m_ikw_p->l_p, 1);
+            but_run_left.Checked = false;
+        }
+
+        private unsafe void OnButtonMicRight(object sender, EventArgs e)
+        {
+            if (!but_run_right.Checked)
+            {
+                return;
+            }
+            measureProbe((IKwEarCup*)m_ikw_p->r_p, 2);
+            but_run_right.Checked = false;
+        }
+
         // -----------------------
 
         protected override void Dispose(bool disposing)

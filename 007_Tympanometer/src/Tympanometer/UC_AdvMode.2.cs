@@ -139,11 +139,11 @@ namespace Tympanometer
         {
             if (UI_SIDE_SELECT == KwSide.Left)
             {
-                ICyvoviaNet.closeValve(ikw_p->get_pump_control_left());
+                ICyvoviaNet.openValve(ikw_p->get_pump_control_left());
             }
             else if (UI_SIDE_SELECT == KwSide.Right)
             {
-                ICyvoviaNet.closeValve(ikw_p->get_pump_control_right());
+                ICyvoviaNet.openValve(ikw_p->get_pump_control_right());
             }
 
         }
@@ -151,11 +151,11 @@ namespace Tympanometer
         {
             if (UI_SIDE_SELECT == KwSide.Left)
             {
-                ICyvoviaNet.openValve(ikw_p->get_pump_control_left());
+                ICyvoviaNet.closeValve(ikw_p->get_pump_control_left());
             }
             else if (UI_SIDE_SELECT == KwSide.Right)
             {
-                ICyvoviaNet.openValve(ikw_p->get_pump_control_right());
+                ICyvoviaNet.closeValve(ikw_p->get_pump_control_right());
             }
         }
 
@@ -753,6 +753,236 @@ namespace Tympanometer
             // The multiplier is rounded to int and sent to the left pump control only.
             int pEM = Convert.ToInt32(num_up_dwn_prate_error_mult.Value);
             ICyvoviaNet.set_pEM(ikw_p->get_pump_control_left(), pEM);
+        }
+
+        /// <summary>
+        /// Times and last readings of the micro-controller plots, per side (0 left, 1 right).
+        /// </summary>
+        private System.Diagnostics.Stopwatch m_plot_clock = System.Diagnostics.Stopwatch.StartNew();
+        private double m_plot_last_t;
+        private double[] m_plot_last_position = new double[2];
+        private double[] m_plot_last_pressure = new double[2];
+        private double[] m_plot_integral = new double[2];
+
+        /// <summary>
+        /// Points kept per series on the scrolling plots.
+        /// </summary>
+        private const int kPlotPoints = 300;
+
+        private unsafe IKwEarCup* selectedCup()
+        {
+            return (IKwEarCup*)(UI_SIDE_SELECT == KwSide.Right ? ikw_p->get_pump_control_right() : ikw_p->get_pump_control_left());
+        }
+
+        private static void addScrollingPoint(Series series, double x, double y)
+        {
+            series.Points.AddXY(x, y);
+            while (series.Points.Count > kPlotPoints)
+            {
+                series.Points.RemoveAt(0);
+            }
+        }
+
+        /// <summary>
+        /// Sensor readings, pump position, valve and pump state of the selected side.
+        /// </summary>
+        private unsafe void updateAdvancedModeUI_Status()
+        {
+            IKwEarCup* cup = selectedCup();
+            cup->Update();
+            label_SensorMeasurements_GaugePressure.Text = "Gauge: " + cup->GaugeReading().ToString("0.0") + " daPa";
+            label_SensorMeasurements_Temp.Text = "Temperature: " + cup->Temperature.ToString("0.0") + " degC";
+            label_SensorMeasurements_BarometricPressure.Text = "Barometric: " + cup->Ambient.ToString("0.0") + " kPa";
+            trackBar_PumpCurrentPos.Value = Math.Max(trackBar_PumpCurrentPos.Minimum, Math.Min(trackBar_PumpCurrentPos.Maximum, cup->PositionFromHome));
+            radioButton_ValveStateOpen.Checked = cup->ValveOpen != 0;
+            radioButton_ValveStateClosed.Checked = cup->ValveOpen == 0;
+            checkBox_PumpConnected.Checked = cup->Connected != 0;
+            checkBox_PumpReady.Checked = cup->Connected != 0 && !cup->MotorBusy;
+            checkBox_PumpBusy.Checked = cup->MotorBusy;
+            checkBox_PumpFault.Checked = cup->Connected == 0;
+            checkBox_PumpReadyForSweep.Checked = Module1.tbx(cup);
+            checkBoxOpticalGapClosed.Checked = cup->ValveOpen == 0;
+        }
+
+        /// <summary>
+        /// Gauge pressure, pump position and admittance of both sides over time, and the spectrum
+        /// of what each probe plays (the probe tone and any tone presented).
+        /// </summary>
+        private unsafe void updateAdvancedModeUI_Graphs()
+        {
+            if (!plotsActive)
+            {
+                return;
+            }
+            double t = m_plot_clock.Elapsed.TotalSeconds;
+            IKwEarCup*[] cups = { (IKwEarCup*)ikw_p->get_pump_control_left(), (IKwEarCup*)ikw_p->get_pump_control_right() };
+            string[] names = { "Left", "Right" };
+            for (int i = 0; i < 2; i++)
+            {
+                IKwEarCup* cup = cups[i];
+                cup->Update();
+                addScrollingPoint(chart_GaugePressure.Series[names[i]], t, cup->GaugeReading());
+                addScrollingPoint(chart_PumpPos.Series[names[i]], t, cup->PositionFromHome);
+                addScrollingPoint(chart_Admittance.Series[names[i]], t, cup->Admittance());
+                addScrollingPoint(chart_FFTmagnitude_admittanceTone.Series[names[i]], t, cup->Admittance() / 6.0);
+                Series spectrum = chart_FFT.Series[names[i]];
+                spectrum.Points.Clear();
+                spectrum.Points.AddXY(226.0, cup->Admittance() / 6.0);
+                if (cup->ToneLeft > 0)
+                {
+                    spectrum.Points.AddXY(cup->ToneHz < 0 ? 2000.0 : cup->ToneHz, cup->TonedB / 120.0);
+                }
+            }
+        }
+
+        private unsafe void updateAdvancedModeUI_Voltages()
+        {
+            updateVoltages((IKwEarCup*)ikw_p->get_pump_control_left(), label_VoltagesLeft_Vbus, label_VoltagesLeft_Vdd, label_VoltagesLeft_Vboost, chart_VoltagesLeft);
+            updateVoltages((IKwEarCup*)ikw_p->get_pump_control_right(), label_VoltagesRight_Vbus, label_VoltagesRight_Vdd, label_VoltagesRight_Vboost, chart_VoltagesRight);
+        }
+
+        private unsafe void updateVoltages(IKwEarCup* cup, Label vbus, Label vdd, Label vboost, Chart chart)
+        {
+            double t = m_plot_clock.Elapsed.TotalSeconds;
+            double[] volts = { cup->Voltage(0), cup->Voltage(1), cup->Voltage(2) };
+            vbus.Text = "Vbus: " + volts[0].ToString("0.00") + " V";
+            vdd.Text = "Vdd: " + volts[1].ToString("0.00") + " V";
+            vboost.Text = "Vboost: " + volts[2].ToString("0.00") + " V";
+            if (plotsActive)
+            {
+                addScrollingPoint(chart.Series["Vbus"], t, volts[0]);
+                addScrollingPoint(chart.Series["Vdd"], t, volts[1]);
+                addScrollingPoint(chart.Series["Vboost"], t, volts[2]);
+            }
+        }
+
+        private unsafe void updateAdvancedModeUI_Micro()
+        {
+            if (!plotsActive)
+            {
+                return;
+            }
+            double t = m_plot_clock.Elapsed.TotalSeconds;
+            addScrollingPoint(chartMicro_PumpPosition.Series["Left"], t, ikw_p->left_cup.p->PositionFromHome);
+            addScrollingPoint(chartMicro_PumpPosition.Series["Right"], t, ikw_p->right_cup.p->PositionFromHome);
+        }
+
+        /// <summary>
+        /// Admittance of both probes over time: a stimulus that reaches the ear's reflex threshold
+        /// shows as a dip.
+        /// </summary>
+        private unsafe void updateAdvancedModeUI_Reflexes()
+        {
+            if (!plotsActive)
+            {
+                return;
+            }
+            double t = m_plot_clock.Elapsed.TotalSeconds;
+            addScrollingPoint(chartAdvModeReflexesAdmittance.Series["Left"], t, ikw_p->left_cup.p->AdmittanceWithReflex());
+            addScrollingPoint(chartAdvModeReflexesAdmittance.Series["Right"], t, ikw_p->right_cup.p->AdmittanceWithReflex());
+        }
+
+        /// <summary>
+        /// Each plot below adds one point per side at the time of the call; the rates and the
+        /// integral come from the change since the previous call, which plotActualPressure_new,
+        /// the last of the five, records.
+        /// </summary>
+        private unsafe void plotPWM_new(ICyvoVia* ikw)
+        {
+            if (!plotsActive)
+            {
+                return;
+            }
+            double t = m_plot_clock.Elapsed.TotalSeconds;
+            double dt = Math.Max(t - m_plot_last_t, 1e-3);
+            // Drive as a percentage of the pump's full speed.
+            addScrollingPoint(chartMicro_PWM.Series["Left"], t, 100.0 * (ikw->left_cup.p->Position - m_plot_last_position[0]) / dt / IKwEarCup.StepsPerSecond);
+            addScrollingPoint(chartMicro_PWM.Series["Right"], t, 100.0 * (ikw->right_cup.p->Position - m_plot_last_position[1]) / dt / IKwEarCup.StepsPerSecond);
+        }
+
+        private unsafe void plotIntegral_new(ICyvoVia* ikw)
+        {
+            if (!plotsActive)
+            {
+                return;
+            }
+            double t = m_plot_clock.Elapsed.TotalSeconds;
+            double dt = Math.Max(t - m_plot_last_t, 1e-3);
+            IKwEarCup*[] cups = { ikw->left_cup.p, ikw->right_cup.p };
+            for (int i = 0; i < 2; i++)
+            {
+                // The error only builds up while the pump controls the pressure.
+                bool controlling = cups[i]->Motion == IKwEarCup.MotionPressurise || cups[i]->Motion == IKwEarCup.MotionSweep;
+                m_plot_integral[i] = controlling ? m_plot_integral[i] + (cups[i]->SetPoint - cups[i]->Pressure) * dt : 0;
+            }
+            addScrollingPoint(chartMicro_Integral.Series["Left"], t, m_plot_integral[0]);
+            addScrollingPoint(chartMicro_Integral.Series["Right"], t, m_plot_integral[1]);
+        }
+
+        private unsafe void plotPressureRate_new(ICyvoVia* ikw)
+        {
+            if (!plotsActive)
+            {
+                return;
+            }
+            double t = m_plot_clock.Elapsed.TotalSeconds;
+            double dt = Math.Max(t - m_plot_last_t, 1e-3);
+            addScrollingPoint(chartMicro_PressureRate.Series["Left"], t, (ikw->left_cup.p->Pressure - m_plot_last_pressure[0]) / dt);
+            addScrollingPoint(chartMicro_PressureRate.Series["Right"], t, (ikw->right_cup.p->Pressure - m_plot_last_pressure[1]) / dt);
+        }
+
+        private unsafe void plotControlTargetCheck_new(ICyvoVia* ikw)
+        {
+            if (!plotsActive)
+            {
+                return;
+            }
+            double t = m_plot_clock.Elapsed.TotalSeconds;
+            IKwEarCup* cup = selectedCup();
+            addScrollingPoint(chartMicroControlTargetCheck.Series["Target"], t, cup->SetPoint);
+            addScrollingPoint(chartMicroControlTargetCheck.Series["Left"], t, ikw->left_cup.p->Pressure);
+            addScrollingPoint(chartMicroControlTargetCheck.Series["Right"], t, ikw->right_cup.p->Pressure);
+        }
+
+        private unsafe void plotActualPressure_new(ICyvoVia* ikw)
+        {
+            double t = m_plot_clock.Elapsed.TotalSeconds;
+            if (plotsActive)
+            {
+                addScrollingPoint(chartMicro_GaugePressure.Series["Left"], t, ikw->left_cup.p->GaugeReading());
+                addScrollingPoint(chartMicro_GaugePressure.Series["Right"], t, ikw->right_cup.p->GaugeReading());
+            }
+            m_plot_last_t = t;
+            m_plot_last_position[0] = ikw->left_cup.p->Position;
+            m_plot_last_position[1] = ikw->right_cup.p->Position;
+            m_plot_last_pressure[0] = ikw->left_cup.p->Pressure;
+            m_plot_last_pressure[1] = ikw->right_cup.p->Pressure;
+        }
+
+        /// <summary>
+        /// Checks the probe in the cavity chosen on the tympanometer group (0.5, 2.0 or 5.0 cm3).
+        /// </summary>
+        private int selectedCavity()
+        {
+            if (radioButton_Tympanometer_CavityVolumeB.Checked)
+            {
+                return 1;
+            }
+            if (radioButton_Tympanometer_CavityVolumeC.Checked)
+            {
+                return 2;
+            }
+            return 0;
+        }
+
+        private unsafe void button_CalibrateLeft_Click(object sender, EventArgs e)
+        {
+            ((IKwEarCup*)ikw_p->get_pump_control_left())->StartCheck(selectedCavity());
+        }
+
+        private unsafe void button_CalibrateRight_Click(object sender, EventArgs e)
+        {
+            ((IKwEarCup*)ikw_p->get_pump_control_right())->StartCheck(selectedCavity());
         }
     }
 }

@@ -17,8 +17,8 @@ namespace Tympanometer
 {
     public partial class UC_FactoryTestPumpRange : UserControl
     {
-        private Color kPassColour;
-        private Color kFailColor;
+        private Color kPassColour = Color.Green;
+        private Color kFailColor = Color.Red;
 
         /// <summary>
         /// Counts home-to-end switches per side in the tymp loop. These start at zero, only grow,
@@ -257,6 +257,121 @@ namespace Tympanometer
                 Debug.Assert(r == KwError.Success);
                 r = m_kw->RightEarCup.PositionStartToggle(min, max);
                 Debug.Assert(r == KwError.Success);
+            }
+        }
+
+        // Run Range: 1 while a side finds home, 2 while it finds the end, 0 when done.
+        int m_left_range_state;
+        int m_right_range_state;
+        int m_chart_x;
+
+        private void OnButtonClickRunHomeTest(object sender, EventArgs e)
+        {
+            unsafe
+            {
+                textBoxLeftHomeSteps.Text = "";
+                textBoxRightHomeSteps.Text = "";
+                m_kw->LeftEarCup.PositionRunHomeTest();
+                m_kw->RightEarCup.PositionRunHomeTest();
+            }
+        }
+
+        private void OnButtonClickRunEndTest(object sender, EventArgs e)
+        {
+            unsafe
+            {
+                textBoxLeftEndSteps.Text = "";
+                textBoxRightEndSteps.Text = "";
+                m_kw->LeftEarCup.PositionRunEndTest();
+                m_kw->RightEarCup.PositionRunEndTest();
+            }
+        }
+
+        private void OnButtonClickRunRangeTest(object sender, EventArgs e)
+        {
+            unsafe
+            {
+                textBoxLeftPumpRange.Text = "";
+                textBoxRightPumpRange.Text = "";
+                m_kw->LeftEarCup.PositionFindHome();
+                m_kw->RightEarCup.PositionFindHome();
+                m_left_range_state = 1;
+                m_right_range_state = 1;
+            }
+        }
+
+        /// <summary>
+        /// Steps a side's range test: once home is found it runs to the end; once the end is found
+        /// the position reached is the range in steps.
+        /// </summary>
+        private unsafe int updateRangeTest(KwEarCup* cup, int state, TextBox range)
+        {
+            if (state == 0 || !cup->FindHomeFinished())
+            {
+                return state;
+            }
+            if (state == 1)
+            {
+                cup->PositionFindEnd();
+                return 2;
+            }
+            range.Text = cup->PositionCurrent().ToString();
+            return 0;
+        }
+
+        private void OnTimerTickUpdate(object sender, EventArgs e)
+        {
+            unsafe
+            {
+                int left = m_kw->LeftEarCup.PositionCurrent();
+                int right = m_kw->RightEarCup.PositionCurrent();
+                textBox_CurrentPositionLeft.Text = left.ToString();
+                textBox_CurrentPositionRight.Text = right.ToString();
+
+                chartPumpPosition.Series["Left Pump Position"].Points.AddXY(m_chart_x, left);
+                chartPumpPosition.Series["Right Pump Position"].Points.AddXY(m_chart_x, right);
+                m_chart_x++;
+                foreach (var series in chartPumpPosition.Series)
+                {
+                    while (series.Points.Count > 100)
+                    {
+                        series.Points.RemoveAt(0);
+                    }
+                }
+
+                m_left_range_state = updateRangeTest(&m_kw->LeftEarCup, m_left_range_state, textBoxLeftPumpRange);
+                m_right_range_state = updateRangeTest(&m_kw->RightEarCup, m_right_range_state, textBoxRightPumpRange);
+
+                // The spare steps are shown once a home or end run has finished.
+                if (m_kw->LeftEarCup.FindHomeFinished() && m_kw->LeftEarCup.HomeSpareSteps() > 0)
+                    textBoxLeftHomeSteps.Text = m_kw->LeftEarCup.HomeSpareSteps().ToString();
+                if (m_kw->RightEarCup.FindHomeFinished() && m_kw->RightEarCup.HomeSpareSteps() > 0)
+                    textBoxRightHomeSteps.Text = m_kw->RightEarCup.HomeSpareSteps().ToString();
+                if (m_kw->LeftEarCup.FindHomeFinished() && m_kw->LeftEarCup.EndSpareSteps() > 0)
+                    textBoxLeftEndSteps.Text = m_kw->LeftEarCup.EndSpareSteps().ToString();
+                if (m_kw->RightEarCup.FindHomeFinished() && m_kw->RightEarCup.EndSpareSteps() > 0)
+                    textBoxRightEndSteps.Text = m_kw->RightEarCup.EndSpareSteps().ToString();
+            }
+
+            updatePassFail(textBoxLeftHomeSteps, pictureBox_LeftHomeSteps_PassFail, 12);
+            updatePassFail(textBoxRightHomeSteps, pictureBox_RightHomeSteps_PassFail, 12);
+            updatePassFail(textBoxLeftEndSteps, pictureBox_LeftEndSteps_PassFail, 12);
+            updatePassFail(textBoxRightEndSteps, pictureBox_RightEndSteps_PassFail, 12);
+            updatePassFail(textBoxLeftPumpRange, pictureBox_LeftPumpRange_PassFail, 79);
+            updatePassFail(textBoxRightPumpRange, pictureBox_RightPumpRange_PassFail, 79);
+        }
+
+        /// <summary>Green when the result box holds at least the criterion, red when less, grey while empty.</summary>
+        private void updatePassFail(TextBox result, PictureBox indicator, int criterion)
+        {
+            int value;
+            if (!int.TryParse(result.Text, out value))
+            {
+                indicator.BackColor = Color.LightGray;
+            }
+            else
+            {
+                indicator.BackColor = value >= criterion ? kPassColour : kFailColor;
             }
         }
     }

@@ -8,6 +8,7 @@
  */
 namespace Tympanometer;
 
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Resources;
@@ -1417,6 +1418,246 @@ public partial class UC_StartPage : UserControl, UserControlBase
 
     private void UserPreferencesUI_ToFile()
     {
+    }
+
+    /// <summary>
+    /// The page fills its host and starts with the indicators blank.
+    /// </summary>
+    private void InitializePageProperties()
+    {
+        Dock = DockStyle.Fill;
+        PictureBox[] indicators = { indicator_CalibratedCavityA_Left, indicator_CalibratedCavityB_Left, indicator_CalibratedCavityC_Left, indicator_CalibratedAll_Left,
+                                    indicator_CalibratedCavityA_Right, indicator_CalibratedCavityB_Right, indicator_CalibratedCavityC_Right, indicator_CalibratedAll_Right };
+        foreach (PictureBox indicator in indicators)
+        {
+            indicator.BackColor = Color.Gainsboro;
+        }
+        lbl_reflex_cal_left.Visible = false;
+        lbl_reflex_cal_right.Visible = false;
+    }
+
+    /// <summary>
+    /// While a connected probe still needs its calibration check, only the calibration group can
+    /// be used; the protocols, preferences and parameters open up once every check has passed.
+    /// </summary>
+    private void CalibrationOnlyMode()
+    {
+        bool calibration_only = checkIfTympNeedsRecalibration();
+        groupBox_TestProtocols.Enabled = !calibration_only;
+        groupBox_UserPreferences.Enabled = !calibration_only;
+        groupBox_TestParameters.Enabled = !calibration_only;
+    }
+
+    /// <summary>
+    /// Index of the checked cavity: 0 for 0.5, 1 for 2.0 and 2 for 5.0 cm3.
+    /// </summary>
+    private int selectedCavity()
+    {
+        if (rb_cav_B.Checked)
+        {
+            return 1;
+        }
+        if (rb_cav_C.Checked)
+        {
+            return 2;
+        }
+        return 0;
+    }
+
+    /// <summary>
+    /// Starts the check of one probe in the selected cavity, unless that probe is missing or
+    /// already being checked.
+    /// </summary>
+    private unsafe void startCalibrationCheck(int offset)
+    {
+        IKwEarCup* cup = Module1.nhm((rv*)((byte*)ikw_p + offset));
+        if (Module1.syz(cup) && !Module1.tbw(cup))
+        {
+            cup->StartCheck(selectedCavity());
+        }
+    }
+
+    private void ButCalLeft(object sender, EventArgs e)
+    {
+        startCalibrationCheck(64);
+    }
+
+    private void ButCalRight(object sender, EventArgs e)
+    {
+        startCalibrationCheck(72);
+    }
+
+    private void ButCalBoth(object sender, EventArgs e)
+    {
+        startCalibrationCheck(64);
+        startCalibrationCheck(72);
+    }
+
+    /// <summary>
+    /// Shows the air state the left probe's sensors read: temperature (degC), pressure (kPa) and
+    /// relative humidity.
+    /// </summary>
+    private unsafe void updateDeviceAirstateLabels()
+    {
+        IKwEarCup* cup = Module1.nhm((rv*)((byte*)ikw_p + 64));
+        cup->Update();
+        label_CurrentTemperature.Text = cup->Temperature.ToString("0.0");
+        label_CurrentPressure.Text = cup->Ambient.ToString("0.0");
+        label_CurrentHumidity.Text = cup->Humidity.ToString("0") + "%";
+    }
+
+    /// <summary>
+    /// Paints each cavity indicator green once passed and orange while checked, the side's
+    /// indicator green when all three passed, and enables each check button when its probe can be
+    /// checked.
+    /// </summary>
+    private unsafe void updateCalibrationButtonsAndIndicators()
+    {
+        bool left = updateSideIndicators(Module1.nhm((rv*)((byte*)ikw_p + 64)), indicator_CalibratedCavityA_Left, indicator_CalibratedCavityB_Left, indicator_CalibratedCavityC_Left, indicator_CalibratedAll_Left, lbl_reflex_cal_left);
+        bool right = updateSideIndicators(Module1.nhm((rv*)((byte*)ikw_p + 72)), indicator_CalibratedCavityA_Right, indicator_CalibratedCavityB_Right, indicator_CalibratedCavityC_Right, indicator_CalibratedAll_Right, lbl_reflex_cal_right);
+        button_CalibrateLeftSide.Enabled = left;
+        button_CalibrateRightSide.Enabled = right;
+        button_CalibrateBothSides.Enabled = left && right;
+        CalibrationOnlyMode();
+    }
+
+    /// <summary>
+    /// Returns true when the side's probe can start a check.
+    /// </summary>
+    private unsafe bool updateSideIndicators(IKwEarCup* cup, PictureBox cav_a, PictureBox cav_b, PictureBox cav_c, PictureBox all, Label reflex_cal)
+    {
+        bool running = Module1.tbw(cup);
+        PictureBox[] cavities = { cav_a, cav_b, cav_c };
+        for (int i = 0; i < 3; i++)
+        {
+            Color colour = (cup->CheckedCavities & (1 << i)) != 0 ? Color.LimeGreen : running && cup->CheckRunning == i + 1 ? Color.Orange : Color.Gainsboro;
+            if (cavities[i].BackColor != colour)
+            {
+                cavities[i].BackColor = colour;
+            }
+        }
+        Color all_colour = Module1.tdp(cup) ? Color.LimeGreen : Color.Gainsboro;
+        if (all.BackColor != all_colour)
+        {
+            all.BackColor = all_colour;
+        }
+        reflex_cal.Visible = Module1.tdp(cup) && cup->CalDone == 0;
+        return Module1.syz(cup) && !running;
+    }
+
+    /// <summary>
+    /// Copies the stored preferences into the controls; the change handlers are held off
+    /// meanwhile so that nothing is written back half way.
+    /// </summary>
+    private unsafe void UserPreferencesToUI()
+    {
+        UserPreferences* prefs = Module1.szb(ikw_p);
+        TestPreferences* test = UserPreferences.Test(prefs);
+        m_user_preferences_prevent_update = true;
+        try
+        {
+            setRadioPair(rb_meatus_compensation_on, rb_meatus_compensation_off, *Module1.jyi(prefs));
+            setRadioPair(radioButtonUnits_cm3, radioButtonUnits_mmho, *Module1.jyn(prefs));
+            setRadioPair(rb_user_pref_hold_plots_on, rb_user_pref_hold_plots_off, test->hold_plots != 0);
+            setRadioPair(radioButton_UserPreferences_SealCheckerOn, radioButton_UserPreferences_SealCheckerOff, test->seal_checker != 0);
+            setRadioPair(radioButton_UserPreferences_NormHighlightingOn, radioButton_UserPreferences_NormHighlightingOff, test->norm_highlighting != 0);
+            setRadioPair(radioButton_UserPreferences_AutoStartOn, radioButton_UserPreferences_AutoStartOff, test->auto_start != 0);
+            checkBox_UserPreferences_AutoStart_Bilateral.Checked = test->auto_start_bilateral != 0;
+            setRadioPair(radioButton_SweepDirection_PosToNeg, radioButton_SweepDirection_NegToPos, test->pos_to_neg != 0);
+            RadioButton[] protocols = { radioButton_TestProtocol_StandardAdult, radioButton_TestProtocol_ExtendedAdult, radioButton_TestProtocol_FullAdult, radioButton_TestProtocol_Custom };
+            protocols[Math.Max(0, Math.Min(test->protocol, 3))].Checked = true;
+            // The boxes show the stored range as far as their own limits go.
+            numericUpDown_MinPressure.Value = Math.Max(numericUpDown_MinPressure.Minimum, Math.Min(numericUpDown_MinPressure.Maximum, test->min_daPa));
+            numericUpDown_MaxPressure.Value = Math.Max(numericUpDown_MaxPressure.Minimum, Math.Min(numericUpDown_MaxPressure.Maximum, test->max_daPa));
+            comboBox_PumpSpeed.SelectedItem = test->speed_daPa_s + " daPa/s";
+        }
+        finally
+        {
+            m_user_preferences_prevent_update = false;
+        }
+    }
+
+    private static void setRadioPair(RadioButton on, RadioButton off, bool value)
+    {
+        on.Checked = value;
+        off.Checked = !value;
+    }
+
+    /// <summary>
+    /// Writes the controls into the stored preferences. The pressure range is taken from a box
+    /// only when that box changed, since a protocol may hold a range wider than the boxes show.
+    /// </summary>
+    private unsafe void UserPreferencesChanged(object sender, EventArgs e)
+    {
+        if (m_user_preferences_prevent_update)
+        {
+            return;
+        }
+        UserPreferences* prefs = Module1.szb(ikw_p);
+        TestPreferences* test = UserPreferences.Test(prefs);
+        *Module1.jyi(prefs) = rb_meatus_compensation_on.Checked;
+        *Module1.jyn(prefs) = radioButtonUnits_cm3.Checked;
+        test->hold_plots = (byte)(rb_user_pref_hold_plots_on.Checked ? 1 : 0);
+        test->seal_checker = (byte)(radioButton_UserPreferences_SealCheckerOn.Checked ? 1 : 0);
+        test->norm_highlighting = (byte)(radioButton_UserPreferences_NormHighlightingOn.Checked ? 1 : 0);
+        test->auto_start = (byte)(radioButton_UserPreferences_AutoStartOn.Checked ? 1 : 0);
+        test->auto_start_bilateral = (byte)(checkBox_UserPreferences_AutoStart_Bilateral.Checked ? 1 : 0);
+        test->pos_to_neg = (byte)(radioButton_SweepDirection_PosToNeg.Checked ? 1 : 0);
+        if (sender == numericUpDown_MinPressure)
+        {
+            test->min_daPa = (int)numericUpDown_MinPressure.Value;
+        }
+        if (sender == numericUpDown_MaxPressure)
+        {
+            test->max_daPa = (int)numericUpDown_MaxPressure.Value;
+        }
+        int speed;
+        if (comboBox_PumpSpeed.SelectedItem != null && int.TryParse(comboBox_PumpSpeed.SelectedItem.ToString().Split(' ')[0], out speed))
+        {
+            test->speed_daPa_s = speed;
+        }
+        UserPreferencesUI_ToFile();
+    }
+
+    /// <summary>
+    /// A protocol sets the sweep range: standard +200 to -300, extended +200 to -600 and full
+    /// +400 to -600 daPa, all at 226 Hz.
+    /// </summary>
+    private unsafe void UserPreferencesTestProtocolChanged(object sender, EventArgs e)
+    {
+        if (m_user_preferences_prevent_update || (sender is RadioButton && !((RadioButton)sender).Checked))
+        {
+            return;
+        }
+        TestPreferences* test = UserPreferences.Test(Module1.szb(ikw_p));
+        if (radioButton_TestProtocol_StandardAdult.Checked)
+        {
+            test->protocol = 0;
+            test->max_daPa = 200;
+            test->min_daPa = -300;
+        }
+        else if (radioButton_TestProtocol_ExtendedAdult.Checked)
+        {
+            test->protocol = 1;
+            test->max_daPa = 200;
+            test->min_daPa = -600;
+        }
+        else if (radioButton_TestProtocol_FullAdult.Checked)
+        {
+            test->protocol = 2;
+            test->max_daPa = 400;
+            test->min_daPa = -600;
+        }
+        UserPreferencesToUI();
+    }
+
+    /// <summary>
+    /// The bilateral choice only means something while auto start is on.
+    /// </summary>
+    private void radioButtons_AutoStart_CheckedChanged(object sender, EventArgs e)
+    {
+        checkBox_UserPreferences_AutoStart_Bilateral.Visible = radioButton_UserPreferences_AutoStartOn.Checked;
+        UserPreferencesChanged(sender, e);
     }
 
     /// <summary>

@@ -748,5 +748,315 @@ namespace Tympanometer
         {
             trackBar_PressureRight.Value = *(short*)((byte*)Module1.nhm((std.rv*)((byte*)ikw_p + 72)) + 34);
         }
+
+        /// <summary>
+        /// The tympanogram count of each ear (0 left, 1 right) that the display last showed, and
+        /// which held tympanogram the cycle picture shows (0 all, 1 newest … 4 oldest).
+        /// </summary>
+        private int[] m_shown_serial = new int[2];
+        private int[] m_cycle = new int[2];
+
+        private unsafe IKwEarCup* cupLeft()
+        {
+            return Module1.nhm((std.rv*)((byte*)ikw_p + 64));
+        }
+
+        private unsafe IKwEarCup* cupRight()
+        {
+            return Module1.nhm((std.rv*)((byte*)ikw_p + 72));
+        }
+
+        /// <summary>
+        /// Pressure runs from -600 to +400 daPa on X; the Y axis, legends and unit labels follow
+        /// the stored preferences.
+        /// </summary>
+        private void InitializeUI()
+        {
+            ChartArea area = chart_Tympanogram.ChartAreas["ChartArea_Tympanogram"];
+            area.AxisX.Minimum = -600;
+            area.AxisX.Maximum = 400;
+            area.AxisX.Interval = 200;
+            area.AxisX.Title = "Pressure (daPa)";
+            // The norm box marks the region of a type A tympanogram (peak 0.3 to 1.5 mmho between
+            // -100 and +100 daPa).
+            DataPointCollection norms = chart_Tympanogram.Series["Series_AdultNorms"].Points;
+            norms.AddXY(-100.0, 0.3);
+            norms.AddXY(100.0, 0.3);
+            norms.AddXY(100.0, 1.5);
+            norms.AddXY(-100.0, 1.5);
+            norms.AddXY(-100.0, 0.3);
+            clearLeftTympanogram();
+            clearRightTympanogram();
+            UC_PageSelected();
+        }
+
+        /// <summary>
+        /// Shows the current tympanogram of each ear with its figures, type and ECV bar.
+        /// </summary>
+        private unsafe void updateTympanogramDisplay()
+        {
+            bool markers = *Module1.ICyvoVia_TestPerry_get_plot_point_markers(Module1.ICyvoVia_TestPerry_get_p_sub_device(ikw_p)) != 0;
+            showTympanogram(cupLeft(), "Series_TympanogramLeft", "Series_TympanogramLeftReal", ECV_left, TPP_left, SA_left, TW_left, KwSide.GenuineLeft, markers);
+            showTympanogram(cupRight(), "Series_TympanogramRight", "Series_TympanogramRightReal", ECV_right, TPP_right, SA_right, TW_right, KwSide.GenuineRight, markers);
+            TestPreferences* test = UserPreferences.Test(Module1.szb(ikw_p));
+            chart_Tympanogram.Series["Series_AdultNorms"].Enabled = test->norm_highlighting != 0 && *(byte*)Module1.jyi(Module1.szb(ikw_p)) > 0;
+        }
+
+        private unsafe void showTympanogram(IKwEarCup* cup, string series, string real_series, Label ecv, Label tpp, Label sa, Label tw, KwSide side, bool markers)
+        {
+            Tympanogram* T = cup->Tymp;
+            if (!Module1.tec(T))
+            {
+                return;
+            }
+            plotTympanogram(T, chart_Tympanogram.Series[series].Points, chart_Tympanogram.Series[real_series].Points, markers);
+            ecv.Text = T->ecv.ToString("0.00");
+            tpp.Text = T->tpp.ToString("0");
+            sa.Text = T->sa.ToString("0.00");
+            tw.Text = T->tw.ToString("0");
+            updateTympanogramType(T, &side);
+            updateECVTrackbar(side);
+        }
+
+        /// <summary>
+        /// Plots admittance over pressure, less the canal volume while meatus compensation is on.
+        /// When real_points is a point collection it gets the measured points as markers, if
+        /// markers is set, and is emptied otherwise.
+        /// </summary>
+        private unsafe void plotTympanogram(Tympanogram* tympanogram, DataPointCollection points, object real_points, bool markers)
+        {
+            double offset = *(byte*)Module1.jyi(Module1.szb(ikw_p)) > 0 ? tympanogram->ecv : 0;
+            DataPointCollection real = real_points as DataPointCollection;
+            points.Clear();
+            if (real != null)
+            {
+                real.Clear();
+            }
+            for (int i = 0; i < tympanogram->count; i++)
+            {
+                points.AddXY(tympanogram->pressure[i], tympanogram->admittance[i] - offset);
+                if (real != null && markers)
+                {
+                    real.AddXY(tympanogram->pressure[i], tympanogram->admittance[i] - offset);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A finished tympanogram moves the shown ones one place down the held series (when plots
+        /// are held) before the new one is shown.
+        /// </summary>
+        private unsafe void checkForNewTympanogram(IKwEarCup* cup, int index, string name)
+        {
+            if (cup->TympSerial == m_shown_serial[index])
+            {
+                return;
+            }
+            m_shown_serial[index] = cup->TympSerial;
+            if (!Module1.tec(cup->Tymp))
+            {
+                return;
+            }
+            string current = "Series_Tympanogram" + name;
+            if (UserPreferences.Test(Module1.szb(ikw_p))->hold_plots != 0)
+            {
+                copyPoints(current + "_Older", current + "_Oldest");
+                copyPoints(current + "_Old", current + "_Older");
+                copyPoints(current, current + "_Old");
+            }
+            updateTympanogramDisplay();
+        }
+
+        private void copyPoints(string from, string to)
+        {
+            DataPointCollection target = chart_Tympanogram.Series[to].Points;
+            target.Clear();
+            foreach (DataPoint point in chart_Tympanogram.Series[from].Points)
+            {
+                target.AddXY(point.XValue, point.YValues[0]);
+            }
+        }
+
+        /// <summary>
+        /// While a manual pressure box is checked, its ear's pump holds the pressure of the manual
+        /// bar and the admittance at the present pressure is plotted.
+        /// </summary>
+        private unsafe void updateManualPressure(CheckBox box, IKwEarCup* cup, string series)
+        {
+            if (!box.Checked)
+            {
+                return;
+            }
+            double target = trackBar_manual_P_left.Value;
+            if (cup->SetPoint != target || cup->Motion != IKwEarCup.MotionPressurise)
+            {
+                cup->PressuriseTo(target);
+            }
+            double offset = *(byte*)Module1.jyi(Module1.szb(ikw_p)) > 0 ? cup->ArtEcv : 0;
+            DataPointCollection points = chart_Tympanogram.Series[series].Points;
+            points.AddXY(cup->Pressure, cup->Admittance() - offset);
+            if (points.Count > 500)
+            {
+                points.RemoveAt(0);
+            }
+        }
+
+        private unsafe void updateSealStatus(IKwEarCup* cup, PictureBox indicator, Label label)
+        {
+            bool connected = Module1.syz(cup);
+            label.Text = connected ? "Probe connected" : "No probe";
+            indicator.BackColor = connected ? Color.LimeGreen : Color.Red;
+        }
+
+        public virtual unsafe void UC_UpdateUI()
+        {
+            updateButtons();
+            updateTestIndicators();
+            updatePressureTrackBars();
+            checkForNewTympanogram(cupLeft(), 0, "Left");
+            checkForNewTympanogram(cupRight(), 1, "Right");
+            updateManualPressure(cb_L_man_P, cupLeft(), "Series_LeftManual");
+            updateManualPressure(cb_R_man_P, cupRight(), "Series_RightManual");
+            updateSealStatus(cupLeft(), indicator_SealStatus_Left, label_SealStatus_Left);
+            updateSealStatus(cupRight(), indicator_SealStatus_Right, label_SealStatus_Right);
+        }
+
+        /// <summary>
+        /// Takes up the preferences the start page may have changed: compensation, units, probe
+        /// tone and sweep.
+        /// </summary>
+        public virtual unsafe void UC_PageSelected()
+        {
+            TestPreferences* test = UserPreferences.Test(Module1.szb(ikw_p));
+            label_Tympanogram_ProbeFrequency.Text = Module1.szo(ikw_p).ToString("0") + " Hz";
+            label_Tympanogram_SweepSpeed.Text = test->speed_daPa_s + " daPa/s, " + test->max_daPa + " to " + test->min_daPa + " daPa";
+            pictureBox_Tympanogram_SweepDirection.Invalidate();
+            SelectMeatusCompensation();
+            SelectAdmittanceUnits();
+        }
+
+        /// <summary>
+        /// Vents both ear cups so that each sweep starts from ambient pressure.
+        /// </summary>
+        public virtual unsafe void UC_StartPageActions()
+        {
+            Module1.tcn(cupLeft());
+            Module1.tcn(cupRight());
+        }
+
+        private unsafe void ButTestLeft(object sender, EventArgs e)
+        {
+            cb_L_man_P.Checked = false;
+            clearLeftTympanogram();
+            cupLeft()->StartTympanogram(Module1.szb(ikw_p));
+        }
+
+        private unsafe void ButTestRight(object sender, EventArgs e)
+        {
+            cb_R_man_P.Checked = false;
+            clearRightTympanogram();
+            cupRight()->StartTympanogram(Module1.szb(ikw_p));
+        }
+
+        private void ButTestBoth(object sender, EventArgs e)
+        {
+            ButTestLeft(sender, e);
+            ButTestRight(sender, e);
+        }
+
+        private void OnButtonClearLeft(object sender, EventArgs e)
+        {
+            deleteLeftTympanogram();
+        }
+
+        private void OnButtonClearRight(object sender, EventArgs e)
+        {
+            deleteRightTympanogram();
+        }
+
+        /// <summary>
+        /// Steps through the held tympanograms of one ear: all, then each alone from the newest
+        /// to the oldest.
+        /// </summary>
+        private void cycleTympanograms(int index, string name)
+        {
+            m_cycle[index] = (m_cycle[index] + 1) % 5;
+            string[] series = { "Series_Tympanogram" + name, "Series_Tympanogram" + name + "_Old", "Series_Tympanogram" + name + "_Older", "Series_Tympanogram" + name + "_Oldest" };
+            for (int i = 0; i < series.Length; i++)
+            {
+                chart_Tympanogram.Series[series[i]].Enabled = m_cycle[index] == 0 || m_cycle[index] == i + 1;
+            }
+        }
+
+        private void PicLeftTympCycle(object sender, EventArgs e)
+        {
+            cycleTympanograms(0, "Left");
+        }
+
+        private void PicRightTympCycle(object sender, EventArgs e)
+        {
+            cycleTympanograms(1, "Right");
+        }
+
+        /// <summary>
+        /// Turning hold off drops the held tympanograms.
+        /// </summary>
+        private unsafe void toggleHold(object sender, EventArgs e)
+        {
+            TestPreferences* test = UserPreferences.Test(Module1.szb(ikw_p));
+            test->hold_plots = (byte)(test->hold_plots != 0 ? 0 : 1);
+            if (test->hold_plots == 0)
+            {
+                clearOldTympanogramSeries(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// Keeps the chart square and centred between the manual pressure bar and the right edge.
+        /// </summary>
+        private void makeTympanogramChartSquare()
+        {
+            int left = trackBar_manual_P_left.Right + 2;
+            int size = Math.Max(50, Math.Min(panel_Tympanogram.Width - left - 4, panel_Tympanogram.Height - 26));
+            chart_Tympanogram.Size = new Size(size, size);
+            chart_Tympanogram.Location = new Point(left + Math.Max(0, (panel_Tympanogram.Width - left - size) / 2), 24);
+            trackBar_manual_P_left.Height = size - 20;
+        }
+
+        private void OnPaintCycle(object sender, PaintEventArgs e)
+        {
+            Control box = (Control)sender;
+            using (Pen pen = new Pen(Color.DimGray, 2))
+            {
+                e.Graphics.DrawArc(pen, 4, 4, box.Width - 10, box.Height - 10, 30, 300);
+            }
+        }
+
+        /// <summary>
+        /// An arrow in the sweep direction: to the left for positive to negative.
+        /// </summary>
+        private unsafe void OnPaintSweepDirection(object sender, PaintEventArgs e)
+        {
+            Control box = (Control)sender;
+            bool pos_to_neg = UserPreferences.Test(Module1.szb(ikw_p))->pos_to_neg != 0;
+            int y = box.Height / 2;
+            int tip = pos_to_neg ? 2 : box.Width - 3;
+            int tail = pos_to_neg ? box.Width - 3 : 2;
+            int back = pos_to_neg ? 7 : box.Width - 8;
+            using (Pen pen = new Pen(Color.DimGray, 2))
+            {
+                e.Graphics.DrawLine(pen, tail, y, tip, y);
+                e.Graphics.DrawLine(pen, tip, y, back, y - 5);
+                e.Graphics.DrawLine(pen, tip, y, back, y + 5);
+            }
+        }
+
+        /// <summary>
+        /// Releases the designer components; Dispose calls it.
+        /// </summary>
+        private void tkq()
+        {
+            DisposeComponents();
+        }
     }
 }

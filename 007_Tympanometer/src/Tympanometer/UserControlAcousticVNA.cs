@@ -48,7 +48,76 @@ namespace Tympanometer
 
         public UserControlAcousticVNA()
         {
+            mp = new UserControlVNAp();
             InitializeComponent();
+        }
+
+        /// <summary>Volume (cm3) of the calibration cavity being measured, or 0 for a measurement.</summary>
+        private double m_calibration_volume;
+
+        private void StartCalibrationMeasurement(double volume_cm3)
+        {
+            StartMeasurement(volume_cm3);
+        }
+
+        private void OnButtonMeasureClick(object sender, EventArgs e)
+        {
+            StartMeasurement(0.0);
+        }
+
+        private void StartMeasurement(double calibration_volume_cm3)
+        {
+            if (backgroundWorkerMeasure.IsBusy)
+            {
+                return;
+            }
+            m_calibration_volume = calibration_volume_cm3;
+            backgroundWorkerMeasure.RunWorkerAsync();
+        }
+
+        /// <summary>Runs on the worker thread: one calibration or one measurement of the probe.</summary>
+        private void Measure(object sender, DoWorkEventArgs e)
+        {
+            if (m_calibration_volume > 0)
+            {
+                mp.Calibrate(m_calibration_volume);
+            }
+            else
+            {
+                mp.Measure();
+            }
+        }
+
+        /// <summary>Shows both microphones' signals and their magnitude and phase at the tone.</summary>
+        private void MeasureCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (mp == null)
+            {
+                return;
+            }
+            Series mic1 = chartRawAudio.Series["SeriesMic1"];
+            Series mic2 = chartRawAudio.Series["SeriesMic2"];
+            mic1.Points.Clear();
+            mic2.Points.Clear();
+            for (int i = 0; i < mp.Mic1.Length; i++)
+            {
+                mic1.Points.AddXY(i, mp.Mic1[i]);
+                mic2.Points.AddXY(i, mp.Mic2[i]);
+            }
+            textBoxMic1Mag.Text = mp.Mic1Phasor.Magnitude.ToString("0.000");
+            textBoxMic1Phase.Text = mp.Mic1Phasor.PhaseDeg.ToString("0.0");
+            textBoxMic2Mag.Text = mp.Mic2Phasor.Magnitude.ToString("0.000");
+            textBoxMic2Phase.Text = mp.Mic2Phasor.PhaseDeg.ToString("0.0");
+        }
+
+        /// <summary>The buttons are locked while a measurement runs.</summary>
+        private void OnTimerUpdateTick(object sender, EventArgs e)
+        {
+            bool idle = !backgroundWorkerMeasure.IsBusy;
+            buttonCal1.Enabled = idle;
+            button2.Enabled = idle;
+            button3.Enabled = idle;
+            buttonMeasure.Enabled = idle;
         }
 
 
@@ -276,7 +345,7 @@ namespace Tympanometer
 
         private void OnButtonCalibrate1(object sender, EventArgs e)
         {
-            StartCalibrationMeasurement(1.0);
+            StartCalibrationMeasurement(0.5);
 
         }
 

@@ -20,6 +20,30 @@ namespace Tympanometer
         /// </summary>
         private unsafe FactoryTest_EnvironmentalSensors* m_p;
 
+        /// <summary>
+        /// Takes the native test object before the controls, because Load and the lab boxes read
+        /// it, then starts the sampling timer.
+        /// </summary>
+        public unsafe UserControlFactoryTestEnvironmentalSensors()
+        {
+            m_p = FactoryTest_EnvironmentalSensors.Create();
+            InitializeComponent();
+            timerUpdate.Enabled = true;
+        }
+
+        private unsafe void ReleaseResources()
+        {
+            if (components != null)
+            {
+                components.Dispose();
+            }
+            if (m_p != null)
+            {
+                FactoryTest_EnvironmentalSensors.Delete(m_p);
+                m_p = null;
+            }
+        }
+
         #region Initialization related methods
 
         private unsafe void UserControlFactoryTestEnvironmentalSensors_Load(object sender, EventArgs e)
@@ -277,5 +301,47 @@ namespace Tympanometer
             Module1.SetLedColour(Module1.GetLed(&Module1.GetDevice(m_p)->LedRight), Module1.LedWhite);
         }
         #endregion
+
+        private unsafe void SelectKwSide()
+        {
+            m_p->SelectSide(radioButtonSideLeft.Checked ? KwSide.Left : KwSide.Right);
+        }
+
+        private unsafe void updateSensorData()
+        {
+            m_p->Sample();
+        }
+
+        /// <summary>
+        /// Plots each sensor's history across the chart (x from 0 to 1), so a line reaches the end
+        /// once the history holds enough samples for the stability figure.
+        /// </summary>
+        private unsafe void updateGraphs()
+        {
+            plotHistory(chart_Temperature.Series["Series_Temperature"], &m_p->TemperatureHistory);
+            plotHistory(chart_BarometricPressure.Series["Series_BarometricPressure"], &m_p->PressureHistory);
+            plotHistory(chart_Humidity.Series["Series_Humidity"], &m_p->HumidityHistory);
+        }
+
+        private unsafe void plotHistory(System.Windows.Forms.DataVisualization.Charting.Series series, SensorHistory* history)
+        {
+            series.Points.Clear();
+            int oldest = history->count < SensorHistory.Capacity ? 0 : history->next;
+            for (int i = 0; i < history->count; i++)
+            {
+                series.Points.AddXY((double)i / SensorHistory.Capacity, history->samples[(oldest + i) % SensorHistory.Capacity]);
+            }
+        }
+
+        private void timerUpdate_Tick(object sender, EventArgs e)
+        {
+            updateUI();
+        }
+
+        /// <summary>A new pump under test starts with fresh readings.</summary>
+        private void textBox_PumpID_TextChanged(object sender, EventArgs e)
+        {
+            SelectKwSide();
+        }
     }
 }

@@ -106,6 +106,17 @@ namespace Tympanometer
         /// frees it.
         /// </summary>
         private unsafe FactoryTest_GaugePressureSensor* m_p = null;
+
+        /// <summary>
+        /// Takes the native test object first, because Load and the timers read it, then builds
+        /// the controls and starts sampling the gauge pressure.
+        /// </summary>
+        public unsafe UserControlFactoryTestGaugePressureSensor()
+        {
+            m_p = FactoryTest_GaugePressureSensor.Create();
+            InitializeComponent();
+            timerSampleGaugePressure.Enabled = true;
+        }
         /// <summary>
         /// Per-set-point flags that the matching Pressurise button resets to false each time that
         /// set point is requested.
@@ -1412,6 +1423,111 @@ namespace Tympanometer
         {
             // Re-nulls the gauge pressure meter on demand, repeating the call made at load.
             m_p->m_gpm.get()->PerformNullPressureCalibration();
+        }
+
+        // Seconds shown on the pressure chart, and the time of its first point.
+        private const double kChartSeconds = 10.0;
+        private long m_chart_start_ticks;
+
+        private void SelectKwSide()
+        {
+            m_p->SelectSide(radioButtonSideLeft.Checked ? KwSide.Left : KwSide.Right);
+        }
+
+        private void updateSensorData()
+        {
+            textBox_CurrentPressure.Text = (m_p->m_pump.get()->GetGaugePressure() * 0.01).ToString("0.000");
+        }
+
+        /// <summary>Plots the sensor and the gauge pressure meter (kPa) over the last seconds.</summary>
+        private void updateGraph()
+        {
+            if (m_chart_start_ticks == 0)
+            {
+                m_chart_start_ticks = SimulatedDevice.Now();
+            }
+            double t = (SimulatedDevice.Now() - m_chart_start_ticks) / (double)SimulatedDevice.Frequency;
+            chart_Pressure.Series["Series_Pressure"].Points.AddXY(t, m_p->m_pump.get()->GetGaugePressure() * 0.01);
+            chart_Pressure.Series["Series_GPM"].Points.AddXY(t, m_p->m_gpm.get()->Read() * 0.01);
+            foreach (var series in chart_Pressure.Series)
+            {
+                while (series.Points.Count > 0 && series.Points[0].XValue < t - kChartSeconds)
+                {
+                    series.Points.RemoveAt(0);
+                }
+            }
+        }
+
+        private void updateTextboxes()
+        {
+            textBox_Stability_Measured.Text = m_p->m_stability_kpa.ToString("0.0000");
+            if (m_p->m_limit_test > 0)
+            {
+                textBox_Limits_MeasuredMax.Text = m_p->m_limit_peak_daPa.ToString("0");
+                textBox_Limits_OvershootMax.Text = Math.Max(0, m_p->m_limit_peak_daPa - FactoryTest_GaugePressureSensor.UpperLimit_daPa).ToString("0");
+            }
+            else if (m_p->m_limit_test < 0)
+            {
+                textBox_Limits_MeasuredMin.Text = m_p->m_limit_peak_daPa.ToString("0");
+                textBox_Limits_OvershootMin.Text = Math.Max(0, FactoryTest_GaugePressureSensor.LowerLimit_daPa - m_p->m_limit_peak_daPa).ToString("0");
+            }
+            if (m_p->m_range_side == (int)KwSide.Left)
+            {
+                tb_left_max.Text = m_p->m_range_max_daPa.ToString("0");
+                tb_left_min.Text = m_p->m_range_min_daPa.ToString("0");
+            }
+            else if (m_p->m_range_side == (int)KwSide.Right)
+            {
+                tb_right_max.Text = m_p->m_range_max_daPa.ToString("0");
+                tb_right_min.Text = m_p->m_range_min_daPa.ToString("0");
+            }
+            pic_box_P_range_left.BackColor = m_p->m_range_result_left == 0 ? Color.LightGray : m_p->m_range_result_left == 1 ? Color.Green : Color.Red;
+            pic_box_P_range_right.BackColor = m_p->m_range_result_right == 0 ? Color.LightGray : m_p->m_range_result_right == 1 ? Color.Green : Color.Red;
+        }
+
+        private void timerUpdate_Tick(object sender, EventArgs e)
+        {
+            updateUI();
+        }
+
+        private void OnTimerSampleGaugePressure(object sender, EventArgs e)
+        {
+            m_p->Sample();
+        }
+
+        private void button_TestStability_Click(object sender, EventArgs e)
+        {
+            m_p->StartNoiseTest();
+        }
+
+        private void button_TestUpperLimit_Click(object sender, EventArgs e)
+        {
+            textBox_Limits_MeasuredMax.Text = "";
+            textBox_Limits_OvershootMax.Text = "";
+            m_p->StartLimitTest(true);
+        }
+
+        private void button_TestLowerLimit_Click(object sender, EventArgs e)
+        {
+            textBox_Limits_MeasuredMin.Text = "";
+            textBox_Limits_OvershootMin.Text = "";
+            m_p->StartLimitTest(false);
+        }
+
+        private void OnButSweepLeft(object sender, EventArgs e)
+        {
+            m_p->StartRangeSweep(KwSide.Left);
+        }
+
+        private void OnButSweepRight(object sender, EventArgs e)
+        {
+            m_p->StartRangeSweep(KwSide.Right);
+        }
+
+        /// <summary>A new pump under test starts with fresh results.</summary>
+        private void textBox_PumpID_TextChanged(object sender, EventArgs e)
+        {
+            resetTestData();
         }
     }
 }

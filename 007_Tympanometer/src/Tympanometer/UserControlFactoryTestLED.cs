@@ -10,6 +10,14 @@ namespace Tympanometer
 {
     public unsafe partial class UserControlFactoryTestLED : UserControl
     {
+        public UserControlFactoryTestLED()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>The ear cup whose LED the screen drives (the side radio buttons).</summary>
+        IKwEarCup* SelectedCup => SimulatedDevice.Cup(radioButtonSideRight.Checked ? KwSide.Right : KwSide.Left);
+
         #region Methods
 
         #region Private Methods
@@ -71,6 +79,76 @@ namespace Tympanometer
         private void button_SetWhite_Click(object sender, EventArgs e)
         {
 
+        }
+
+        /// <summary>Shows the first colour set on the selected side's LED.</summary>
+        private void SetLED_Colour1()
+        {
+            LED_Colour colour;
+            SelectedCup->SetLed(*GetLED_Colour1(&colour));
+        }
+
+        private void OnButtonnFlashClicked(object sender, EventArgs e)
+        {
+            LED_Colour colour1, colour2;
+            SelectedCup->FlashLed(*GetLED_Colour1(&colour1), *GetLED_Colour2(&colour2),
+                (int)numericUpDownTimeOn.Value, (int)numericUpDownTimeOff.Value,
+                (int)numericUpDownNumCycles.Value, checkBoxFinalState.Checked);
+        }
+
+        private void OnButtonFadeClicked(object sender, EventArgs e)
+        {
+            LED_Colour colour;
+            SelectedCup->FadeLed(*GetLED_Colour1(&colour), (int)numericUpDownFadeMin.Value,
+                (int)numericUpDownFadeMax.Value, (int)numericUpDownFadePeriod.Value);
+        }
+
+        /// <summary>The new side takes the colour set in the boxes.</summary>
+        private void OnCheckBoxSideChanged(object sender, EventArgs e)
+        {
+            if (((RadioButton)sender).Checked)
+            {
+                SetLED_Colour1();
+            }
+        }
+
+        private void OnButtonSetWhiteClicked(object sender, EventArgs e)
+        {
+            Module1.SetLedColour(SelectedCup, Module1.LedWhite);
+        }
+
+        private void OnButtonSetBothWhiteClicked(object sender, EventArgs e)
+        {
+            Module1.SetLedColour(SimulatedDevice.Left, Module1.LedWhite);
+            Module1.SetLedColour(SimulatedDevice.Right, Module1.LedWhite);
+        }
+
+        private void OnButtonLeftTalkForward(object sender, EventArgs e)
+        {
+            SimulatedDevice.Left->TalkForward = m_button_left_talk_forward.Checked ? 1 : 0;
+        }
+
+        private void OnButtonRightTalkForward(object sender, EventArgs e)
+        {
+            SimulatedDevice.Right->TalkForward = m_button_right_talk_forward.Checked ? 1 : 0;
+        }
+
+        private void OnLeftPGA(object sender, EventArgs e)
+        {
+            SimulatedDevice.Left->Pga = (int)numericLeftPGA.Value;
+        }
+
+        private void OnRightPGA(object sender, EventArgs e)
+        {
+            SimulatedDevice.Right->Pga = (int)numeric_Right_PGA.Value;
+        }
+
+        /// <summary>Routes the audio of both sides to the bone conductor or back to the air probes.</summary>
+        private void OnSetBoneRouting(object sender, EventArgs e)
+        {
+            int bone = radioButtonBone.Checked ? 1 : 0;
+            SimulatedDevice.Left->BoneRouting = bone;
+            SimulatedDevice.Right->BoneRouting = bone;
         }
         #endregion
         #endregion

@@ -19,6 +19,11 @@ namespace Tympanometer
 
         public UserControlFactoryTestPumpSeal()
         {
+            unsafe
+            {
+                // Load and the side radios read the record, so it comes before the controls.
+                m_p = FactoryTest_PumpSeal.Create(KwSide.Left);
+            }
             InitializeComponent();
         }
 
@@ -136,6 +141,40 @@ namespace Tympanometer
         private void OnRadioButtonSideChanged(object sender, EventArgs e)
         {
             SelectKwSide();
+        }
+
+        // Time of the chart's first point.
+        private long m_chart_start_ticks;
+
+        unsafe private void SelectKwSide()
+        {
+            m_p->SelectSide(radioButtonSideLeft.Checked ? KwSide.Left : KwSide.Right);
+        }
+
+        unsafe private void updateSensorData()
+        {
+            m_p->ReadPressure();
+        }
+
+        /// <summary>Plots the pressure over the last ten seconds.</summary>
+        unsafe private void updateGraphs()
+        {
+            if (m_chart_start_ticks == 0)
+            {
+                m_chart_start_ticks = SimulatedDevice.Now();
+            }
+            double t = (SimulatedDevice.Now() - m_chart_start_ticks) / (double)SimulatedDevice.Frequency;
+            var series = chart_Pressure.Series["Series_Pressure"];
+            series.Points.AddXY(t, m_p->measured_pressure_daPa);
+            while (series.Points.Count > 0 && series.Points[0].XValue < t - 10.0)
+            {
+                series.Points.RemoveAt(0);
+            }
+        }
+
+        unsafe private void doCalculations()
+        {
+            m_p->CalculateDecay();
         }
     }
 }

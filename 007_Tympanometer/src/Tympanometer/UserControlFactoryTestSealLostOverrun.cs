@@ -29,8 +29,14 @@ namespace Tympanometer
 
         public UserControlFactoryTestSealLostOverrun()
         {
+            // Load reads the limits from the tester, so it comes before the controls.
+            m_p = FactoryTester_SealLostOverrun.Create();
             InitializeComponent();
+        }
 
+        private void destruct_FactoryTester_SealLostOverrun()
+        {
+            FactoryTester_SealLostOverrun.Delete(m_p);
         }
 
 
@@ -480,5 +486,73 @@ namespace Tympanometer
 
         #endregion
 
+
+        private int m_chart_x;
+
+        /// <summary>
+        /// Follows both ear cups: the current positions, the extreme position while a test's
+        /// commands run ("before") and the position once they have finished ("after"), when the
+        /// valve is opened again.
+        /// </summary>
+        private void updateValuesAndOpenValveIfRequired()
+        {
+            bool wasExecutingLeft = m_p->m_p_earCup_left->m_b_isEarCupCurrentlyExecutingCommands;
+            bool wasExecutingRight = m_p->m_p_earCup_right->m_b_isEarCupCurrentlyExecutingCommands;
+            m_p->m_p_earCup_left->Update();
+            m_p->m_p_earCup_right->Update();
+            m_p->m_i1_currentPosition = (short)m_p->m_p_earCup_left->getSweepPositionPathOfPressureMotorInSteps();
+            m_p->m_i2_currentPosition = (short)m_p->m_p_earCup_right->getSweepPositionPathOfPressureMotorInSteps();
+
+            if (wasExecutingLeft)
+            {
+                if (m_p->m_b1_testingHome_wasLastSweepAHome)
+                    m_p->m_i1_testingHome_minimumPositionBefore = Math.Min(m_p->m_i1_testingHome_minimumPositionBefore, m_p->m_i1_currentPosition);
+                else
+                    m_p->m_i1_testingEnd_maximumPositionBefore = Math.Max(m_p->m_i1_testingEnd_maximumPositionBefore, m_p->m_i1_currentPosition);
+                if (!m_p->m_p_earCup_left->m_b_isEarCupCurrentlyExecutingCommands)
+                {
+                    m_p->m_p_earCup_left->cup->OpenValve();
+                    if (m_p->m_b1_testingHome_wasLastSweepAHome)
+                        m_p->m_i1_testingHome_maximumPositionAfter = m_p->m_i1_currentPosition;
+                    else
+                        m_p->m_i1_testingEnd_minimumPositionAfter = m_p->m_i1_currentPosition;
+                }
+            }
+            if (wasExecutingRight)
+            {
+                if (m_p->m_b2_testingHome_wasLastSweepAHome)
+                    m_p->m_i2_testingHome_minimumPositionBefore = Math.Min(m_p->m_i2_testingHome_minimumPositionBefore, m_p->m_i2_currentPosition);
+                else
+                    m_p->m_i2_testingEnd_maximumPositionBefore = Math.Max(m_p->m_i2_testingEnd_maximumPositionBefore, m_p->m_i2_currentPosition);
+                if (!m_p->m_p_earCup_right->m_b_isEarCupCurrentlyExecutingCommands)
+                {
+                    m_p->m_p_earCup_right->cup->OpenValve();
+                    if (m_p->m_b2_testingHome_wasLastSweepAHome)
+                        m_p->m_i2_testingHome_maximumPositionAfter = m_p->m_i2_currentPosition;
+                    else
+                        m_p->m_i2_testingEnd_minimumPositionAfter = m_p->m_i2_currentPosition;
+                }
+            }
+        }
+
+        /// <summary>Plots the positions and cavity pressures of both sides (last 200 ticks).</summary>
+        private void updateGraphs()
+        {
+            chart_Position.Series["Series_Position_Left"].Points.AddXY(m_chart_x, m_p->m_i1_currentPosition);
+            chart_Position.Series["Series_Position_Right"].Points.AddXY(m_chart_x, m_p->m_i2_currentPosition);
+            chart_Pressure.Series["Series_Pressure_Left"].Points.AddXY(m_chart_x, m_p->m_p_earCup_left->CavityPressure_usedForControlling_daPa);
+            chart_Pressure.Series["Series_Pressure_Right"].Points.AddXY(m_chart_x, m_p->m_p_earCup_right->CavityPressure_usedForControlling_daPa);
+            m_chart_x++;
+            foreach (var chart in new System.Windows.Forms.DataVisualization.Charting.Chart[] { chart_Position, chart_Pressure })
+            {
+                foreach (var series in chart.Series)
+                {
+                    while (series.Points.Count > 200)
+                    {
+                        series.Points.RemoveAt(0);
+                    }
+                }
+            }
+        }
     }
 }

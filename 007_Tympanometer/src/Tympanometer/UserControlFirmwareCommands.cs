@@ -1255,6 +1255,22 @@ namespace Tympanometer
         }
 
         /// <summary>
+        /// Shows the left probe's admittance, phase and volume, the air state its sensors read,
+        /// and the clock syncs sent to each probe.
+        /// </summary>
+        private void OnTimerUpdate(object sender, EventArgs e)
+        {
+            IKwEarCup* cup = ikw_p->m_ikeLeft.m_ik.m_rc.m_rv.cup;
+            tb_left_mag.Text = cup->Admittance().ToString("0.000");
+            tb_left_ang.Text = cup->AdmittancePhase().ToString("0.0");
+            tb_left_volume.Text = (cup->ArtificialEar != 0 ? cup->ArtEcv : cup->Volume).ToString("0.00");
+            tb_pressure_kPa.Text = cup->Ambient.ToString("0.0");
+            tb_temperature_C.Text = cup->Temperature.ToString("0.0");
+            tb_relative_humidity.Text = cup->Humidity.ToString("0");
+            labelClkSyncVal.Text = ikw_p->m_ikeLeft.m_ik.m_rc.m_rv.clock_sync_count + " / " + ikw_p->m_ikeRight.m_ik.m_rc.m_rv.clock_sync_count;
+        }
+
+        /// <summary>
         /// Each handler in this group sends the same flag to both probes: left first, then right.
         /// </summary>
         private void OnClickEnableSweepFastEdges(object sender, EventArgs e)

@@ -21,6 +21,88 @@ namespace Tympanometer
         FirmwareTestPressureSweep* m_p = null;
         SubUC_TestDetails m_uc_test_details;
 
+        /// <summary>
+        /// iec_mode (IEC 60645-5 5.2.4) adds the test details above the screen; the sweep then
+        /// takes its rate and direction from them instead of the sweep settings.
+        /// </summary>
+        public UserControlFirmwareTestPressureSweep(bool iec_mode)
+        {
+            m_p = FirmwareTestPressureSweep.Create();
+            InitializeComponent();
+            this.Load += new EventHandler(this.UserControlFactoryTestPressureLag_Load);
+            if (iec_mode)
+            {
+                m_uc_test_details = new SubUC_TestDetails();
+                m_uc_test_details.Dock = DockStyle.Top;
+                this.Controls.Add(m_uc_test_details);
+                groupBoxSweepSettings.Enabled = false;
+            }
+            UpdateSweepSettings();
+            timerUpdate.Enabled = true;
+        }
+
+        private void button_SweepClick(object sender, EventArgs e)
+        {
+            if (m_uc_test_details != null)
+            {
+                int rate = m_uc_test_details.GetSweepRate();
+                m_p->Result_Pgradient = rate;
+                m_p->Params_Sweep_Gradient = (FirmwareTestPressureSweep.Gradient)Math.Abs(rate);
+            }
+            m_p->StartSweep();
+        }
+
+        /// <summary>
+        /// Plots the sweep: the measured pressure with its target and fitted average gradients,
+        /// and the instantaneous gradient between the limits of ±10 % of the target.
+        /// </summary>
+        private void updateGraphs()
+        {
+            m_p->Update();
+            FirmwareTestPressureSweep.P_history_t* P = &m_p->P_history;
+            FirmwareTestPressureSweep.P_history_t* T = &m_p->T_history;
+            if (P->count < 2)
+            {
+                return;
+            }
+            var measured = chart_Pressure_Sweep.Series["Measured Pressure"];
+            var target = chart_Pressure_Sweep.Series["Target Gradient"];
+            var average = chart_Pressure_Sweep.Series["Measured Average Gradient"];
+            var gradient = chartGradient.Series["Measured"];
+            var upper = chartGradient.Series["Upper Limit"];
+            var lower = chartGradient.Series["Lower Limit"];
+            foreach (var series in new[] { measured, target, average, gradient, upper, lower })
+            {
+                series.Points.Clear();
+            }
+
+            // Least-squares line through the samples gives the average gradient.
+            double t0 = T->data[0], n = P->count, st = 0, sp = 0, stt = 0, stp = 0;
+            for (int i = 0; i < P->count; i++)
+            {
+                double t = T->data[i] - t0;
+                measured.Points.AddXY(t, P->data[i]);
+                st += t; sp += P->data[i]; stt += t * t; stp += t * P->data[i];
+                if (i > 0 && T->data[i] > T->data[i - 1])
+                {
+                    gradient.Points.AddXY(t, (P->data[i] - P->data[i - 1]) / (T->data[i] - T->data[i - 1]));
+                }
+            }
+            double slope = (n * stp - st * sp) / Math.Max(1e-9, n * stt - st * st);
+            double intercept = (sp - slope * st) / n;
+            double t_end = T->data[P->count - 1] - t0;
+            target.Points.AddXY(0, P->data[0]);
+            target.Points.AddXY(t_end, P->data[0] + m_p->Result_Pgradient * t_end);
+            average.Points.AddXY(0, intercept);
+            average.Points.AddXY(t_end, intercept + slope * t_end);
+            upper.Points.AddXY(0, m_p->Result_Pgradient * 1.1);
+            upper.Points.AddXY(t_end, m_p->Result_Pgradient * 1.1);
+            lower.Points.AddXY(0, m_p->Result_Pgradient * 0.9);
+            lower.Points.AddXY(t_end, m_p->Result_Pgradient * 0.9);
+            textBoxTargetGradient.Text = m_p->Result_Pgradient.ToString();
+            textBoxAvgGradient.Text = slope.ToString("0");
+        }
+
         // Pmax and Pmin of each sweep is used to determine if certain tests pass or fail
         private void UserControlFactoryTestPressureLag_Load(object sender, EventArgs e)
         {

@@ -33,8 +33,9 @@ namespace Tympanometer
 		/// </summary>
 		private unsafe FactoryTestMicrophone* mp;
 
-		public UserControlMicrophoneTest()
+		public unsafe UserControlMicrophoneTest()
 		{
+			mp = FactoryTestMicrophone.Create();
 			InitializeComponent();
 			// Series are fetched by the Name strings set in InitializeComponent, so that must run
 			// first and the names must match exactly, or the lookup fails. The points at 0 and
@@ -307,6 +308,74 @@ namespace Tympanometer
 			{
 				base.Dispose(false);
 			}
+		}
+
+		private unsafe void StartMeasurement(KwSide side)
+		{
+			chart1.Series[side == KwSide.Left ? "Left Mic" : "Right Mic"].Points.Clear();
+			(side == KwSide.Left ? lbl_left_result : lbl_right_result).Text = "Measuring...";
+			buttonMeasureLeftFR.Enabled = false;
+			buttonMeasureRightFR.Enabled = false;
+			mp->Start(side);
+			timerUpdate.Enabled = true;
+		}
+
+		private void OnButtonMeasureLeftFR(object sender, EventArgs e)
+		{
+			StartMeasurement(KwSide.Left);
+		}
+
+		private void OnButtonClickMeasureRightFR(object sender, EventArgs e)
+		{
+			StartMeasurement(KwSide.Right);
+		}
+
+		/// <summary>
+		/// The microphone passes when at every test frequency its response lies no more than the
+		/// Upper Limit above the coupler reference (SPV08A0L-0.5cm3) and no more than the Lower
+		/// Limit below it: the two limit curves are the allowed deviations.
+		/// </summary>
+		private double ReferenceAt(string series, double hz)
+		{
+			foreach (DataPoint point in chart1.Series[series].Points)
+			{
+				if (point.XValue == hz)
+				{
+					return point.YValues[0];
+				}
+			}
+			return double.NaN;
+		}
+
+		public unsafe bool ResponsePasses()
+		{
+			bool pass = true;
+			for (int i = 0; i < FactoryTestMicrophone.Points; i++)
+			{
+				double hz = mp->frequency_Hz[i];
+				double reference = ReferenceAt("SPV08A0L-0.5cm3", hz);
+				double deviation = mp->response_dB[i] - reference;
+				pass &= deviation <= ReferenceAt("Upper Limit", hz) && -deviation <= ReferenceAt("Lower Limit", hz);
+			}
+			return pass;
+		}
+
+		private unsafe void OnTimerUpdateTick(object sender, EventArgs e)
+		{
+			if (!mp->Poll())
+			{
+				return;
+			}
+			timerUpdate.Enabled = false;
+			KwSide side = (KwSide)mp->side;
+			Series series = chart1.Series[side == KwSide.Left ? "Left Mic" : "Right Mic"];
+			for (int i = 0; i < FactoryTestMicrophone.Points; i++)
+			{
+				series.Points.AddXY(mp->frequency_Hz[i], mp->response_dB[i]);
+			}
+			(side == KwSide.Left ? lbl_left_result : lbl_right_result).Text = (side == KwSide.Left ? "Left: " : "Right: ") + (ResponsePasses() ? "Pass" : "Fail");
+			buttonMeasureLeftFR.Enabled = true;
+			buttonMeasureRightFR.Enabled = true;
 		}
 	}
 }

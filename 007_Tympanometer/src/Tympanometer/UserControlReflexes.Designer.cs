@@ -102,8 +102,8 @@ namespace Tympanometer
                 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
             System.Windows.Forms.DataVisualization.Charting.Series series1
                 = new System.Windows.Forms.DataVisualization.Charting.Series();
-            System.Resources.ComponentResourceManager resources
-                = new System.Resources.ComponentResourceManager(typeof(UserControlReflexes));
+            System.ComponentModel.ComponentResourceManager resources
+                = new System.ComponentModel.ComponentResourceManager(typeof(UserControlReflexes));
 
             tableLayoutPanelUC_Reflexes = new System.Windows.Forms.TableLayoutPanel();
             panelRightEar = new System.Windows.Forms.Panel();

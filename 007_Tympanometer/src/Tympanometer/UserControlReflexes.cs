@@ -63,7 +63,304 @@ public partial class UserControlReflexes : UserControl , UserControlBase
 	/// </summary>
 	private unsafe ReflexUI_Params* m_reflex_params_p;
 
+	/// <summary>
+	/// The auto test still to run: reflex types and frequencies taken from the auto-test boxes
+	/// when Start is pressed, one stimulus each.
+	/// </summary>
+	private System.Collections.Generic.Queue<System.Tuple<ReflexType, double>> m_auto_test = new System.Collections.Generic.Queue<System.Tuple<ReflexType, double>>();
+	private bool m_auto_test_running = false;
+
+	/// <summary>
+	/// The last response seen for each reflex type and frequency (the history the viewer shows),
+	/// as chart points.
+	/// </summary>
+	private System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<PointF>> m_reflex_history = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<PointF>>();
+
+	/// <summary>
+	/// Side, frequency, level and length of the stimulus being plotted (side 0 when none).
+	/// </summary>
+	private KwSide m_stim_side = 0;
+	private double m_stim_hz;
+	private double m_stim_dBHL;
+	private double m_stim_seconds;
+	private string m_stim_history;
+
+	/// <summary>
+	/// Seconds a response is followed after its stimulus ends.
+	/// </summary>
+	private const double kAfterStimulus = 1.0;
+
+	public unsafe UserControlReflexes(ICyvoVia* ikw)
+	{
+		ikwp = ikw;
+		kAxisYMin = 0.0;
+		kAxisYMax = 0.2;
+		kAxisYInterval = 0.05;
+		kAxisXMax = 15.0;
+		m_reflex_params_p = (ReflexUI_Params*)Marshal.AllocHGlobal(sizeof(ReflexUI_Params));
+		InitializeComponent();
+		SetChartAxesLimitsAndStyle(chartReflexLeft, 0.0, kAxisXMax);
+		SetChartAxesLimitsAndStyle(chartReflexRight, 0.0, kAxisXMax);
+		UpdateReflexUI_Params();
+	}
+
 // === export methods ========================================
+
+	/// <summary>
+	/// Up and Down step the level, F the frequency; L and R stimulate an ear.
+	/// </summary>
+	public void UC_KeyEvent (KeyEventArgs e)
+	{
+		switch (e.KeyCode)
+		{
+			case Keys.Up :
+				IncreaseStimulusTone();
+				break;
+			case Keys.Down :
+				DecreaseStimulusTone();
+				break;
+			case Keys.F :
+				CycleFrequency();
+				break;
+			case Keys.L :
+				StimulateLeft();
+				break;
+			case Keys.R :
+				StimulateRight();
+				break;
+		}
+	}
+
+	/// <summary>
+	/// Follows the response to the stimulus on the measured ear's chart; once it has died away
+	/// the response goes into the history and the auto test, if running, presents its next
+	/// stimulus.
+	/// </summary>
+	public unsafe void UC_UpdateUI ()
+	{
+		ReflexTester* tester = Module1.GetReflexTester(&ikwp->reflex_tester_);
+		if (m_stim_side == 0 && tester->active != 0)
+		{
+			m_stim_side = (KwSide)tester->stimulus_side;
+			m_stim_hz = tester->stimulus_Hz;
+			m_stim_dBHL = tester->stimulus_dBHL;
+			m_stim_seconds = tester->stimulus_ms / 1000.0;
+			m_stim_history = m_selected_reflex_history;
+			chartReflexLeft.Series[0].Points.Clear();
+			chartReflexRight.Series[0].Points.Clear();
+		}
+		updateProbeLabels(ikwp->left_cup.p, label_left_P, label_left_V, label_left_TPP);
+		updateProbeLabels(ikwp->right_cup.p, label_right_P, label_right_V, label_right_TPP);
+		if (m_stim_side != 0)
+		{
+			double t = tester->Elapsed();
+			IKwEarCup* stimulated = m_stim_side == KwSide.kKwSideRight ? ikwp->right_cup.p : ikwp->left_cup.p;
+			Chart chart = tester->active_side == (int)KwSide.kKwSideRight ? chartReflexRight : chartReflexLeft;
+			double end = m_stim_seconds + kAfterStimulus;
+			double x = System.Math.Max(0.0, System.Math.Min(t, end));
+			chart.Series[0].Points.AddXY(x, -stimulated->ReflexResponse(m_stim_hz, m_stim_dBHL, x, m_stim_seconds));
+			if (t >= end)
+			{
+				System.Collections.Generic.List<PointF> points = new System.Collections.Generic.List<PointF>();
+				foreach (DataPoint point in chart.Series[0].Points)
+				{
+					points.Add(new PointF((float)point.XValue, (float)point.YValues[0]));
+				}
+				m_reflex_history[m_stim_history] = points;
+				m_stim_side = 0;
+				Module1.ReflexTester_deactivate(tester);
+				if (m_auto_test_running && m_page_active)
+				{
+					NextAutoTest();
+				}
+			}
+		}
+	}
+
+	private unsafe void updateProbeLabels(IKwEarCup* cup, Label pressure, Label volume, Label tpp)
+	{
+		pressure.Text = Module1.tbn(cup).ToString("0") + " daPa";
+		volume.Text = (cup->ArtificialEar != 0 ? cup->ArtEcv : cup->Volume).ToString("0.0") + " cm3";
+		tpp.Text = Module1.tec(cup->Tymp) ? cup->Tymp->tpp.ToString("0") + " daPa" : "xx daPa";
+	}
+
+	private unsafe void InitUI ()
+	{
+		if (!m_init)
+		{
+			InitReflexes();
+			UpdateReflexUI_Params();
+			m_init = true;
+		}
+	}
+
+	/// <summary>
+	/// Copies the stimulus controls into the params block. Each frequency has its own ceiling
+	/// (100 dBHL for 500 to 2000 Hz, 90 for 4000 Hz and broadband noise), to which the level is
+	/// held.
+	/// </summary>
+	private unsafe void UpdateReflexUI_Params ()
+	{
+		double frequency = 500;
+		decimal max_level = 100;
+		if (rb_stim_1000Hz.Checked)
+		{
+			frequency = 1000;
+		}
+		else if (rb_stim_2000Hz.Checked)
+		{
+			frequency = 2000;
+		}
+		else if (rb_stim_4000Hz.Checked)
+		{
+			frequency = 4000;
+			max_level = 90;
+		}
+		else if (rb_stim_broadband_noise.Checked)
+		{
+			frequency = -1;
+			max_level = 90;
+		}
+		if (numericUpDown_Reflexes_dBHL.Value > max_level)
+		{
+			numericUpDown_Reflexes_dBHL.Value = max_level;
+		}
+		m_reflex_params_p->level = (double)numericUpDown_Reflexes_dBHL.Value;
+		m_reflex_params_p->afterwait = (double)numericUpDown_Reflexes_Duration.Value;
+		m_reflex_params_p->frequency = frequency;
+		string hz = frequency < 0 ? "BBN" : frequency.ToString("0") + " Hz";
+		labelFrequencyLeftNum.Text = hz;
+		labelFrequencyRightNum.Text = hz;
+		UpdateReflexHistory();
+	}
+
+	/// <summary>
+	/// Names the reflex type and frequency the viewer shows, and plots the response last seen for
+	/// them.
+	/// </summary>
+	private unsafe void UpdateReflexHistory ()
+	{
+		string[] names = { "Left Ipsi", "Left Contra", "Right Ipsi", "Right Contra" };
+		ReflexType reflex_type = GetPlotReflexType();
+		double f = m_reflex_params_p->frequency;
+		m_selected_reflex_history = names[(int)reflex_type] + " " + (f < 0 ? "BBN" : f.ToString("0") + " Hz");
+		groupBoxReflexType.Text = "Reflex History Viewer: " + m_selected_reflex_history;
+		labelLeftReflexType.Text = names[(int)reflex_type];
+		labelRightReflexType.Text = names[(int)reflex_type];
+		System.Collections.Generic.List<PointF> points;
+		if (m_stim_side == 0 && m_reflex_history.TryGetValue(m_selected_reflex_history, out points))
+		{
+			Chart chart = Module1.GetSideForReflexType(reflex_type) == KwSide.kKwSideRight ? chartReflexRight : chartReflexLeft;
+			chart.Series[0].Points.Clear();
+			foreach (PointF point in points)
+			{
+				chart.Series[0].Points.AddXY(point.X, point.Y);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Presents the next stimulus of the auto test, or ends it.
+	/// </summary>
+	private void NextAutoTest ()
+	{
+		if (m_auto_test.Count == 0)
+		{
+			m_auto_test_running = false;
+			but_start.Enabled = true;
+			but_stop.Enabled = false;
+			but_resume.Enabled = false;
+			return;
+		}
+		System.Tuple<ReflexType, double> next = m_auto_test.Dequeue();
+		UpdateUI_ToView(next.Item2, next.Item1);
+		if (next.Item1 == ReflexType.LEFT_IPSI || next.Item1 == ReflexType.LEFT_CONTRA)
+		{
+			StimulateLeft();
+		}
+		else
+		{
+			StimulateRight();
+		}
+	}
+
+	/// <summary>
+	/// Starts the auto test: every checked reflex type at every checked frequency.
+	/// </summary>
+	private void OnButtonStart (object sender, System.EventArgs e)
+	{
+		m_auto_test.Clear();
+		CheckBox[] types = { cb_left_ipsi, cb_left_contra, cb_right_ipsi, cb_right_contra };
+		ReflexType[] type_values = { ReflexType.LEFT_IPSI, ReflexType.LEFT_CONTRA, ReflexType.RIGHT_IPSI, ReflexType.RIGHT_CONTRA };
+		CheckBox[] freqs = { cb_500_Hz, cb_1000_Hz, cb_2000_Hz, cb_4000_Hz, cb_BBN };
+		double[] freq_values = { 500, 1000, 2000, 4000, -1 };
+		for (int i = 0; i < types.Length; i++)
+		{
+			for (int j = 0; j < freqs.Length; j++)
+			{
+				if (types[i].Checked && freqs[j].Checked)
+				{
+					m_auto_test.Enqueue(System.Tuple.Create(type_values[i], freq_values[j]));
+				}
+			}
+		}
+		m_auto_test_running = true;
+		but_start.Enabled = false;
+		but_stop.Enabled = true;
+		but_resume.Enabled = false;
+		NextAutoTest();
+	}
+
+	private unsafe void OnButtonStop (object sender, System.EventArgs e)
+	{
+		m_auto_test_running = false;
+		Module1.ReflexTester_deactivate(Module1.GetReflexTester(&ikwp->reflex_tester_));
+		m_stim_side = 0;
+		but_start.Enabled = true;
+		but_stop.Enabled = false;
+		but_resume.Enabled = m_auto_test.Count > 0;
+	}
+
+	private void OnButtonResume (object sender, System.EventArgs e)
+	{
+		m_auto_test_running = true;
+		but_start.Enabled = false;
+		but_stop.Enabled = true;
+		but_resume.Enabled = false;
+		NextAutoTest();
+	}
+
+	private void OnButtonStimulateLeft (object sender, System.EventArgs e)
+	{
+		StimulateLeft();
+	}
+
+	private void OnButtonStimulateRight (object sender, System.EventArgs e)
+	{
+		StimulateRight();
+	}
+
+	private void OnFrequencyChanged (object sender, System.EventArgs e)
+	{
+		if (((RadioButton)sender).Checked)
+		{
+			UpdateReflexUI_Params();
+		}
+	}
+
+	private void OnParamsChanged (object sender, System.EventArgs e)
+	{
+		UpdateReflexUI_Params();
+	}
+
+	private void OnReflexTypeChanged (object sender, System.EventArgs e)
+	{
+		if (((RadioButton)sender).Checked)
+		{
+			UpdateReflexType();
+		}
+	}
+
 
 	public void UC_PageSelected ()
 	{

@@ -567,6 +567,110 @@ namespace Tympanometer
         }
 
         /// <summary>
+        /// Takes the test record first (the handlers read it), then the controls. The pressure lag
+        /// mode of the speaker manifold test (WI 06) runs with fixed settings: the 2 cm3 cavity,
+        /// positive to negative from +200 to -600 daPa at 200 daPa/s.
+        /// </summary>
+        public unsafe UserControl_60645_5_5p2p3(bool pressure_lag_mode)
+        {
+            this.mp = IEC60645_5_5p2p3.Create();
+            InitializeComponent();
+            this.cb_test_cavity.SelectedIndex = 1;
+            this.cb_sweep_direction.SelectedIndex = 0;
+            this.cb_max_P.SelectedIndex = 0;
+            this.cb_min_P.SelectedIndex = 1;
+            this.cb_sweep_rate.SelectedIndex = 1;
+            if (pressure_lag_mode)
+            {
+                this.groupBoxTestDetails.Enabled = false;
+            }
+        }
+
+        // Time of the sweep's first sample and the side being swept.
+        private long m_sweep_start_ticks;
+        private KwSide m_sweep_side;
+
+        /// <summary>The allowed difference at a pressure: Type 1 ±10 daPa or ±10 %, Type 2 or 3 ±15 daPa or ±15 %.</summary>
+        public double AllowedDiscrepancy(double actual_daPa)
+        {
+            double fraction = this.rb_type1.Checked ? 0.10 : 0.15;
+            return Math.Max(fraction * 100, fraction * Math.Abs(actual_daPa));
+        }
+
+        private unsafe void StartSweep(KwSide side)
+        {
+            double max = double.Parse((string)this.cb_max_P.SelectedItem);
+            double min = double.Parse((string)this.cb_min_P.SelectedItem);
+            double rate = double.Parse((string)this.cb_sweep_rate.SelectedItem);
+            bool pos_to_neg = (string)this.cb_sweep_direction.SelectedItem == "PN";
+            foreach (Series series in this.chartGaugePressure.Series)
+            {
+                series.Points.Clear();
+            }
+            m_sweep_side = side;
+            m_sweep_start_ticks = SimulatedDevice.Now();
+            this.mp->StartSweep(side, pos_to_neg ? max : min, pos_to_neg ? min : max, rate);
+            (side == KwSide.Left ? this.pictureBox_LeftPressureAccuracy_PassFail : this.pictureBox_RightPressureAccuracy_PassFail).BackColor = Color.LightGray;
+            this.timerUpdate.Enabled = true;
+        }
+
+        private void OnButtonSweepLeftClick(object sender, EventArgs e)
+        {
+            StartSweep(KwSide.Left);
+        }
+
+        private void OnButtonSweepRightClick(object sender, EventArgs e)
+        {
+            StartSweep(KwSide.Right);
+        }
+
+        /// <summary>
+        /// Each tick plots the device's indication and the gauge meter's reading with the allowed
+        /// band around the meter; when the sweep ends, the largest discrepancy decides the side.
+        /// </summary>
+        private unsafe void OnUpdateTimerTick(object sender, EventArgs e)
+        {
+            double indicated, actual;
+            bool running = this.mp->Sample(out indicated, out actual);
+            double t = (SimulatedDevice.Now() - m_sweep_start_ticks) / (double)SimulatedDevice.Frequency;
+            this.chartGaugePressure.Series["Gauge Meter"].Points.AddXY(t, actual);
+            this.chartGaugePressure.Series[m_sweep_side == KwSide.Left ? "Left Tymp" : "Right Tymp"].Points.AddXY(t, indicated);
+            this.chartGaugePressure.Series["Max Limit"].Points.AddXY(t, actual + AllowedDiscrepancy(actual));
+            this.chartGaugePressure.Series["Min Limit"].Points.AddXY(t, actual - AllowedDiscrepancy(actual));
+            this.tb_indicated_at_max_discrep.Text = this.mp->indicated_at_max_daPa.ToString("0.0");
+            this.tb_gauge_at_max_discrep.Text = this.mp->actual_at_max_daPa.ToString("0.0");
+            if (!running)
+            {
+                this.timerUpdate.Enabled = false;
+                bool pass = this.mp->max_discrepancy_daPa <= AllowedDiscrepancy(this.mp->actual_at_max_daPa);
+                (m_sweep_side == KwSide.Left ? this.pictureBox_LeftPressureAccuracy_PassFail : this.pictureBox_RightPressureAccuracy_PassFail).BackColor = pass ? Color.Green : Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Brings the side's sensor and the gauge meter to the same zero: with the valve open,
+        /// both are nulled, and the meter is put on that side's cavity.
+        /// </summary>
+        private unsafe void SynchSide(KwSide side)
+        {
+            IKwEarCup* cup = SimulatedDevice.Cup(side);
+            cup->Vent();
+            cup->NullGauge();
+            this.mp->meter.cup = cup;
+            Module1.sxo(Module1.mww((std.ajz*)((nint)this.mp + 8)));
+        }
+
+        private void OnButtonSynchLeft(object sender, EventArgs e)
+        {
+            SynchSide(KwSide.Left);
+        }
+
+        private void OnButtonSynchRight(object sender, EventArgs e)
+        {
+            SynchSide(KwSide.Right);
+        }
+
+        /// <summary>
         /// The left and right valve handlers differ only in the byte offset added to the pac
         /// result: 72 here, 64 on the left.
         /// </summary>

@@ -270,6 +270,82 @@ namespace Tympanometer
             return;
         }
 
+        /// <summary>The cavity the probes are in (cm3), from the cavity buttons.</summary>
+        private double SelectedCavity => this.radioButton0p5cc.Checked ? 0.5 : this.radioButton2p0cc.Checked ? 2.0 : 5.0;
+
+        /// <summary>The pump test (5.1.5 dynamic, 8.6.1) sweeps the pressure; the static test holds it at ambient.</summary>
+        private bool PumpTestMode => !this.groupBoxCavity.Enabled;
+
+        /// <summary>Allowed error of the equivalent volume: ±5 % or ±0.1 cm3, whichever is larger.</summary>
+        public static double AllowedVolumeError(double nominal_cm3) => Math.Max(0.1, 0.05 * nominal_cm3);
+
+        private int m_static_samples;
+
+        /// <summary>
+        /// Starts the test of both sides: a sweep from +200 to -400 daPa in the pump test, else
+        /// readings at ambient pressure; the timer collects the equivalent volumes.
+        /// </summary>
+        private unsafe void OnButtonClick(object sender, EventArgs e)
+        {
+            if (this.m_test_result_p == null)
+            {
+                this.m_test_result_p = SimulatedDevice.Alloc<IEC60645_5_8p6p1>();
+            }
+            IEC60645_5_8p6p1* r = this.m_test_result_p;
+            r->nominal_cm3 = SelectedCavity;
+            r->min_left = r->min_right = double.MaxValue;
+            r->max_left = r->max_right = double.MinValue;
+            r->result_left = r->result_right = TestResult.NotTested;
+            r->running = 1;
+            m_static_samples = 0;
+            foreach (KwSide side in new KwSide[] { KwSide.Left, KwSide.Right })
+            {
+                IKwEarCup* cup = SimulatedDevice.Cup(side);
+                if (PumpTestMode)
+                    cup->StartSweep(200, -400, 200);
+                else
+                    cup->OpenValve();
+            }
+            this.textBoxAllowedVolumeRange.Text = (r->nominal_cm3 - AllowedVolumeError(r->nominal_cm3)).ToString("0.00") + " - " + (r->nominal_cm3 + AllowedVolumeError(r->nominal_cm3)).ToString("0.00");
+            this.buttonRun.Enabled = false;
+        }
+
+        private unsafe void OnTimerUpdateTick(object sender, EventArgs e)
+        {
+            IEC60645_5_8p6p1* r = this.m_test_result_p;
+            if (r == null)
+            {
+                UpdateTextBox(this.textBoxLeftResult, TestResult.NotTested);
+                UpdateTextBox(this.textBoxRightResult, TestResult.NotTested);
+                return;
+            }
+            if (r->running != 0)
+            {
+                bool done = r->Sample(SimulatedDevice.Left, KwSide.Left) & r->Sample(SimulatedDevice.Right, KwSide.Right);
+                if (!PumpTestMode)
+                {
+                    done = ++m_static_samples >= 4;
+                }
+                if (done)
+                {
+                    r->Finish(AllowedVolumeError(r->nominal_cm3));
+                    this.buttonRun.Enabled = true;
+                }
+            }
+            if (r->max_left >= r->min_left)
+            {
+                this.textBoxLeftEquivVolRange.Text = r->min_left.ToString("0.00") + " - " + r->max_left.ToString("0.00");
+                this.tb_left_max_vol_error.Text = r->max_error_left.ToString("0.00");
+            }
+            if (r->max_right >= r->min_right)
+            {
+                this.textBoxRightEquivVolRange.Text = r->min_right.ToString("0.00") + " - " + r->max_right.ToString("0.00");
+                this.tb_right_max_vol_error.Text = r->max_error_right.ToString("0.00");
+            }
+            UpdateTextBox(this.textBoxLeftResult, r->result_left);
+            UpdateTextBox(this.textBoxRightResult, r->result_right);
+        }
+
         private void UpdateTextBox(TextBox pass_fail_text_box, TestResult test_result)
         {
             if (test_result == TestResult.Fail)

@@ -65,6 +65,15 @@ namespace Tympanometer
         private System.ComponentModel.IContainer components;
         private TwoToneSealCheckerTesting mp;
 
+        /// <summary>Full scale of the probe microphone (dB SPL); the charts show levels in dB below it.</summary>
+        private const double kMicFullScale_dB = 120.0;
+
+        public UserControlSealCheckerTesting()
+        {
+            mp = new TwoToneSealCheckerTesting();
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Disposes mp only if it implements IDisposable, then sets mp to null so a second call
         /// skips it.
@@ -1103,6 +1112,75 @@ namespace Tympanometer
             {
                 x = x + 360.0;
             }
+        }
+
+
+        private void StartPlaying(KwSide side)
+        {
+            mp.SetTones((double)numericUpDown_f1.Value, (double)numericUpDown_dB1.Value,
+                (double)numericUpDown_f2.Value, (double)numericUpDown_dB2.Value);
+            mp.StartPlaying(side);
+        }
+
+        private void StopPlaying(KwSide side)
+        {
+            mp.StopPlaying(side);
+        }
+
+        /// <summary>
+        /// For each playing side: the microphone levels at f1 and f2 (dB below full scale), their
+        /// ratio (dB), and the spectrum's magnitude and phase at the two tones; the level charts
+        /// show the last six seconds.
+        /// </summary>
+        private void updateUI()
+        {
+            mp.SetTones((double)numericUpDown_f1.Value, (double)numericUpDown_dB1.Value,
+                (double)numericUpDown_f2.Value, (double)numericUpDown_dB2.Value);
+            double t = mp.UpdateCount * timer_Update.Interval / 1000.0;
+            foreach (KwSide side in new KwSide[] { KwSide.Left, KwSide.Right })
+            {
+                string name = side == KwSide.Left ? "Left" : "Right";
+                chart_Fft.Series[name].Points.Clear();
+                chart_FftPhase.Series[name].Points.Clear();
+                if (!mp.IsPlaying(side))
+                {
+                    continue;
+                }
+                double f1 = mp.Level(side, mp.f1_Hz, mp.dB1) - kMicFullScale_dB;
+                double f2 = mp.Level(side, mp.f2_Hz, mp.dB2) - kMicFullScale_dB;
+                double ratio = f1 - f2;
+                double phase1 = mp.Phase(side, mp.f1_Hz);
+                double phase2 = mp.Phase(side, mp.f2_Hz);
+                RoundToNthDecimalPoint(1, ref f1);
+                RoundToNthDecimalPoint(1, ref f2);
+                RoundToNthDecimalPoint(1, ref ratio);
+                ConstrainAngle(ref phase1);
+                ConstrainAngle(ref phase2);
+
+                (side == KwSide.Left ? textBox_f1_Left : textBox_f1_Right).Text = f1.ToString();
+                (side == KwSide.Left ? textBox_f2_Left : textBox_f2_Right).Text = f2.ToString();
+                (side == KwSide.Left ? textBox_Ratio_Left : textBox_Ratio_Right).Text = ratio.ToString();
+                (side == KwSide.Left ? textBox_FftPhase_Left : textBox_FftPhase_Right).Text = phase1.ToString("0.0");
+
+                addTimePoint(chart_f1.Series[name], t, f1);
+                addTimePoint(chart_f2.Series[name], t, f2);
+                addTimePoint(chart_Ratio.Series[name], t, ratio);
+                chart_Fft.Series[name].Points.AddXY(mp.f1_Hz / 1000.0, Math.Pow(10, f1 / 20));
+                chart_Fft.Series[name].Points.AddXY(mp.f2_Hz / 1000.0, Math.Pow(10, f2 / 20));
+                chart_FftPhase.Series[name].Points.AddXY(mp.f1_Hz / 1000.0, phase1);
+                chart_FftPhase.Series[name].Points.AddXY(mp.f2_Hz / 1000.0, phase2);
+            }
+        }
+
+        /// <summary>Adds a point at the time within the six-second window; the window restarts when full.</summary>
+        private void addTimePoint(Series series, double t, double value)
+        {
+            double x = t % 6.0;
+            if (series.Points.Count > 0 && x < series.Points[series.Points.Count - 1].XValue)
+            {
+                series.Points.Clear();
+            }
+            series.Points.AddXY(x, value);
         }
 
         protected override void Dispose(bool disposing)
