@@ -9,7 +9,6 @@
  */
 using System;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using Noah;
 using ZalneLor.Resources;

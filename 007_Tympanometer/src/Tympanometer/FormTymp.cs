@@ -93,14 +93,22 @@ namespace Tympanometer
         #region Navigation
 
         /// <summary>
-        /// Back and Home are live away from the start page; Next is live when a page follows in the
-        /// order and the shown page allows moving on.
+        /// Back and Home show away from the start page (the designer hides them); Next is live when
+        /// a page follows in the order and the shown page allows moving on.
         /// </summary>
         private void SetNavigationButtonStates(UserControlBase page)
         {
             int index = m_page_order.IndexOf(page);
-            button_Back.Enabled = index != 0;
-            button_Home.Enabled = page != m_page_start;
+            if (index != 0)
+            {
+                Module1.ButtonShow(button_Back);
+                Module1.ButtonShow(button_Home);
+            }
+            else
+            {
+                Module1.ButtonHide(button_Back);
+                Module1.ButtonHide(button_Home);
+            }
             button_Next.Enabled = index >= 0 && index < m_page_order.Count - 1 && page.UC_NextAllowed();
         }
 

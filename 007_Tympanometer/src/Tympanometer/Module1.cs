@@ -119,6 +119,22 @@ namespace Tympanometer
         }
 
         /// <summary>
+        /// Clears Visible and Enabled together so the two states stay in step; ButtonShow sets both
+        /// back.
+        /// </summary>
+        internal static void ButtonHide(Button but)
+        {
+            but.Visible = false;
+            but.Enabled = false;
+        }
+
+        internal static void ButtonShow(Button but)
+        {
+            but.Visible = true;
+            but.Enabled = true;
+        }
+
+        /// <summary>
         /// Writes the raw byte 1 or 0, so the flag always ends as a plain true or false.
         /// </summary>
         internal static unsafe void toggle(bool* toggle_me)

@@ -1234,6 +1234,7 @@ namespace Tympanometer
       this.chart_Tympanogram.TabIndex = 0;
       this.chart_Tympanogram.BackColor = System.Drawing.Color.White;
       this.chart_Tympanogram.ChartAreas.Add(new System.Windows.Forms.DataVisualization.Charting.ChartArea { Name = "ChartArea_Tympanogram" });
+      this.chart_Tympanogram.Legends.Add(new System.Windows.Forms.DataVisualization.Charting.Legend { Name = "Legend_Tympanogram", Enabled = false });
       this.chart_Tympanogram.Legends.Add(new System.Windows.Forms.DataVisualization.Charting.Legend { Name = "Legend_Tympanogram_AdultNorms", Enabled = false, DockedToChartArea = "ChartArea_Tympanogram" });
       this.chart_Tympanogram.Legends.Add(new System.Windows.Forms.DataVisualization.Charting.Legend { Name = "Legend_Tympanogram_ChildNorms", Enabled = false, DockedToChartArea = "ChartArea_Tympanogram" });
       this.chart_Tympanogram.Series.Add(new System.Windows.Forms.DataVisualization.Charting.Series { Name = "Series_TympanogramLeft", ChartArea = "ChartArea_Tympanogram", ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line, Color = System.Drawing.Color.Blue, BorderWidth = 2 });

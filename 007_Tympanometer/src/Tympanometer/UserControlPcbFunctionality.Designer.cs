@@ -115,10 +115,10 @@ namespace Tympanometer
         private static Chart NewChart(string title)
         {
             Chart chart = new Chart { Size = new Size(300, 150) };
-            chart.ChartAreas.Add(new ChartArea("ChartArea1"));
-            chart.Titles.Add(title);
-            chart.Series.Add(new Series("Left") { ChartType = SeriesChartType.FastLine, Color = Color.Blue });
-            chart.Series.Add(new Series("Right") { ChartType = SeriesChartType.FastLine, Color = Color.Red });
+            chart.ChartAreas.Add(new ChartArea { Name = "ChartArea1" });
+            chart.Titles.Add(new Title { Text = title });
+            chart.Series.Add(new Series { Name = "Left", ChartType = SeriesChartType.FastLine, Color = Color.Blue });
+            chart.Series.Add(new Series { Name = "Right", ChartType = SeriesChartType.FastLine, Color = Color.Red });
             return chart;
         }
 
