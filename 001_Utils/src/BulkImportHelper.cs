@@ -327,8 +327,7 @@ namespace Utils
         {
             if (importWorker != null)
                 importWorker.CancelAsync();
-            if (errorLog != null)
-                logFileLocation = SaveErrorLog();
+            logFileLocation = SaveErrorLog();
             return logFileLocation;
         }
 

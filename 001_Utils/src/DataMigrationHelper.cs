@@ -316,16 +316,15 @@ namespace Utils
 
         /// <summary>
         /// CancelAsync only raises the pending flag, and the worker stops at its next folder check.
-        /// The log is saved at once with whatever has been written so far, once a job has started
-        /// in this process.
+        /// The log is saved at once with whatever has been written so far, which requires errorLog
+        /// to exist, meaning a job has already started in this process.
         /// </summary>
         public string StopImport()
         {
             if (importWorker != null)
                 importWorker.CancelAsync();
 
-            if (errorLog != null)
-                logFileLocation = SaveErrorLog();
+            logFileLocation = SaveErrorLog();
             return logFileLocation;
         }
 

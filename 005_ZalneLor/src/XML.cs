@@ -1985,87 +1985,87 @@ namespace ZalneLor
             // they are written only with a tone test (a session may hold only speech results).
             if (_TT_audiogram_Test_Done)
             {
-                KWClinicalData_prolonged.LoadXml(_TT_KW_Clinical_Data);
-                XmlNodeList KWclinicalData_prolonged__TT = KWClinicalData_prolonged.GetElementsByTagName("ROW");
+            KWClinicalData_prolonged.LoadXml(_TT_KW_Clinical_Data);
+            XmlNodeList KWclinicalData_prolonged__TT = KWClinicalData_prolonged.GetElementsByTagName("ROW");
 
 
-                // Tone notes
-                XmlElement ToneNotes = noahXMLDocument.CreateElement(String.Empty, "ToneNotes", String.Empty);
-                // ToneNotes is written after every measurement element.
-                main_audiogram_node.AppendChild(ToneNotes);
+            // Tone notes
+            XmlElement ToneNotes = noahXMLDocument.CreateElement(String.Empty, "ToneNotes", String.Empty);
+            // ToneNotes is written after every measurement element.
+            main_audiogram_node.AppendChild(ToneNotes);
 
-                XmlElement TNAudiometerMakeModel = noahXMLDocument.CreateElement(String.Empty, "AudiometerMakeModel", String.Empty);
-                ToneNotes.AppendChild(TNAudiometerMakeModel);
-                XmlText TNAudiometerMakeModel_ = noahXMLDocument.CreateTextNode("CyvoVia Audiometer");
-                TNAudiometerMakeModel.AppendChild(TNAudiometerMakeModel_);
+            XmlElement TNAudiometerMakeModel = noahXMLDocument.CreateElement(String.Empty, "AudiometerMakeModel", String.Empty);
+            ToneNotes.AppendChild(TNAudiometerMakeModel);
+            XmlText TNAudiometerMakeModel_ = noahXMLDocument.CreateTextNode("CyvoVia Audiometer");
+            TNAudiometerMakeModel.AppendChild(TNAudiometerMakeModel_);
 
-                XmlElement TNAudiometerSerialNumber = noahXMLDocument.CreateElement(String.Empty, "AudiometerSerialNumber", String.Empty);
-                ToneNotes.AppendChild(TNAudiometerSerialNumber);
-                // The serial number comes from the cyvovia_serial_number attribute of the TT rows;
-                // the last row holding it wins.
-                XmlText TNAudiometerSerialNumber_ = noahXMLDocument.CreateTextNode(getKWXMLattributes(KWclinicalData_prolonged__TT, "cyvovia_serial_number"));
-                TNAudiometerSerialNumber.AppendChild(TNAudiometerSerialNumber_);
+            XmlElement TNAudiometerSerialNumber = noahXMLDocument.CreateElement(String.Empty, "AudiometerSerialNumber", String.Empty);
+            ToneNotes.AppendChild(TNAudiometerSerialNumber);
+            // The serial number comes from the cyvovia_serial_number attribute of the TT rows;
+            // the last row holding it wins.
+            XmlText TNAudiometerSerialNumber_ = noahXMLDocument.CreateTextNode(getKWXMLattributes(KWclinicalData_prolonged__TT, "cyvovia_serial_number"));
+            TNAudiometerSerialNumber.AppendChild(TNAudiometerSerialNumber_);
 
-                XmlElement TNAudiometerLastCalibration = noahXMLDocument.CreateElement(String.Empty, "AudiometerLastCalibration", String.Empty);
-                ToneNotes.AppendChild(TNAudiometerLastCalibration);
+            XmlElement TNAudiometerLastCalibration = noahXMLDocument.CreateElement(String.Empty, "AudiometerLastCalibration", String.Empty);
+            ToneNotes.AppendChild(TNAudiometerLastCalibration);
 
-                // ParseExact accepts only text in the exact yyyyMMdd form under the invariant culture.
-                // Anything else, including an absent attribute, throws and ends createXML before any
-                // file is written.
-                DateTime dt = DateTime.ParseExact(getKWXMLattributes(KWclinicalData_prolonged__TT, "device_last_calibration_date"), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None);
-                // The parsed midnight is marked as UTC, not converted, and written in round-trip
-                // format, so a yyyyMMdd value becomes yyyy-MM-ddT00:00:00.0000000Z.
-                XmlText TNAudiometerLastCalibration_ = noahXMLDocument.CreateTextNode(DateTime.SpecifyKind(Convert.ToDateTime(dt), DateTimeKind.Utc).ToString("o"));
-                TNAudiometerLastCalibration.AppendChild(TNAudiometerLastCalibration_);
+            // ParseExact accepts only text in the exact yyyyMMdd form under the invariant culture.
+            // Anything else, including an absent attribute, throws and ends createXML before any
+            // file is written.
+            DateTime dt = DateTime.ParseExact(getKWXMLattributes(KWclinicalData_prolonged__TT, "device_last_calibration_date"), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None);
+            // The parsed midnight is marked as UTC, not converted, and written in round-trip
+            // format, so a yyyyMMdd value becomes yyyy-MM-ddT00:00:00.0000000Z.
+            XmlText TNAudiometerLastCalibration_ = noahXMLDocument.CreateTextNode(DateTime.SpecifyKind(Convert.ToDateTime(dt), DateTimeKind.Utc).ToString("o"));
+            TNAudiometerLastCalibration.AppendChild(TNAudiometerLastCalibration_);
 
-                XmlElement TNTestMethod = noahXMLDocument.CreateElement(String.Empty, "TestMethod", String.Empty);
-                ToneNotes.AppendChild(TNTestMethod);
+            XmlElement TNTestMethod = noahXMLDocument.CreateElement(String.Empty, "TestMethod", String.Empty);
+            ToneNotes.AppendChild(TNTestMethod);
 
-                // TestMethod always receives the notes passed to setAdditionalNotes. Comparing them
-                // with care_giver_interpretation does not change the value written.
-                string getCareGiver_interpretation = getKWXMLattributes(KWclinicalData_prolonged__TT, "care_giver_interpretation");
-                string TNTestMethod_value = null;
-                if (_additionalNotes != getCareGiver_interpretation)
-                {
-                    TNTestMethod_value = _additionalNotes;
-                }
-                else
-                {
-                    TNTestMethod_value = _additionalNotes;
-                }
-                XmlText TNTestMethod_ = noahXMLDocument.CreateTextNode(TNTestMethod_value);
-                TNTestMethod.AppendChild(TNTestMethod_);
+            // TestMethod always receives the notes passed to setAdditionalNotes. Comparing them
+            // with care_giver_interpretation does not change the value written.
+            string getCareGiver_interpretation = getKWXMLattributes(KWclinicalData_prolonged__TT, "care_giver_interpretation");
+            string TNTestMethod_value = null;
+            if (_additionalNotes != getCareGiver_interpretation)
+            {
+                TNTestMethod_value = _additionalNotes;
+            }
+            else
+            {
+                TNTestMethod_value = _additionalNotes;
+            }
+            XmlText TNTestMethod_ = noahXMLDocument.CreateTextNode(TNTestMethod_value);
+            TNTestMethod.AppendChild(TNTestMethod_);
 
-                // ADDING SR and SD tags here:
-                if (_SR_audiogram_Test_Done || _SD_audiogram_Test_Done)
-                {
-                    // Speech notes
-                    XmlElement SpeechNotes = noahXMLDocument.CreateElement(String.Empty, "SpeechNotes", String.Empty);
-                    // SpeechNotes is written once when either speech test was flagged. It has the same
-                    // serial number and calibration date, taken from the TT data, and no TestMethod.
-                    main_audiogram_node.AppendChild(SpeechNotes);
+            // ADDING SR and SD tags here:
+            if (_SR_audiogram_Test_Done || _SD_audiogram_Test_Done)
+            {
+                // Speech notes
+                XmlElement SpeechNotes = noahXMLDocument.CreateElement(String.Empty, "SpeechNotes", String.Empty);
+                // SpeechNotes is written once when either speech test was flagged. It has the same
+                // serial number and calibration date, taken from the TT data, and no TestMethod.
+                main_audiogram_node.AppendChild(SpeechNotes);
 
-                    XmlElement SNAudiometerMakeModel = noahXMLDocument.CreateElement(String.Empty, "AudiometerMakeModel", String.Empty);
-                    SpeechNotes.AppendChild(SNAudiometerMakeModel);
-                    XmlText SNAudiometerMakeModel_ = noahXMLDocument.CreateTextNode("CyvoVia Audiometer");
-                    SNAudiometerMakeModel.AppendChild(SNAudiometerMakeModel_);
+                XmlElement SNAudiometerMakeModel = noahXMLDocument.CreateElement(String.Empty, "AudiometerMakeModel", String.Empty);
+                SpeechNotes.AppendChild(SNAudiometerMakeModel);
+                XmlText SNAudiometerMakeModel_ = noahXMLDocument.CreateTextNode("CyvoVia Audiometer");
+                SNAudiometerMakeModel.AppendChild(SNAudiometerMakeModel_);
 
-                    XmlElement SNAudiometerSerialNumber = noahXMLDocument.CreateElement(String.Empty, "AudiometerSerialNumber", String.Empty);
-                    SpeechNotes.AppendChild(SNAudiometerSerialNumber);
-                    // The speech notes also read from the TT rows, not from the SD or SRT data.
-                    XmlText SNAudiometerSerialNumber_ = noahXMLDocument.CreateTextNode(getKWXMLattributes(KWclinicalData_prolonged__TT, "cyvovia_serial_number"));
-                    SNAudiometerSerialNumber.AppendChild(SNAudiometerSerialNumber_);
+                XmlElement SNAudiometerSerialNumber = noahXMLDocument.CreateElement(String.Empty, "AudiometerSerialNumber", String.Empty);
+                SpeechNotes.AppendChild(SNAudiometerSerialNumber);
+                // The speech notes also read from the TT rows, not from the SD or SRT data.
+                XmlText SNAudiometerSerialNumber_ = noahXMLDocument.CreateTextNode(getKWXMLattributes(KWclinicalData_prolonged__TT, "cyvovia_serial_number"));
+                SNAudiometerSerialNumber.AppendChild(SNAudiometerSerialNumber_);
 
-                    XmlElement SNAudiometerLastCalibration = noahXMLDocument.CreateElement(String.Empty, "AudiometerLastCalibration", String.Empty);
-                    SpeechNotes.AppendChild(SNAudiometerLastCalibration);
+                XmlElement SNAudiometerLastCalibration = noahXMLDocument.CreateElement(String.Empty, "AudiometerLastCalibration", String.Empty);
+                SpeechNotes.AppendChild(SNAudiometerLastCalibration);
 
-                    // Same parse rule as the tone notes: the date must be exactly yyyyMMdd or
-                    // createXML throws here.
-                    DateTime SNdt = DateTime.ParseExact(getKWXMLattributes(KWclinicalData_prolonged__TT, "device_last_calibration_date"), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None);
-                    XmlText SNAudiometerLastCalibration_ = noahXMLDocument.CreateTextNode(DateTime.SpecifyKind(Convert.ToDateTime(SNdt), DateTimeKind.Utc).ToString("o"));
-                    SNAudiometerLastCalibration.AppendChild(SNAudiometerLastCalibration_);
+                // Same parse rule as the tone notes: the date must be exactly yyyyMMdd or
+                // createXML throws here.
+                DateTime SNdt = DateTime.ParseExact(getKWXMLattributes(KWclinicalData_prolonged__TT, "device_last_calibration_date"), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None);
+                XmlText SNAudiometerLastCalibration_ = noahXMLDocument.CreateTextNode(DateTime.SpecifyKind(Convert.ToDateTime(SNdt), DateTimeKind.Utc).ToString("o"));
+                SNAudiometerLastCalibration.AppendChild(SNAudiometerLastCalibration_);
                 
-                }
+            }
             }
 
             // Write the GUID and patient full name and date of birth to a file that will be read by the noah pos file

@@ -80,7 +80,6 @@ namespace Arendee.BTSyncLib
     {
         [DataMember(Name = "read_only")] public string ReadOnly { get; set; }
         [DataMember(Name = "read_write")] public string ReadWrite { get; set; }
-        [DataMember(Name = "encryption")] public string Encryption { get; set; }
     }
 
     [DataContract]
@@ -88,7 +87,6 @@ namespace Arendee.BTSyncLib
     {
         [DataMember(Name = "dir")] public string Path { get; set; }
         [DataMember(Name = "secret")] public string Secret { get; set; }
-        [DataMember(Name = "type")] public string Type { get; set; }
     }
 
     [DataContract]

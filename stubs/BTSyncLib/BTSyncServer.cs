@@ -58,7 +58,7 @@ namespace Arendee.BTSyncLib
             {
                 switch (context.Request.Url.AbsolutePath == "/api" ? query["method"] : null)
                 {
-                    case "get_secrets": result = NewSecrets(query["type"] == "encryption"); break;
+                    case "get_secrets": result = NewSecrets(); break;
                     case "add_folder": result = AddFolder(query["dir"], query["secret"]); break;
                     case "get_folders": result = folders.ToList(); break;
                     case "remove_folder":
@@ -81,21 +81,18 @@ namespace Arendee.BTSyncLib
             string path = @"\\?\" + dir;
             if (folders.Any(f => string.Equals(f.Path, path, StringComparison.OrdinalIgnoreCase) || f.Secret == secret))
                 return Error("Selected folder is already added");
-            folders.Add(new BTSyncFolder { Path = path, Secret = secret, Type = secret[0] == 'A' ? "read_write" : "read_only" });
+            folders.Add(new BTSyncFolder { Path = path, Secret = secret });
             return new BTSyncResult();
         }
 
-        private static BTSyncSecrets NewSecrets(bool encryption)
+        private static BTSyncSecrets NewSecrets()
         {
             byte[] key = new byte[20];
             using (var rng = RandomNumberGenerator.Create())
                 rng.GetBytes(key);
             using (var sha = SHA1.Create())
             {
-                var secrets = new BTSyncSecrets { ReadWrite = "A" + Base32(key), ReadOnly = "B" + Base32(sha.ComputeHash(key)) };
-                if (encryption)
-                    secrets.Encryption = "D" + Base32(sha.ComputeHash(Encoding.ASCII.GetBytes(secrets.ReadOnly)));
-                return secrets;
+                return new BTSyncSecrets { ReadWrite = "A" + Base32(key), ReadOnly = "B" + Base32(sha.ComputeHash(key)) };
             }
         }
 

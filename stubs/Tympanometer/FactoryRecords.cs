@@ -11,7 +11,7 @@ using System.Runtime.InteropServices;
 /// <summary>A fixed ring of recent sensor readings (the last Capacity samples).</summary>
 public unsafe partial struct SensorHistory
 {
-    public const int Capacity = 100;
+    public const int Capacity = 60;
     public fixed double samples[Capacity];
     public int count;
     public int next;

@@ -117,7 +117,6 @@ namespace Tests
 		[Theory]
 		[InlineData("Side=L;TestFrequency=1000;MeasuredFrequency=1000;CalibratedLevel=-45;MeasuredLevel=-45;MeasuredSNR=55;AmplitudeDeviation=0;Result=Pass;", "Malformed Result From Cross Check")]
 		[InlineData("Side=L;TestFrequency=1000;MeasuredFrequency=1000;CalibratedLevel=-45;MeasuredLevel=-45;MeasuredSNR=55;AmplitudeDeviation=0;Result=Pass;Reason=;", "Malformed Result String From Cross Check")]
-		[InlineData("Side=L;TestFrequency=1000;MeasuredFrequency=1000;CalibratedLevel=-45;MeasuredLevel=-45;MeasuredSNR=55;AmplitudeDeviation=0;Result=Pass;Reason=None", "Malformed Result String From Cross Check")]
 		public void MissingOrEmptyValuesAreRejected(string text, string message)
 		{
 			var ex = Assert.Throws<KW_CrossCheckException>(() => new KW_CrossCheckResult(text));

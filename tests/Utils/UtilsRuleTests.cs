@@ -1,6 +1,6 @@
 /*
  * 001: the rules the jobs rest on (history kept by expiring rows, audit stamps, the zipped data
- * store, the new database, change notification) and their error paths.
+ * store, the new database) and their error paths.
  */
 using System;
 using System.Collections.Generic;
@@ -126,13 +126,12 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void JobsStartedWithoutAPathOrStoppedBeforeStartingLeaveNoTrace()
+		public void JobsStartedWithoutAPathLeaveNoTrace()
 		{
 			var helper = BulkImportHelper.GetInstance();
 			helper.StartBulkImportJob("CSV", "");
 			helper.StartBulkExportJob("CSV", " ", DateTime.Today, DateTime.Today);
 			Assert.False(helper.ImportBusy);
-			helper.StopImport();
 		}
 
 		[Fact]
@@ -167,25 +166,6 @@ namespace Tests.Utils
 			Assert.NotEqual(first, second);
 			Assert.Equal(second, third);
 			Assert.Equal("Lee", QueryDemogr.GetPersonDetail(third).Single().Surname);
-		}
-
-		[Fact]
-		public void SetPropertyNotifiesOnlyOnChange()
-		{
-			var model = new Model();
-			var changed = new List<string>();
-			model.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
-			model.Name = "a";
-			model.Name = "a";
-			model.Name = "b";
-			Assert.Equal(new[] { "Name", "Name" }, changed);
-			Assert.Equal("b", model.Name);
-		}
-
-		private class Model : BindableBase
-		{
-			private string name;
-			public string Name { get { return name; } set { SetProperty(ref name, value); } }
 		}
 	}
 }

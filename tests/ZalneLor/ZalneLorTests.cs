@@ -196,6 +196,7 @@ namespace Tests
             saved.Load(Path.Combine(session, "measurement.xml"));
             Assert.Equal("HIMSAAudiometricStandard", saved.DocumentElement.Name);
             Assert.Contains("<AdditionalMaskingLevel>45.0</AdditionalMaskingLevel>", saved.OuterXml);
+            Assert.Contains("<MaskingLevel>40.0</MaskingLevel>", saved.OuterXml);
             byte[] fastView = File.ReadAllBytes(Path.Combine(session, "fastview.jpg"));
             Assert.Equal(new byte[] { 0xFF, 0xD8 }, fastView.Take(2));
             Assert.NotEmpty(Directory.GetFiles(Path.Combine(Environment.CurrentDirectory), "*Noah Format*6f1c2d3e-0001_*"));
@@ -277,14 +278,6 @@ namespace Tests
         }
 
         // ---- the rules they rest on -----------------------------------------------------------------
-
-        [Fact]
-        public void ExportKeepsTheMaskingOfTheLastMaskedPair()
-        {
-            string xml = Encoding.UTF8.GetString(Export(TT, null, null));
-            Assert.Contains("<AdditionalMaskingLevel>45.0</AdditionalMaskingLevel>", xml);
-            Assert.Contains("<MaskingLevel>40.0</MaskingLevel>", xml);
-        }
 
         [Fact]
         public void SessionReadBackGivesTheToneResultWithItsMasking()

@@ -333,7 +333,7 @@ namespace Tympanometer
 			// 
 			// groupBox_SensorMeasurements
 			// 
-			this.groupBox_SensorMeasurements.Location = new System.Drawing.Point(6, 250);
+			this.groupBox_SensorMeasurements.Location = new System.Drawing.Point(242, 6);
 			this.groupBox_SensorMeasurements.Name = "groupBox_SensorMeasurements";
 			this.groupBox_SensorMeasurements.Size = new System.Drawing.Size(230, 104);
 			this.groupBox_SensorMeasurements.TabIndex = 3;
@@ -372,7 +372,7 @@ namespace Tympanometer
 			// 
 			// groupBox_PumpPosition
 			// 
-			this.groupBox_PumpPosition.Location = new System.Drawing.Point(6, 360);
+			this.groupBox_PumpPosition.Location = new System.Drawing.Point(478, 6);
 			this.groupBox_PumpPosition.Name = "groupBox_PumpPosition";
 			this.groupBox_PumpPosition.Size = new System.Drawing.Size(300, 240);
 			this.groupBox_PumpPosition.TabIndex = 4;
@@ -531,7 +531,7 @@ namespace Tympanometer
 			// 
 			// groupBox_ValveState
 			// 
-			this.groupBox_ValveState.Location = new System.Drawing.Point(242, 6);
+			this.groupBox_ValveState.Location = new System.Drawing.Point(478, 252);
 			this.groupBox_ValveState.Name = "groupBox_ValveState";
 			this.groupBox_ValveState.Size = new System.Drawing.Size(230, 54);
 			this.groupBox_ValveState.TabIndex = 5;
@@ -560,7 +560,7 @@ namespace Tympanometer
 			// 
 			// groupBox_PumpState
 			// 
-			this.groupBox_PumpState.Location = new System.Drawing.Point(242, 66);
+			this.groupBox_PumpState.Location = new System.Drawing.Point(714, 6);
 			this.groupBox_PumpState.Name = "groupBox_PumpState";
 			this.groupBox_PumpState.Size = new System.Drawing.Size(230, 110);
 			this.groupBox_PumpState.TabIndex = 6;
@@ -635,7 +635,7 @@ namespace Tympanometer
 			// 
 			// groupBox_Microphones
 			// 
-			this.groupBox_Microphones.Location = new System.Drawing.Point(242, 182);
+			this.groupBox_Microphones.Location = new System.Drawing.Point(714, 122);
 			this.groupBox_Microphones.Name = "groupBox_Microphones";
 			this.groupBox_Microphones.Size = new System.Drawing.Size(230, 86);
 			this.groupBox_Microphones.TabIndex = 7;
@@ -688,7 +688,7 @@ namespace Tympanometer
 			// 
 			// groupBox_Audiometer
 			// 
-			this.groupBox_Audiometer.Location = new System.Drawing.Point(242, 274);
+			this.groupBox_Audiometer.Location = new System.Drawing.Point(950, 6);
 			this.groupBox_Audiometer.Name = "groupBox_Audiometer";
 			this.groupBox_Audiometer.Size = new System.Drawing.Size(230, 134);
 			this.groupBox_Audiometer.TabIndex = 8;
@@ -783,7 +783,7 @@ namespace Tympanometer
 			// 
 			// groupBox_Tympanometer
 			// 
-			this.groupBox_Tympanometer.Location = new System.Drawing.Point(242, 414);
+			this.groupBox_Tympanometer.Location = new System.Drawing.Point(950, 146);
 			this.groupBox_Tympanometer.Name = "groupBox_Tympanometer";
 			this.groupBox_Tympanometer.Size = new System.Drawing.Size(230, 114);
 			this.groupBox_Tympanometer.TabIndex = 9;

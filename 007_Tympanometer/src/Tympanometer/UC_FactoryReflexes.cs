@@ -10,7 +10,19 @@ namespace Tympanometer
 {
     public unsafe partial class UC_FactoryReflexes : UserControl, UserControlBase
     {
-        public UC_FactoryReflexes() {
+        /// <summary>
+        /// The device handle is the caller's; the stimulus parameters block is this control's and
+        /// goes with it in Dispose.
+        /// </summary>
+        public UC_FactoryReflexes() : this((ICyvoVia*)KudSPI_UDU_wav_DLL.ikw_init()) {
+        }
+
+        public UC_FactoryReflexes(ICyvoVia* ikw) {
+            ikwp = ikw;
+            m_reflex_params_p = (ReflexUI_Params*)System.Runtime.InteropServices.Marshal.AllocHGlobal(sizeof(ReflexUI_Params));
+            m_reflex_params_p->level = 100;
+            m_reflex_params_p->afterwait = 1;
+            m_reflex_params_p->frequency = 500;
             // Also wires the button click and timer tick handlers; both timers start disabled.
             InitializeComponent();
         }

@@ -352,9 +352,9 @@ namespace Tympanometer
       // table_main
       // 
       this.table_main.ColumnCount = 3;
-      this.table_main.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 280F));
+      this.table_main.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 250F));
       this.table_main.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-      this.table_main.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 280F));
+      this.table_main.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 250F));
       this.table_main.Dock = System.Windows.Forms.DockStyle.Fill;
       this.table_main.Name = "table_main";
       this.table_main.RowCount = 2;
@@ -375,7 +375,7 @@ namespace Tympanometer
       // 
       this.panel_DisplayLeft_HeadingAndClear.Location = new System.Drawing.Point(2, 2);
       this.panel_DisplayLeft_HeadingAndClear.Name = "panel_DisplayLeft_HeadingAndClear";
-      this.panel_DisplayLeft_HeadingAndClear.Size = new System.Drawing.Size(270, 34);
+      this.panel_DisplayLeft_HeadingAndClear.Size = new System.Drawing.Size(240, 34);
       this.panel_DisplayLeft_HeadingAndClear.TabIndex = 0;
       this.panel_DisplayLeft_BorderBox.Controls.Add(this.panel_DisplayLeft_HeadingAndClear);
       // 
@@ -401,7 +401,7 @@ namespace Tympanometer
       // 
       // button_DisplayLeft_Clear
       // 
-      this.button_DisplayLeft_Clear.Location = new System.Drawing.Point(190, 4);
+      this.button_DisplayLeft_Clear.Location = new System.Drawing.Point(165, 4);
       this.button_DisplayLeft_Clear.Name = "button_DisplayLeft_Clear";
       this.button_DisplayLeft_Clear.Size = new System.Drawing.Size(70, 26);
       this.button_DisplayLeft_Clear.TabIndex = 0;
@@ -423,7 +423,7 @@ namespace Tympanometer
       this.tableLayoutPanel_DisplayLeft_tympMetrics.Location = new System.Drawing.Point(2, 40);
       this.tableLayoutPanel_DisplayLeft_tympMetrics.Name = "tableLayoutPanel_DisplayLeft_tympMetrics";
       this.tableLayoutPanel_DisplayLeft_tympMetrics.RowCount = 4;
-      this.tableLayoutPanel_DisplayLeft_tympMetrics.Size = new System.Drawing.Size(270, 100);
+      this.tableLayoutPanel_DisplayLeft_tympMetrics.Size = new System.Drawing.Size(240, 100);
       this.panel_DisplayLeft_BorderBox.Controls.Add(this.tableLayoutPanel_DisplayLeft_tympMetrics);
       // 
       // label_DisplayLeft_ECV
@@ -589,7 +589,7 @@ namespace Tympanometer
       // 
       this.panel_DisplayLeft_Controls.Location = new System.Drawing.Point(2, 170);
       this.panel_DisplayLeft_Controls.Name = "panel_DisplayLeft_Controls";
-      this.panel_DisplayLeft_Controls.Size = new System.Drawing.Size(270, 80);
+      this.panel_DisplayLeft_Controls.Size = new System.Drawing.Size(240, 80);
       this.panel_DisplayLeft_Controls.TabIndex = 0;
       this.panel_DisplayLeft_BorderBox.Controls.Add(this.panel_DisplayLeft_Controls);
       // 
@@ -647,7 +647,7 @@ namespace Tympanometer
       // 
       this.panel_DispalyTrackbarLeft.Location = new System.Drawing.Point(2, 254);
       this.panel_DispalyTrackbarLeft.Name = "panel_DispalyTrackbarLeft";
-      this.panel_DispalyTrackbarLeft.Size = new System.Drawing.Size(270, 70);
+      this.panel_DispalyTrackbarLeft.Size = new System.Drawing.Size(240, 70);
       this.panel_DispalyTrackbarLeft.TabIndex = 0;
       this.panel_DisplayLeft_BorderBox.Controls.Add(this.panel_DispalyTrackbarLeft);
       // 
@@ -665,7 +665,7 @@ namespace Tympanometer
       this.tableLayoutPanel_trackBar_PressureLeft.Location = new System.Drawing.Point(0, 0);
       this.tableLayoutPanel_trackBar_PressureLeft.Name = "tableLayoutPanel_trackBar_PressureLeft";
       this.tableLayoutPanel_trackBar_PressureLeft.RowCount = 2;
-      this.tableLayoutPanel_trackBar_PressureLeft.Size = new System.Drawing.Size(268, 68);
+      this.tableLayoutPanel_trackBar_PressureLeft.Size = new System.Drawing.Size(238, 68);
       this.panel_DispalyTrackbarLeft.Controls.Add(this.tableLayoutPanel_trackBar_PressureLeft);
       // 
       // trackBar_PressureLeft
@@ -769,7 +769,7 @@ namespace Tympanometer
       // 
       this.panel_DisplayRight_HeadingAndClear.Location = new System.Drawing.Point(2, 2);
       this.panel_DisplayRight_HeadingAndClear.Name = "panel_DisplayRight_HeadingAndClear";
-      this.panel_DisplayRight_HeadingAndClear.Size = new System.Drawing.Size(270, 34);
+      this.panel_DisplayRight_HeadingAndClear.Size = new System.Drawing.Size(240, 34);
       this.panel_DisplayRight_HeadingAndClear.TabIndex = 0;
       this.panel_DisplayRight_BorderBox.Controls.Add(this.panel_DisplayRight_HeadingAndClear);
       // 
@@ -795,7 +795,7 @@ namespace Tympanometer
       // 
       // button_DisplayRight_Clear
       // 
-      this.button_DisplayRight_Clear.Location = new System.Drawing.Point(190, 4);
+      this.button_DisplayRight_Clear.Location = new System.Drawing.Point(165, 4);
       this.button_DisplayRight_Clear.Name = "button_DisplayRight_Clear";
       this.button_DisplayRight_Clear.Size = new System.Drawing.Size(70, 26);
       this.button_DisplayRight_Clear.TabIndex = 0;
@@ -817,7 +817,7 @@ namespace Tympanometer
       this.tableLayoutPanel_DisplayRight_tympMetrics.Location = new System.Drawing.Point(2, 40);
       this.tableLayoutPanel_DisplayRight_tympMetrics.Name = "tableLayoutPanel_DisplayRight_tympMetrics";
       this.tableLayoutPanel_DisplayRight_tympMetrics.RowCount = 4;
-      this.tableLayoutPanel_DisplayRight_tympMetrics.Size = new System.Drawing.Size(270, 100);
+      this.tableLayoutPanel_DisplayRight_tympMetrics.Size = new System.Drawing.Size(240, 100);
       this.panel_DisplayRight_BorderBox.Controls.Add(this.tableLayoutPanel_DisplayRight_tympMetrics);
       // 
       // label_DisplayRight_ECV
@@ -983,7 +983,7 @@ namespace Tympanometer
       // 
       this.panel_DisplayRight_Controls.Location = new System.Drawing.Point(2, 170);
       this.panel_DisplayRight_Controls.Name = "panel_DisplayRight_Controls";
-      this.panel_DisplayRight_Controls.Size = new System.Drawing.Size(270, 80);
+      this.panel_DisplayRight_Controls.Size = new System.Drawing.Size(240, 80);
       this.panel_DisplayRight_Controls.TabIndex = 0;
       this.panel_DisplayRight_BorderBox.Controls.Add(this.panel_DisplayRight_Controls);
       // 
@@ -1041,7 +1041,7 @@ namespace Tympanometer
       // 
       this.panel_DisplayTrackbarRight.Location = new System.Drawing.Point(2, 254);
       this.panel_DisplayTrackbarRight.Name = "panel_DisplayTrackbarRight";
-      this.panel_DisplayTrackbarRight.Size = new System.Drawing.Size(270, 70);
+      this.panel_DisplayTrackbarRight.Size = new System.Drawing.Size(240, 70);
       this.panel_DisplayTrackbarRight.TabIndex = 0;
       this.panel_DisplayRight_BorderBox.Controls.Add(this.panel_DisplayTrackbarRight);
       // 
@@ -1059,7 +1059,7 @@ namespace Tympanometer
       this.tableLayoutPanel_trackBar_PressureRight.Location = new System.Drawing.Point(0, 0);
       this.tableLayoutPanel_trackBar_PressureRight.Name = "tableLayoutPanel_trackBar_PressureRight";
       this.tableLayoutPanel_trackBar_PressureRight.RowCount = 2;
-      this.tableLayoutPanel_trackBar_PressureRight.Size = new System.Drawing.Size(268, 68);
+      this.tableLayoutPanel_trackBar_PressureRight.Size = new System.Drawing.Size(238, 68);
       this.panel_DisplayTrackbarRight.Controls.Add(this.tableLayoutPanel_trackBar_PressureRight);
       // 
       // trackBar_PressureRight
@@ -1179,8 +1179,9 @@ namespace Tympanometer
       // 
       this.trackBar_ECV_Left.Location = new System.Drawing.Point(300, 40);
       this.trackBar_ECV_Left.Name = "trackBar_ECV_Left";
-      this.trackBar_ECV_Left.Size = new System.Drawing.Size(45, 200);
+      this.trackBar_ECV_Left.Size = new System.Drawing.Size(22, 200);
       this.trackBar_ECV_Left.TabIndex = 0;
+      this.trackBar_ECV_Left.AutoSize = false;
       this.trackBar_ECV_Left.Orientation = System.Windows.Forms.Orientation.Vertical;
       this.trackBar_ECV_Left.Maximum = 500;
       this.trackBar_ECV_Left.TickFrequency = 50;
@@ -1190,10 +1191,11 @@ namespace Tympanometer
       // 
       // trackBar_ECV_Right
       // 
-      this.trackBar_ECV_Right.Location = new System.Drawing.Point(345, 40);
+      this.trackBar_ECV_Right.Location = new System.Drawing.Point(322, 40);
       this.trackBar_ECV_Right.Name = "trackBar_ECV_Right";
-      this.trackBar_ECV_Right.Size = new System.Drawing.Size(45, 200);
+      this.trackBar_ECV_Right.Size = new System.Drawing.Size(22, 200);
       this.trackBar_ECV_Right.TabIndex = 0;
+      this.trackBar_ECV_Right.AutoSize = false;
       this.trackBar_ECV_Right.Orientation = System.Windows.Forms.Orientation.Vertical;
       this.trackBar_ECV_Right.Maximum = 500;
       this.trackBar_ECV_Right.TickFrequency = 50;

@@ -843,28 +843,34 @@ namespace Tympanometer
         }
 
         /// <summary>
-        /// A finished tympanogram moves the shown ones one place down the held series (when plots
-        /// are held) before the new one is shown.
+        /// Shows a tympanogram once the device has finished it.
         /// </summary>
-        private unsafe void checkForNewTympanogram(IKwEarCup* cup, int index, string name)
+        private unsafe void checkForNewTympanogram(IKwEarCup* cup, int index)
         {
             if (cup->TympSerial == m_shown_serial[index])
             {
                 return;
             }
             m_shown_serial[index] = cup->TympSerial;
-            if (!Module1.tec(cup->Tymp))
+            if (Module1.tec(cup->Tymp))
             {
-                return;
+                updateTympanogramDisplay();
             }
+        }
+
+        /// <summary>
+        /// Before a new test, while plots are held, the shown tympanograms move one place down the
+        /// held series (the oldest drops out).
+        /// </summary>
+        private unsafe void holdTympanogram(string name)
+        {
             string current = "Series_Tympanogram" + name;
-            if (UserPreferences.Test(Module1.szb(ikw_p))->hold_plots != 0)
+            if (UserPreferences.Test(Module1.szb(ikw_p))->hold_plots != 0 && chart_Tympanogram.Series[current].Points.Count > 0)
             {
                 copyPoints(current + "_Older", current + "_Oldest");
                 copyPoints(current + "_Old", current + "_Older");
                 copyPoints(current, current + "_Old");
             }
-            updateTympanogramDisplay();
         }
 
         private void copyPoints(string from, string to)
@@ -913,8 +919,8 @@ namespace Tympanometer
             updateButtons();
             updateTestIndicators();
             updatePressureTrackBars();
-            checkForNewTympanogram(cupLeft(), 0, "Left");
-            checkForNewTympanogram(cupRight(), 1, "Right");
+            checkForNewTympanogram(cupLeft(), 0);
+            checkForNewTympanogram(cupRight(), 1);
             updateManualPressure(cb_L_man_P, cupLeft(), "Series_LeftManual");
             updateManualPressure(cb_R_man_P, cupRight(), "Series_RightManual");
             updateSealStatus(cupLeft(), indicator_SealStatus_Left, label_SealStatus_Left);
@@ -947,6 +953,7 @@ namespace Tympanometer
         private unsafe void ButTestLeft(object sender, EventArgs e)
         {
             cb_L_man_P.Checked = false;
+            holdTympanogram("Left");
             clearLeftTympanogram();
             cupLeft()->StartTympanogram(Module1.szb(ikw_p));
         }
@@ -954,6 +961,7 @@ namespace Tympanometer
         private unsafe void ButTestRight(object sender, EventArgs e)
         {
             cb_R_man_P.Checked = false;
+            holdTympanogram("Right");
             clearRightTympanogram();
             cupRight()->StartTympanogram(Module1.szb(ikw_p));
         }

@@ -313,7 +313,7 @@ namespace Tympanometer
         }
 
         /// <summary>
-        /// Plots each sensor's history across the chart (x from 0 to 1), so a line reaches the end
+        /// Plots each sensor's history against the time of its samples, so a line reaches the end
         /// once the history holds enough samples for the stability figure.
         /// </summary>
         private unsafe void updateGraphs()
@@ -329,7 +329,7 @@ namespace Tympanometer
             int oldest = history->count < SensorHistory.Capacity ? 0 : history->next;
             for (int i = 0; i < history->count; i++)
             {
-                series.Points.AddXY((double)i / SensorHistory.Capacity, history->samples[(oldest + i) % SensorHistory.Capacity]);
+                series.Points.AddXY(i * timerUpdate.Interval / 1000.0, history->samples[(oldest + i) % SensorHistory.Capacity]);
             }
         }
 

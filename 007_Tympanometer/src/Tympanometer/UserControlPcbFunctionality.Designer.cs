@@ -93,15 +93,15 @@ namespace Tympanometer
 
         private static TableLayoutPanel NewTable(int columns, params Control[] controls)
         {
-            TableLayoutPanel table = new TableLayoutPanel { ColumnCount = columns, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Margin = new Padding(4) };
+            TableLayoutPanel table = new TableLayoutPanel { ColumnCount = columns, RowCount = (controls.Length + columns - 1) / columns, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Margin = new Padding(4) };
             table.Controls.AddRange(controls);
             return table;
         }
 
         private static GroupBox NewGroup(string text, Control content)
         {
-            GroupBox group = new GroupBox { Text = text, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(6) };
-            content.Dock = DockStyle.Fill;
+            GroupBox group = new GroupBox { Text = text, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
+            content.Location = new Point(6, 18);
             group.Controls.Add(content);
             return group;
         }

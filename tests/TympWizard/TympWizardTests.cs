@@ -1,0 +1,294 @@
+/*
+ * Tests of the tympanometer wizard (FormTymp and its pages) run against the device stand-in, the
+ * way the form drives them: handlers are called as the buttons call them, and the form's update
+ * timer is stepped by hand while the stand-in's clock is moved on (SimulatedDevice.Advance).
+ */
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using Tympanometer;
+using Xunit;
+
+namespace Tests.TympWizard
+{
+    /// <summary>The simulated device is one per process, so its tests run one at a time.</summary>
+    [CollectionDefinition("TympDevice", DisableParallelization = true)]
+    public class TympDeviceCollection
+    {
+    }
+
+    [Collection("TympDevice")]
+    public unsafe class TympWizardTests
+    {
+        static object Field(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        static object Call(object o, string name, params object[] args)
+        {
+            MethodInfo m = o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(x => x.Name == name && x.GetParameters().Length == args.Length);
+            return m.Invoke(o, args);
+        }
+
+        static void Click(object o, string handler) => Call(o, handler, null, EventArgs.Empty);
+
+        static object Page(FormTymp f) => Field(f, "m_page_selected");
+
+        /// <summary>Moves the device clock on in 0.1 s steps, running the form's 30 ms update each step.</summary>
+        static void Run(FormTymp f, double seconds)
+        {
+            for (double t = 0; t < seconds; t += 0.1)
+            {
+                SimulatedDevice.Advance(0.1);
+                Click(f, "TimerUpdate");
+            }
+        }
+
+        /// <summary>Both probes connected, nothing checked, calibrated or running.</summary>
+        static FormTymp NewWizard()
+        {
+            foreach (IKwEarCup* cup in new[] { SimulatedDevice.Left, SimulatedDevice.Right })
+            {
+                cup->Stop();
+                cup->Connected = 1;
+                cup->CheckedCavities = 0;
+                cup->CheckRunning = 0;
+                cup->TympPending = 0;
+                cup->CalDone = 0;
+                cup->TympSerial = 0;
+                if (cup->Tymp != null) cup->Tymp->valid = 0;
+            }
+            SimulatedDevice.Reflex->calibrated = 0;
+            SimulatedDevice.Reflex->calibrating_side = 0;
+            return new FormTymp();
+        }
+
+        static void CheckCavity(FormTymp f, string cavity)
+        {
+            object start = Field(f, "m_page_start");
+            ((RadioButton)Field(start, cavity)).Checked = true;
+            Click(start, "ButCalBoth");
+            Run(f, 1.3);
+        }
+
+        static void CheckAllCavities(FormTymp f)
+        {
+            CheckCavity(f, "rb_cav_A");
+            CheckCavity(f, "rb_cav_B");
+            CheckCavity(f, "rb_cav_C");
+        }
+
+        [Fact]
+        public void NextLeavesTheStartPageOnlyOnceBothProbesPassedAllThreeCavities()
+        {
+            using (FormTymp f = NewWizard())
+            {
+                Click(f, "ButtonNext");
+                Assert.IsType<UC_StartPage>(Page(f));
+                CheckCavity(f, "rb_cav_A");
+                CheckCavity(f, "rb_cav_B");
+                Click(f, "ButtonNext");
+                Assert.IsType<UC_StartPage>(Page(f));
+
+                CheckCavity(f, "rb_cav_C");
+                Click(f, "ButtonNext");
+                Assert.IsType<UC_Tympanogram>(Page(f));
+                Click(f, "ButtonBack");
+                Assert.IsType<UC_StartPage>(Page(f));
+            }
+        }
+
+        [Fact]
+        public void AMissingProbeNeedsNoCheckButAFailedCheckHoldsNext()
+        {
+            using (FormTymp f = NewWizard())
+            {
+                SimulatedDevice.Right->Connected = 0;
+                CheckAllCavities(f);
+                Assert.True(((UserControlBase)Page(f)).UC_NextAllowed());
+
+                // A probe that measures the wrong volume fails its check.
+                SimulatedDevice.Right->Connected = 1;
+                ((RadioButton)Field(Field(f, "m_page_start"), "rb_cav_A")).Checked = true;
+                Click(Field(f, "m_page_start"), "ButCalRight");
+                SimulatedDevice.Right->Volume = 1.0;
+                Run(f, 1.3);
+                Assert.Equal(0, SimulatedDevice.Right->CheckedCavities & 1);
+                Assert.False(((UserControlBase)Page(f)).UC_NextAllowed());
+            }
+        }
+
+        [Fact]
+        public void TestBothEarsShowsEachTympanogramWithItsFiguresAndType()
+        {
+            using (FormTymp f = NewWizard())
+            {
+                f.JumpToTympPage();
+                object tymp = Page(f);
+                Click(tymp, "ButTestBoth");
+                Run(f, 0.2);
+                Assert.False(((Button)Field(tymp, "button_SweepBothSides")).Enabled);
+                Run(f, 5);
+
+                Chart chart = (Chart)Field(tymp, "chart_Tympanogram");
+                Assert.Equal(Tympanogram.MaxPoints, chart.Series["Series_TympanogramLeft"].Points.Count);
+                Assert.Equal(Tympanogram.MaxPoints, chart.Series["Series_TympanogramRight"].Points.Count);
+                // The simulated ears peak at -20 (left) and -50 daPa (right).
+                Assert.InRange(double.Parse(((Label)Field(tymp, "TPP_left")).Text), -40, 0);
+                Assert.InRange(double.Parse(((Label)Field(tymp, "TPP_right")).Text), -70, -30);
+                Assert.Equal("Possible Type A", ((Label)Field(tymp, "label_DisplayLeft_TympanogramType")).Text);
+                Assert.True(((Button)Field(tymp, "button_SweepBothSides")).Enabled);
+
+                // With meatus compensation the plotted peak is the static admittance above the canal.
+                double peak = chart.Series["Series_TympanogramLeft"].Points.Max(p => p.YValues[0]);
+                Assert.Equal(double.Parse(((Label)Field(tymp, "SA_left")).Text), peak, 2);
+            }
+        }
+
+        [Fact]
+        public void ANewTympanogramMovesTheHeldOnesDownWhileHoldIsOn()
+        {
+            using (FormTymp f = NewWizard())
+            {
+                f.JumpToTympPage();
+                object tymp = Page(f);
+                Chart chart = (Chart)Field(tymp, "chart_Tympanogram");
+                Click(tymp, "ButTestLeft");
+                Run(f, 5);
+                Click(tymp, "ButTestLeft");
+                Run(f, 5);
+                Assert.Equal(Tympanogram.MaxPoints, chart.Series["Series_TympanogramLeft_Old"].Points.Count);
+                Assert.Empty(chart.Series["Series_TympanogramLeft_Older"].Points);
+
+                // H turns hold off, which drops the held ones.
+                ((UserControlBase)tymp).UC_KeyEvent(new KeyEventArgs(Keys.H));
+                Assert.Empty(chart.Series["Series_TympanogramLeft_Old"].Points);
+            }
+        }
+
+        [Fact]
+        public void ReflexCalibrationEnablesNextWhenBothSidesAreCalibrated()
+        {
+            using (FormTymp f = NewWizard())
+            {
+                f.FactoryReflexTestMode();
+                object cal = Page(f);
+                Click(cal, "OnButtonCalibrateLeft");
+                Run(f, 2);
+                Assert.False(((Button)Field(f, "button_Next")).Enabled);
+                Click(cal, "OnButtonCalibrateRight");
+                Run(f, 2);
+                Assert.True(((Button)Field(f, "button_Next")).Enabled);
+                Click(f, "ButtonNext");
+                Assert.IsType<UserControlReflexes>(Page(f));
+            }
+        }
+
+        [Fact]
+        public void AStimulusAboveTheReflexThresholdShowsAResponseAndOneBelowShowsNone()
+        {
+            using (FormTymp f = NewWizard())
+            {
+                object reflexes = Field(f, "m_page_reflexes");
+                Call(f, "SelectPageJump", reflexes);
+                Chart chart = (Chart)Field(reflexes, "chartReflexLeft");
+                ((RadioButton)Field(reflexes, "rb_stim_1000Hz")).Checked = true;
+
+                ((NumericUpDown)Field(reflexes, "numericUpDown_Reflexes_dBHL")).Value = 100;
+                Click(reflexes, "OnButtonStimulateLeft");
+                Run(f, 3);
+                Assert.True(chart.Series[0].Points.Max(p => p.YValues[0]) > 0.02);
+
+                ((NumericUpDown)Field(reflexes, "numericUpDown_Reflexes_dBHL")).Value = 70;
+                Click(reflexes, "OnButtonStimulateLeft");
+                Run(f, 3);
+                Assert.Equal(0.0, chart.Series[0].Points.Max(p => p.YValues[0]));
+            }
+        }
+
+        [Fact]
+        public void TheStimulusLevelIsHeldToTheCeilingOfItsFrequency()
+        {
+            using (FormTymp f = NewWizard())
+            {
+                object reflexes = Field(f, "m_page_reflexes");
+                NumericUpDown level = (NumericUpDown)Field(reflexes, "numericUpDown_Reflexes_dBHL");
+                level.Value = 100;
+                ((RadioButton)Field(reflexes, "rb_stim_4000Hz")).Checked = true;
+                Assert.Equal(90m, level.Value);
+            }
+        }
+
+        [Fact]
+        public void AdvancedModeValveButtonsOpenAndCloseTheSelectedSide()
+        {
+            using (FormTymp f = NewWizard())
+            {
+                Click(f, "MenuAdvMode");
+                object adv = Page(f);
+                Assert.IsType<UC_AdvMode>(adv);
+                ((RadioButton)Field(adv, "radioButton_SideSelectRight")).Checked = true;
+                Click(adv, "button_ValveClose_Click");
+                Assert.Equal(0, SimulatedDevice.Right->ValveOpen);
+                Click(adv, "button_ValveOpen_Click");
+                Assert.Equal(1, SimulatedDevice.Right->ValveOpen);
+            }
+        }
+
+        [Fact]
+        public void AProtocolSetsTheSweepRangeTheTympanogramUses()
+        {
+            using (FormTymp f = NewWizard())
+            {
+                CheckAllCavities(f);
+                object start = Page(f);
+                ((RadioButton)Field(start, "radioButton_TestProtocol_ExtendedAdult")).Checked = true;
+                Click(f, "ButtonNext");
+                Click(Page(f), "ButTestLeft");
+                Assert.Equal(200, SimulatedDevice.Left->SweepFrom);
+                Assert.Equal(-600, SimulatedDevice.Left->SweepTo);
+
+                ((RadioButton)Field(start, "radioButton_TestProtocol_StandardAdult")).Checked = true;
+            }
+        }
+
+        [Fact]
+        public void BackFromHelpLeadsHomeAndHelpNamesThePageItCameFrom()
+        {
+            using (FormTymp f = NewWizard())
+            {
+                f.JumpToTympPage();
+                Click(f, "ButtonHelp");
+                Assert.IsType<UC_HelpPage>(Page(f));
+                Assert.Equal("Tympanogram", ((Label)Field(Page(f), "label_Heading")).Text);
+                Click(f, "ButtonBack");
+                Assert.IsType<UC_StartPage>(Page(f));
+            }
+        }
+
+        [Fact]
+        public void RunLeftFillsTheLeftColumnWithTheProbeReadings()
+        {
+            using (FormTymp f = NewWizard())
+            {
+                object mic = Field(Field(Field(f, "m_page_adv"), "m_uc_firmware_commands"), "m_sub_uc_mic_measurements");
+                SimulatedDevice.Left->ArtificialEar = 0;
+                SimulatedDevice.Left->Volume = 2.0;
+                ((CheckBox)Field(mic, "but_run_left")).Checked = true;
+                DataGridView grid = (DataGridView)Field(mic, "dg");
+                Assert.Equal("Volume (cm3)", grid.Rows[3].Cells[0].Value);
+                Assert.Equal(2.0, double.Parse((string)grid.Rows[3].Cells[1].Value), 1);
+                Assert.False(((CheckBox)Field(mic, "but_run_left")).Checked);
+            }
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Tympanometer;
+using Xunit;
+
+namespace Tests.Tympanometer
+{
+    /// <summary>The start: the test bench window and its menu, which swaps in one screen at a time.</summary>
+    [Collection("Tympanometer device")]
+    public class BenchTests
+    {
+        static ToolStripMenuItem[] LeafItems(FormFactoryTest form)
+        {
+            MenuStrip menu = Screen.Get<MenuStrip>(form, "menuStrip_FactoryTests");
+            return menu.Items.OfType<ToolStripMenuItem>().SelectMany(Leaves).ToArray();
+        }
+
+        static System.Collections.Generic.IEnumerable<ToolStripMenuItem> Leaves(ToolStripMenuItem item) =>
+            item.DropDownItems.Count == 0 ? new[] { item } : item.DropDownItems.OfType<ToolStripMenuItem>().SelectMany(Leaves);
+
+        [Fact]
+        public void StartOpensTheBenchWithItsIconAndTheTestMenu()
+        {
+            using (FormFactoryTest form = new FormFactoryTest())
+            {
+                Assert.Equal(" Tymp Factory Tests", form.Text);
+                Assert.NotNull(form.Icon);
+                Assert.Equal(36, LeafItems(form).Count(i => i.Enabled));
+                Assert.Empty(Screen.Get<Panel>(form, "panelMain").Controls);
+            }
+        }
+
+        [Fact]
+        public void MenuSwapsInOneScreenWithItsInstructionsAndPicture()
+        {
+            Jig.Ready();
+            using (FormFactoryTest form = new FormFactoryTest())
+            {
+                Panel main = Screen.Get<Panel>(form, "panelMain");
+                Screen.Get<ToolStripMenuItem>(form, "pumpRangeToolStripMenuItem").PerformClick();
+                UserControl first = Assert.IsType<UC_FactoryTestPumpRange>(Assert.Single(main.Controls.Cast<Control>()));
+                Assert.Equal("Tymp Pump position and range test: WI 39", Screen.Get<Label>(form, "label_InstructionsHeading").Text);
+                Assert.NotNull(Screen.Get<PictureBox>(form, "im_instructions").Image);
+
+                Screen.Get<ToolStripMenuItem>(form, "toolStripMenuItem_PreProductions_PumpSeal").PerformClick();
+                Assert.IsType<UserControlFactoryTestPumpSeal>(Assert.Single(main.Controls.Cast<Control>()));
+                Assert.True(first.IsDisposed);
+                Assert.Equal("Tymp Pump seal test: WI 39", Screen.Get<Label>(form, "label_InstructionsHeading").Text);
+            }
+        }
+
+        [Fact]
+        public void EveryEnabledMenuItemBuildsItsScreen()
+        {
+            Jig.Ready();
+            using (FormFactoryTest form = new FormFactoryTest())
+            {
+                Panel main = Screen.Get<Panel>(form, "panelMain");
+                foreach (ToolStripMenuItem item in LeafItems(form).Where(i => i.Enabled))
+                {
+                    item.PerformClick();
+                    Assert.True(main.Controls.Count == 1, item.Text);
+                    Assert.False(string.IsNullOrEmpty(Screen.Get<Label>(form, "label_Instructions").Text), item.Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void ReflexQualityChecksArePolledByTheUpdateTimer()
+        {
+            Jig.Ready();
+            using (FormFactoryTest form = new FormFactoryTest())
+            {
+                Screen.Get<ToolStripMenuItem>(form, "reflexesToolStripMenuItem").PerformClick();
+                Assert.IsType<UC_FactoryReflexes>(Screen.Get<UserControlBase>(form, "m_user_control_base"));
+                Screen.Call(form, "OnTimerUpdate");
+                Screen.Get<ToolStripMenuItem>(form, "pumpRangeToolStripMenuItem").PerformClick();
+                Assert.Null(Screen.Get<UserControlBase>(form, "m_user_control_base"));
+            }
+        }
+    }
+}
