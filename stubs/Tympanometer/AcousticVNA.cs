@@ -10,7 +10,7 @@ using System;
 namespace timeDomain
 {
     /// <summary>Sampled test signals.</summary>
-    public static class Signal
+    public static partial class Signal
     {
         public static double[] Tone(double frequency_Hz, double amplitude, double phase_deg, double sampleRate_Hz, int count, double noise, ref uint seed)
         {
@@ -31,13 +31,13 @@ namespace timeDomain
 namespace WrkFrequencyAnalysis
 {
     /// <summary>Magnitude and phase (degrees) of one frequency in a signal.</summary>
-    public struct Phasor
+    public partial struct Phasor
     {
         public double Magnitude;
         public double PhaseDeg;
     }
 
-    public static class Goertzel
+    public static partial class Goertzel
     {
         /// <summary>Single-bin DFT of x at frequency (the phase is that of a sine at sample 0).</summary>
         public static Phasor Analyse(double[] x, double frequency_Hz, double sampleRate_Hz)
@@ -63,7 +63,7 @@ namespace AmpUC
     using WrkFrequencyAnalysis;
 
     /// <summary>The analyser of the left probe: calibrate in known cavities, then measure.</summary>
-    public unsafe class UserControlVNAp
+    public unsafe partial class UserControlVNAp
     {
         public const double SampleRate_Hz = 48000, Tone_Hz = 226;
         public const int Samples = 2000;

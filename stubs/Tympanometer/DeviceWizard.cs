@@ -304,8 +304,8 @@ public unsafe partial struct ReflexTester
     }
 
     /// <summary>
-    /// Starts a stimulus after delay_ms on the probe of the given side. It refuses when that probe
-    /// is not connected, since nothing can be measured.
+    /// Starts a stimulus after delay_ms in the ear of the given side; the response is measured on
+    /// the active side. It refuses when the stimulated side's probe is not connected.
     /// </summary>
     public bool setup_stimulus_and_test(double level, double frequency, int delay_ms, KwSide s)
     {
@@ -315,7 +315,6 @@ public unsafe partial struct ReflexTester
         stimulus_Hz = frequency;
         stimulus_ms = 1000;
         stimulus_side = (int)s;
-        active_side = (int)s;
         started_ticks = SimulatedDevice.Now() + delay_ms * SimulatedDevice.Frequency / 1000;
         noise = 0.2 + 0.1 * Math.Abs(cup->NextNoise());
         // In a hard cavity there is no reflex; what is seen is the stimulus leaking into the probe.
@@ -447,8 +446,6 @@ public unsafe partial struct ICyvoVia
     [FieldOffset(256)] public ReflexPreferences sub_device;
     [FieldOffset(320)] public int reflex_state_side;
     [FieldOffset(324)] public int chirps;
-    [FieldOffset(328)] public int recording_wav;
-    [FieldOffset(332)] public int snapshots;
 
     static partial void InitChains(ICyvoVia* p)
     {

@@ -5,53 +5,25 @@
  */
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using Screen = Tests.Tympanometer.Screen;
 using Tympanometer;
 using Xunit;
 
 namespace Tests.TympWizard
 {
-    /// <summary>The simulated device is one per process, so its tests run one at a time.</summary>
-    [CollectionDefinition("TympDevice", DisableParallelization = true)]
-    public class TympDeviceCollection
-    {
-    }
-
-    [Collection("TympDevice")]
+    [Collection("Tympanometer device")]
     public unsafe class TympWizardTests
     {
-        static object Field(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
+        static object Field(object o, string name) => Screen.Get<object>(o, name);
 
-        static object Call(object o, string name, params object[] args)
-        {
-            MethodInfo m = o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .First(x => x.Name == name && x.GetParameters().Length == args.Length);
-            return m.Invoke(o, args);
-        }
-
-        static void Click(object o, string handler) => Call(o, handler, null, EventArgs.Empty);
+        static void Click(object o, string handler) => Screen.Call(o, handler);
 
         static object Page(FormTymp f) => Field(f, "m_page_selected");
 
-        /// <summary>Moves the device clock on in 0.1 s steps, running the form's 30 ms update each step.</summary>
-        static void Run(FormTymp f, double seconds)
-        {
-            for (double t = 0; t < seconds; t += 0.1)
-            {
-                SimulatedDevice.Advance(0.1);
-                Click(f, "TimerUpdate");
-            }
-        }
+        /// <summary>Moves the device clock on in 0.1 s steps, running the form's update timer each step.</summary>
+        static void Run(FormTymp f, double seconds) => Screen.Tick(f, "TimerUpdate", (int)Math.Round(seconds * 10), 0.1);
 
         /// <summary>Both probes connected, nothing checked, calibrated or running.</summary>
         static FormTymp NewWizard()
@@ -199,7 +171,7 @@ namespace Tests.TympWizard
             using (FormTymp f = NewWizard())
             {
                 object reflexes = Field(f, "m_page_reflexes");
-                Call(f, "SelectPageJump", reflexes);
+                Screen.Call(f, "SelectPageJump", reflexes);
                 Chart chart = (Chart)Field(reflexes, "chartReflexLeft");
                 ((RadioButton)Field(reflexes, "rb_stim_1000Hz")).Checked = true;
 
@@ -212,6 +184,25 @@ namespace Tests.TympWizard
                 Click(reflexes, "OnButtonStimulateLeft");
                 Run(f, 3);
                 Assert.Equal(0.0, chart.Series[0].Points.Max(p => p.YValues[0]));
+            }
+        }
+
+        [Fact]
+        public void AContraStimulusIsMeasuredAndShownOnTheOtherEar()
+        {
+            using (FormTymp f = NewWizard())
+            {
+                object reflexes = Field(f, "m_page_reflexes");
+                Screen.Call(f, "SelectPageJump", reflexes);
+                ((RadioButton)Field(reflexes, "rb_view_L_contra")).Checked = true;
+                Assert.True(((Button)Field(reflexes, "but_stim_left")).Enabled);
+                Assert.False(((Button)Field(reflexes, "but_stim_right")).Enabled);
+                ((NumericUpDown)Field(reflexes, "numericUpDown_Reflexes_dBHL")).Value = 100;
+                Click(reflexes, "OnButtonStimulateLeft");
+                Run(f, 3);
+                Assert.True(((Chart)Field(reflexes, "chartReflexRight")).Series[0].Points.Max(p => p.YValues[0]) > 0.02);
+                Assert.Empty(((Chart)Field(reflexes, "chartReflexLeft")).Series[0].Points);
+                ((RadioButton)Field(reflexes, "rb_view_L_ipsi")).Checked = true;
             }
         }
 

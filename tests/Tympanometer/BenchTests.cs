@@ -52,6 +52,20 @@ namespace Tests.Tympanometer
         }
 
         [Fact]
+        public void SaveLeavesAPictureTheClipboardCanStillHandOut()
+        {
+            Jig.Ready();
+            using (FormFactoryTest form = new FormFactoryTest())
+            {
+                form.Show();
+                Screen.Get<ToolStripMenuItem>(form, "pumpRangeToolStripMenuItem").PerformClick();
+                Screen.Call(form, "button_Save_Click");
+                // Mono's clipboard reads the bitmap only when asked for it, so it must still be alive.
+                Assert.Null(Record.Exception(() => { Application.DoEvents(); Clipboard.GetDataObject(); }));
+            }
+        }
+
+        [Fact]
         public void EveryEnabledMenuItemBuildsItsScreen()
         {
             Jig.Ready();

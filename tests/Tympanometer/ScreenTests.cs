@@ -266,6 +266,7 @@ namespace Tests.Tympanometer
                 SimulatedDevice.Advance(on / 1000.0);
                 Assert.Equal((byte)Screen.Get<NumericUpDown>(screen, "numericUpDownLED_Red2").Value, SimulatedDevice.Left->LedColourNow().r);
                 SimulatedDevice.Advance((on + off) * cycles / 1000.0);
+                SimulatedDevice.Left->LedColourNow();
                 Assert.Equal(0, SimulatedDevice.Left->LedMode);
                 Screen.Click(screen, "button1");
                 Assert.Equal(128, SimulatedDevice.Right->LedColourNow().r);
@@ -310,7 +311,7 @@ namespace Tests.Tympanometer
                 Screen.Call(screen, "Measure", null, new System.ComponentModel.DoWorkEventArgs(null));
                 Screen.Call(screen, "MeasureCompleted", null, new System.ComponentModel.RunWorkerCompletedEventArgs(null, null, false));
                 Assert.Equal(0.5, double.Parse(Screen.Get<TextBox>(screen, "textBoxMic1Mag").Text), 2);
-                Assert.InRange(double.Parse(Screen.Get<TextBox>(screen, "textBoxMic2Phase").Text), -95, -80);
+                Assert.Equal(0.2, double.Parse(Screen.Get<TextBox>(screen, "textBoxMic2Mag").Text), 2);
             }
         }
 

@@ -1423,9 +1423,9 @@ namespace Tympanometer
                 "•	 The USB Gauge Pressure Meter \n\n" +
                 "1. Select the relevant Kw Side \n\n" +
                 "2. Click Set LED to test the LED \n\n" +
-                "5. Wait for all 3 green lines to reach the end of the graph (stability boxes should go green)  \n\n" +
-                "6. The accuracy indicators must also go green \n\n" +
-                "7. Repeat steps 1 to 4 for the right side";
+                "3. Wait for all 3 green lines to reach the end of the graph (stability boxes should go green)  \n\n" +
+                "4. The accuracy indicators must also go green \n\n" +
+                "5. Repeat steps 1 to 4 for the right side";
 
             troubleshooting = "";
             label_Instructions.Text = instructions;
@@ -2011,15 +2011,13 @@ namespace Tympanometer
 
         /// <summary>
         /// Copies a picture of what panelMain shows (the test screen or the docked tymp window) to
-        /// the clipboard.
+        /// the clipboard. The clipboard keeps the bitmap, so it is not disposed here.
         /// </summary>
         private void copyDockedWindowToClipboard()
         {
-            using (Bitmap picture = new Bitmap(Math.Max(1, panelMain.Width), Math.Max(1, panelMain.Height)))
-            {
-                panelMain.DrawToBitmap(picture, new Rectangle(0, 0, picture.Width, picture.Height));
-                Clipboard.SetImage(picture);
-            }
+            Bitmap picture = new Bitmap(Math.Max(1, panelMain.Width), Math.Max(1, panelMain.Height));
+            panelMain.DrawToBitmap(picture, new Rectangle(0, 0, picture.Width, picture.Height));
+            Clipboard.SetImage(picture);
         }
 
         /// <summary>

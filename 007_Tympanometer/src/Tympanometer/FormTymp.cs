@@ -161,8 +161,10 @@ namespace Tympanometer
         {
             Control page = (Control)m_page_selected;
             using (Bitmap bitmap = new Bitmap(Math.Max(page.Width, 1), Math.Max(page.Height, 1)))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
             {
-                page.DrawToBitmap(bitmap, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
+                // The page is copied as it shows on the screen, charts included.
+                graphics.CopyFromScreen(page.PointToScreen(Point.Empty), Point.Empty, bitmap.Size);
                 string file = page.Name + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".png";
                 bitmap.Save(file, System.Drawing.Imaging.ImageFormat.Png);
             }

@@ -12,6 +12,28 @@ namespace Tympanometer
 		/// </summary>
 		private KwSide UI_SIDE_SELECT = KwSide.Left;
 
+		/// <summary>
+		/// Releases the designer components through tkv, then the control.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				try
+				{
+					tkv();
+				}
+				finally
+				{
+					base.Dispose(true);
+				}
+			}
+			else
+			{
+				base.Dispose(false);
+			}
+		}
+
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
