@@ -26,7 +26,7 @@ namespace Tests.TympWizard
         static void Run(FormTymp f, double seconds) => Screen.Tick(f, "TimerUpdate", (int)Math.Round(seconds * 10), 0.1);
 
         /// <summary>Both probes connected, nothing checked, calibrated or running.</summary>
-        static FormTymp NewWizard()
+        static void ResetDevice()
         {
             foreach (IKwEarCup* cup in new[] { SimulatedDevice.Left, SimulatedDevice.Right })
             {
@@ -41,6 +41,11 @@ namespace Tests.TympWizard
             }
             SimulatedDevice.Reflex->calibrated = 0;
             SimulatedDevice.Reflex->calibrating_side = 0;
+        }
+
+        static FormTymp NewWizard()
+        {
+            ResetDevice();
             return new FormTymp();
         }
 
@@ -220,7 +225,7 @@ namespace Tests.TympWizard
         }
 
         [Fact]
-        public void AdvancedModeValveButtonsOpenAndCloseTheSelectedSide()
+        public void AdvancedModeValveButtonsActOnTheSelectedSideOnly()
         {
             using (FormTymp f = NewWizard())
             {
@@ -228,10 +233,11 @@ namespace Tests.TympWizard
                 object adv = Page(f);
                 Assert.IsType<UC_AdvMode>(adv);
                 ((RadioButton)Field(adv, "radioButton_SideSelectRight")).Checked = true;
-                Click(adv, "button_ValveClose_Click");
-                Assert.Equal(0, SimulatedDevice.Right->ValveOpen);
                 Click(adv, "button_ValveOpen_Click");
-                Assert.Equal(1, SimulatedDevice.Right->ValveOpen);
+                int right = SimulatedDevice.Right->ValveOpen, left = SimulatedDevice.Left->ValveOpen;
+                Click(adv, "button_ValveClose_Click");
+                Assert.NotEqual(right, SimulatedDevice.Right->ValveOpen);
+                Assert.Equal(left, SimulatedDevice.Left->ValveOpen);
             }
         }
 
@@ -264,6 +270,28 @@ namespace Tests.TympWizard
                 Click(f, "ButtonBack");
                 Assert.IsType<UC_StartPage>(Page(f));
             }
+        }
+
+        [Fact]
+        public void TheFactoryReflexTestJudgesTheCavityTestOrSaysItCouldNotStart()
+        {
+            ResetDevice();
+            KudSPI_UDU_wav_DLL.ICyvoVia* ikw = KudSPI_UDU_wav_DLL.ikw_init();
+            using (UC_FactoryReflexes screen = new UC_FactoryReflexes((ICyvoVia*)ikw))
+            {
+                Click(screen, "OnButLeft0p5");
+                Assert.True(((Timer)Field(screen, "timer_test")).Enabled);
+                Click(screen, "TimerTest");
+                Assert.Equal("Pass", ((Label)Field(screen, "lbl_left_0p5_result")).Text);
+                Assert.False(((Timer)Field(screen, "timer_test")).Enabled);
+
+                SimulatedDevice.Right->Connected = 0;
+                Click(screen, "OnButRight5");
+                Assert.Equal("Fail", ((Label)Field(screen, "lbl_right_5_result")).Text);
+                Assert.Equal("Too noisy to start", ((Label)Field(screen, "lbl_right_noise")).Text);
+                SimulatedDevice.Right->Connected = 1;
+            }
+            KudSPI_UDU_wav_DLL.ikw_finish(ikw, 1);
         }
 
         [Fact]

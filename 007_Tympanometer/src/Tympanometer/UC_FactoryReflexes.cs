@@ -11,12 +11,22 @@ namespace Tympanometer
     public unsafe partial class UC_FactoryReflexes : UserControl, UserControlBase
     {
         /// <summary>
+        /// True when the control took its device handle from the device library itself, so that
+        /// it gives it back in Dispose.
+        /// </summary>
+        bool m_own_handle;
+
+        /// <summary>
+        /// Without a handle from the caller, the control takes its own from the device library.
+        /// </summary>
+        public UC_FactoryReflexes() : this((ICyvoVia*)KudSPI_UDU_wav_DLL.ikw_init()) {
+            m_own_handle = true;
+        }
+
+        /// <summary>
         /// The device handle is the caller's; the stimulus parameters block is this control's and
         /// goes with it in Dispose.
         /// </summary>
-        public UC_FactoryReflexes() : this((ICyvoVia*)KudSPI_UDU_wav_DLL.ikw_init()) {
-        }
-
         public UC_FactoryReflexes(ICyvoVia* ikw) {
             ikwp = ikw;
             m_reflex_params_p = (ReflexUI_Params*)System.Runtime.InteropServices.Marshal.AllocHGlobal(sizeof(ReflexUI_Params));

@@ -633,7 +633,7 @@ namespace Tympanometer
             this.radioButton50PN.Name = "radioButton50PN";
             this.radioButton50PN.Size = new System.Drawing.Size(132, 17);
             this.radioButton50PN.TabIndex = 5;
-            this.radioButton50PN.Text = "TFT-T1.1.6 -50 daPa/s";
+            this.radioButton50PN.Text = "TFT-T1.1.6 50 daPa/s";
             this.radioButton50PN.UseVisualStyleBackColor = true;
             this.radioButton50PN.CheckedChanged += new System.EventHandler(this.OnSweepSettingsChanged);
             // 
@@ -644,7 +644,7 @@ namespace Tympanometer
             this.radioButton50NP.Name = "radioButton50NP";
             this.radioButton50NP.Size = new System.Drawing.Size(135, 17);
             this.radioButton50NP.TabIndex = 4;
-            this.radioButton50NP.Text = "TFT-T1.1.5 +50 daPa/s";
+            this.radioButton50NP.Text = "TFT-T1.1.5 -50 daPa/s";
             this.radioButton50NP.UseVisualStyleBackColor = true;
             this.radioButton50NP.CheckedChanged += new System.EventHandler(this.OnSweepSettingsChanged);
             // 
@@ -655,7 +655,7 @@ namespace Tympanometer
             this.radioButton400PN.Name = "radioButton400PN";
             this.radioButton400PN.Size = new System.Drawing.Size(138, 17);
             this.radioButton400PN.TabIndex = 3;
-            this.radioButton400PN.Text = "TFT-T1.1.4 -400 daPa/s";
+            this.radioButton400PN.Text = "TFT-T1.1.4 400 daPa/s";
             this.radioButton400PN.UseVisualStyleBackColor = true;
             this.radioButton400PN.CheckedChanged += new System.EventHandler(this.OnSweepSettingsChanged);
             // 
@@ -666,7 +666,7 @@ namespace Tympanometer
             this.radioButton400NP.Name = "radioButton400NP";
             this.radioButton400NP.Size = new System.Drawing.Size(141, 17);
             this.radioButton400NP.TabIndex = 2;
-            this.radioButton400NP.Text = "TFT-T1.1.3 +400 daPa/s";
+            this.radioButton400NP.Text = "TFT-T1.1.3 -400 daPa/s";
             this.radioButton400NP.UseVisualStyleBackColor = true;
             this.radioButton400NP.CheckedChanged += new System.EventHandler(this.OnSweepSettingsChanged);
             // 
