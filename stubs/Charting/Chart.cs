@@ -3,8 +3,8 @@
  * control). Mono 6.8 ships that assembly as a shell that throws NotImplementedException, so
  * 005_ZalneLor and 007_Tympanometer reference this plain replacement instead. It keeps what the
  * code sets and draws it with System.Drawing: titles, legends, each chart area with its axes,
- * grids and tick marks, the series (points by marker image or marker style, lines), and the
- * line and text annotations in axis units. SaveImage writes the same drawing to an image.
+ * grids and tick marks, and the series (points by marker image or marker style, lines).
+ * SaveImage writes the same drawing to an image.
  */
 using System;
 using System.Collections.Generic;
@@ -117,10 +117,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     SizeF size = MeasureLegend(g, legend);
                     DrawLegend(g, legend, new PointF(area.PlotRectangle.Right - size.Width - 2, area.PlotRectangle.Y + 2));
                 }
-            }
-            foreach (Annotation annotation in Annotations)
-            {
-                DrawAnnotation(g, annotation, bounds);
             }
         }
 
@@ -549,60 +545,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 }
                 g.DrawString(s.Name, Font, Brushes.Black, at.X + 25, top);
                 top += h;
-            }
-        }
-
-        // ---- annotations ----
-
-        void DrawAnnotation(Graphics g, Annotation annotation, Rectangle bounds)
-        {
-            Axis x = annotation.AxisX, y = annotation.AxisY;
-            // Only on axes that have been drawn (and so have a scale).
-            if (x == null || y == null || !(x.ScaleMax > x.ScaleMin) || !(y.ScaleMax > y.ScaleMin))
-            {
-                return;
-            }
-            if (annotation is LineAnnotation)
-            {
-                float x1 = x.PositionToPixel(x.ToAxisUnits(annotation.X));
-                float y1 = y.PositionToPixel(y.ToAxisUnits(annotation.Y));
-                float x2, y2;
-                if (annotation.IsSizeAlwaysRelative)
-                {
-                    // Width and height in percent of the chart.
-                    x2 = x1 + (float)annotation.Width * bounds.Width / 100;
-                    y2 = y1 + (float)annotation.Height * bounds.Height / 100;
-                }
-                else
-                {
-                    x2 = x.PositionToPixel(x.ToAxisUnits(annotation.X + annotation.Width));
-                    y2 = y.PositionToPixel(y.ToAxisUnits(annotation.Y + annotation.Height));
-                }
-                if (!float.IsNaN(x1 + y1 + x2 + y2))
-                {
-                    using (Pen pen = new Pen(annotation.LineColor, 1))
-                    {
-                        g.DrawLine(pen, x1, y1, x2, y2);
-                    }
-                }
-            }
-            else if (annotation is TextAnnotation text && !string.IsNullOrEmpty(text.Text))
-            {
-                // The anchor sits at the side of the text that AnchorAlignment names: for
-                // BottomCenter the text stands centred above the anchor.
-                float ax = x.PositionToPixel(x.ToAxisUnits(text.AnchorX));
-                float ay = y.PositionToPixel(y.ToAxisUnits(text.AnchorY));
-                SizeF size = g.MeasureString(text.Text, Font);
-                string side = text.AnchorAlignment.ToString();
-                float tx = side.EndsWith("Left") ? ax : side.EndsWith("Right") ? ax - size.Width : ax - size.Width / 2;
-                float ty = side.StartsWith("Top") ? ay : side.StartsWith("Bottom") ? ay - size.Height : ay - size.Height / 2;
-                if (!float.IsNaN(tx + ty))
-                {
-                    using (SolidBrush brush = new SolidBrush(text.ForeColor))
-                    {
-                        g.DrawString(text.Text, Font, brush, tx, ty);
-                    }
-                }
             }
         }
     }

@@ -1,7 +1,7 @@
 /*
  * Stand-in for System.Windows.Forms.DataVisualization.Charting (the WinForms chart control):
  * the elements a chart holds (chart areas with their axes, series with their points, legends,
- * titles, marker images, annotations) and their collections, with the members that
+ * titles, marker images, the annotation list) and their collections, with the members that
  * 005_ZalneLor and 007_Tympanometer use. They keep what the code sets; Chart draws them.
  */
 using System;
@@ -329,27 +329,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public bool Visible { get; set; } = true;
     }
 
-    /// <summary>An annotation placed in axis units of AxisX and AxisY.</summary>
+    /// <summary>An annotation of a chart. The built code only clears the chart's annotations.</summary>
     public abstract class Annotation : ChartNamedElement
     {
-        public Axis AxisX { get; set; }
-        public Axis AxisY { get; set; }
-        public double X { get; set; } = double.NaN;
-        public double Y { get; set; } = double.NaN;
-        public double Width { get; set; } = double.NaN;
-        public double Height { get; set; } = double.NaN;
-        public double AnchorX { get; set; } = double.NaN;
-        public double AnchorY { get; set; } = double.NaN;
-        public ContentAlignment AnchorAlignment { get; set; } = ContentAlignment.BottomCenter;
-        public bool IsSizeAlwaysRelative { get; set; } = true;
-        public Color ForeColor { get; set; } = Color.Black;
-        public Color LineColor { get; set; } = Color.Black;
-    }
-
-    public class LineAnnotation : Annotation { }
-
-    public class TextAnnotation : Annotation
-    {
-        public string Text { get; set; } = "";
     }
 }

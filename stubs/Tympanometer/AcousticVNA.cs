@@ -3,7 +3,7 @@
  * two microphones) and its signal helpers. The speaker drives the cavity on the left probe with a
  * tone; microphone 1 sits at the speaker port, microphone 2 in the cavity. Their signals are made
  * in the time domain from the cavity volume, and magnitude and phase are read from them at the
- * tone frequency; a calibration in a cavity of known volume scales microphone 2 to microphone 1.
+ * tone frequency, for a measurement and for a calibration in a cavity of known volume.
  */
 using System;
 
@@ -71,12 +71,7 @@ namespace AmpUC
         public double[] Mic1 = new double[0];
         public double[] Mic2 = new double[0];
         public Phasor Mic1Phasor, Mic2Phasor;
-        /// <summary>Volume (cm3) of each calibration cavity measured so far, and mic 2 / mic 1 there.</summary>
-        public double[] CalVolumes = new double[0];
-        public double[] CalRatios = new double[0];
-        public double MeasuredVolume;
         uint m_seed = 777;
-        bool m_freed;
 
         /// <summary>Records both microphones for one tone burst into the cavity on the probe.</summary>
         public void Measure()
@@ -92,35 +87,17 @@ namespace AmpUC
             Mic2 = Signal.Tone(Tone_Hz, Math.Min(0.95, 0.4 / volume), -lag, SampleRate_Hz, Samples, 0.01, ref m_seed);
             Mic1Phasor = Goertzel.Analyse(Mic1, Tone_Hz, SampleRate_Hz);
             Mic2Phasor = Goertzel.Analyse(Mic2, Tone_Hz, SampleRate_Hz);
-            MeasuredVolume = EstimateVolume(Mic2Phasor.Magnitude / Mic1Phasor.Magnitude);
         }
 
-        /// <summary>Measures in a cavity of known volume and keeps the microphone ratio for it.</summary>
+        /// <summary>Measures in the calibration cavity of known volume placed on the probe.</summary>
         public void Calibrate(double volume_cm3)
         {
             Measure();
-            int n = CalVolumes.Length;
-            Array.Resize(ref CalVolumes, n + 1);
-            Array.Resize(ref CalRatios, n + 1);
-            CalVolumes[n] = volume_cm3;
-            CalRatios[n] = Mic2Phasor.Magnitude / Mic1Phasor.Magnitude;
-        }
-
-        /// <summary>Volume from the ratio through the calibrations (ratio × volume is constant); 0 before any.</summary>
-        public double EstimateVolume(double ratio)
-        {
-            if (CalVolumes.Length == 0 || ratio <= 0) return 0;
-            double k = 0;
-            for (int i = 0; i < CalVolumes.Length; i++) k += CalVolumes[i] * CalRatios[i];
-            return k / CalVolumes.Length / ratio;
         }
 
         public void Free()
         {
-            m_freed = true;
             Mic1 = Mic2 = new double[0];
         }
-
-        public bool IsFreed => m_freed;
     }
 }

@@ -98,7 +98,6 @@ public unsafe partial struct IKwEarCup
     [FieldOffset(4)] public int Connected;
     [FieldOffset(8)] public byte IndicatorShown;
     [FieldOffset(9)] public byte CalDone;
-    [FieldOffset(10)] public byte ProbeInEar;
     [FieldOffset(40)] public double Pressure;        // daPa in the cavity
     [FieldOffset(48)] public double Position;        // motor steps from the mechanical stop
     [FieldOffset(56)] public double TargetPosition;

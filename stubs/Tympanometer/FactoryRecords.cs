@@ -573,7 +573,7 @@ public unsafe partial struct FirmwareTestPressureSweep
 /// <summary>
 /// IEC 60645-5 clause 5.2.3 (accuracy of the pressure indication): a sweep of one ear cup read by
 /// the device and by the gauge pressure meter at the same moments; the largest discrepancy and the
-/// readings at it. Offsets: 0 device holder, 8 meter holder, 16/36/56 results, 76/77 flags.
+/// readings at it. Offsets: 0 device holder, 8 meter holder, 16/24/36 results, 76/77 flags.
 /// </summary>
 [StructLayout(LayoutKind.Explicit, Size = 192)]
 public unsafe partial struct IEC60645_5_5p2p3
@@ -583,7 +583,6 @@ public unsafe partial struct IEC60645_5_5p2p3
     [FieldOffset(16)] public double max_discrepancy_daPa;
     [FieldOffset(24)] public double indicated_at_max_daPa;
     [FieldOffset(36)] public double actual_at_max_daPa;
-    [FieldOffset(56)] public double limit_daPa;
     [FieldOffset(76)] public byte left_saved;
     [FieldOffset(77)] public byte right_saved;
     [FieldOffset(80)] public GaugePressureMeter meter;

@@ -14,6 +14,8 @@ using ZalneLor;
 
 namespace Tests
 {
+	// With the other 005 tests: libgdiplus' font lookup must not run on two threads at once.
+	[Collection("ZalneLor")]
 	public class ViewerChartsTests
 	{
 		// Every attribute the viewer reads is present: an absent one comes back as null, which the

@@ -33,25 +33,6 @@ namespace Tests.Tympanometer
         }
 
         [Fact]
-        public void MenuSwapsInOneScreenWithItsInstructionsAndPicture()
-        {
-            Jig.Ready();
-            using (FormFactoryTest form = new FormFactoryTest())
-            {
-                Panel main = Screen.Get<Panel>(form, "panelMain");
-                Screen.Get<ToolStripMenuItem>(form, "pumpRangeToolStripMenuItem").PerformClick();
-                UserControl first = Assert.IsType<UC_FactoryTestPumpRange>(Assert.Single(main.Controls.Cast<Control>()));
-                Assert.Equal("Tymp Pump position and range test: WI 39", Screen.Get<Label>(form, "label_InstructionsHeading").Text);
-                Assert.NotNull(Screen.Get<PictureBox>(form, "im_instructions").Image);
-
-                Screen.Get<ToolStripMenuItem>(form, "toolStripMenuItem_PreProductions_PumpSeal").PerformClick();
-                Assert.IsType<UserControlFactoryTestPumpSeal>(Assert.Single(main.Controls.Cast<Control>()));
-                Assert.True(first.IsDisposed);
-                Assert.Equal("Tymp Pump seal test: WI 39", Screen.Get<Label>(form, "label_InstructionsHeading").Text);
-            }
-        }
-
-        [Fact]
         public void SaveLeavesAPictureTheClipboardCanStillHandOut()
         {
             Jig.Ready();

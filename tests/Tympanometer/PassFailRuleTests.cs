@@ -78,11 +78,10 @@ namespace Tests.Tympanometer
             using (UserControlFactoryCalibration screen = new UserControlFactoryCalibration())
             {
                 SimulatedDevice.Left->CalDone = 0;
-                screen.SelectCavity(0);
+                Screen.Get<RadioButton[]>(screen, "radioButton_Cavity")[0].Checked = true;
                 screen.Calibrate(KwSide.Left);
-                Assert.False(screen.CavityPassed(KwSide.Left, 0));
+                Assert.Equal(Color.Red, Screen.Get<PictureBox[,]>(screen, "pictureBox_Cavity")[(int)KwSide.Left, 0].BackColor);
                 screen.FlashBoth();
-                Assert.False(screen.Flashed(KwSide.Left));
                 Assert.Equal(0, SimulatedDevice.Left->CalDone);
             }
         }
@@ -109,13 +108,13 @@ namespace Tests.Tympanometer
                 SimulatedDevice.Left->PressuriseTo(300);
                 SimulatedDevice.Left->HoldOnReach = 1;
                 Screen.Tick(screen, "OnTimerUpdate", 80, 0.1);
-                Assert.False(screen.Done);
+                Assert.False(Screen.Get<bool>(screen, "m_done"));
 
                 SimulatedDevice.Left->Leak = 0.05;
                 SimulatedDevice.Left->PressuriseTo(450);
                 SimulatedDevice.Left->HoldOnReach = 1;
                 Screen.Tick(screen, "OnTimerUpdate", 80, 0.1);
-                Assert.True(screen.Done);
+                Assert.True(Screen.Get<bool>(screen, "m_done"));
                 Assert.False(screen.Passed);
             }
             Jig.Ready();

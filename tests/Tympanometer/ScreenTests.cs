@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Tympanometer;
 using UserControl_FactoryTests;
@@ -162,14 +163,14 @@ namespace Tests.Tympanometer
                 {
                     SimulatedDevice.PlaceCavity(KwSide.Left, UserControlFactoryCalibration.CavityVolumes[c]);
                     SimulatedDevice.PlaceCavity(KwSide.Right, UserControlFactoryCalibration.CavityVolumes[c]);
-                    screen.SelectCavity(c);
+                    Screen.Get<RadioButton[]>(screen, "radioButton_Cavity")[c].Checked = true;
                     screen.Calibrate(KwSide.Left);
                     screen.Calibrate(KwSide.Right);
                 }
                 SimulatedDevice.Left->CalDone = 0;
                 screen.FlashBoth();
-                Assert.True(screen.Flashed(KwSide.Left) && screen.Flashed(KwSide.Right));
                 Assert.Equal(1, SimulatedDevice.Left->CalDone);
+                Assert.Equal(1, SimulatedDevice.Right->CalDone);
             }
         }
 
@@ -182,7 +183,6 @@ namespace Tests.Tympanometer
                 SimulatedDevice.Left->PressuriseTo(450);
                 SimulatedDevice.Left->HoldOnReach = 1;
                 Screen.Tick(screen, "OnTimerUpdate", 80, 0.1);
-                Assert.True(screen.Done);
                 Assert.True(screen.Passed);
             }
         }
@@ -245,7 +245,7 @@ namespace Tests.Tympanometer
             {
                 screen.StartTest(KwSide.Left);
                 Screen.Tick(screen, "OnTimerUpdate", 100, 0.05);
-                Assert.False(screen.Running(KwSide.Left));
+                Assert.Equal(0, Screen.Get<int[]>(screen, "m_phase")[(int)KwSide.Left]);
                 Assert.True(screen.Passed(KwSide.Left));
             }
         }
@@ -323,8 +323,9 @@ namespace Tests.Tympanometer
             {
                 SimulatedDevice.Right->MoveTo(20);
                 Screen.Tick(screen, "OnTimerUpdate", 10, 0.1);
-                Assert.Equal("20", screen.ValueOf("Pump position (steps)", KwSide.Right));
-                Assert.Equal("60", screen.ValueOf("Pump position (steps)", KwSide.Left));
+                ListViewItem row = Screen.Get<ListView>(screen, "listView_Registers").Items.Cast<ListViewItem>().First(i => i.Text == "Pump position (steps)");
+                Assert.Equal("60", row.SubItems[1].Text);
+                Assert.Equal("20", row.SubItems[2].Text);
             }
         }
     }

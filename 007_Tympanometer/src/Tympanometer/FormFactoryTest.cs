@@ -1423,9 +1423,9 @@ namespace Tympanometer
                 "•	 The USB Gauge Pressure Meter \n\n" +
                 "1. Select the relevant Kw Side \n\n" +
                 "2. Click Set LED to test the LED \n\n" +
-                "3. Wait for all 3 green lines to reach the end of the graph (stability boxes should go green)  \n\n" +
-                "4. The accuracy indicators must also go green \n\n" +
-                "5. Repeat steps 1 to 4 for the right side";
+                "5. Wait for all 3 green lines to reach the end of the graph (stability boxes should go green)  \n\n" +
+                "6. The accuracy indicators must also go green \n\n" +
+                "7. Repeat steps 1 to 4 for the right side";
 
             troubleshooting = "";
             label_Instructions.Text = instructions;

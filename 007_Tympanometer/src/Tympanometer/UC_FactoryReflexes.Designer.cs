@@ -83,7 +83,7 @@ namespace Tympanometer
                     disposable.Dispose();
                 }
             }
-            if (m_own_handle) KudSPI_UDU_wav_DLL.ikw_finish((KudSPI_UDU_wav_DLL.ICyvoVia*)ikwp, 1);
+            KudSPI_UDU_wav_DLL.ikw_finish((KudSPI_UDU_wav_DLL.ICyvoVia*)ikwp, 1);
             ikwp = null;
             Module1.delete(m_reflex_params_p, (uint)sizeof(ReflexUI_Params));
             m_reflex_params_p = null;

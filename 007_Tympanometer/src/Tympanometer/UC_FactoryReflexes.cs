@@ -11,24 +11,11 @@ namespace Tympanometer
     public unsafe partial class UC_FactoryReflexes : UserControl, UserControlBase
     {
         /// <summary>
-        /// True when the control took its device handle from the device library itself, so that
-        /// it gives it back in Dispose.
+        /// The control takes its own device handle from the device library and its own stimulus
+        /// parameters block; both go with it in Dispose.
         /// </summary>
-        bool m_own_handle;
-
-        /// <summary>
-        /// Without a handle from the caller, the control takes its own from the device library.
-        /// </summary>
-        public UC_FactoryReflexes() : this((ICyvoVia*)KudSPI_UDU_wav_DLL.ikw_init()) {
-            m_own_handle = true;
-        }
-
-        /// <summary>
-        /// The device handle is the caller's; the stimulus parameters block is this control's and
-        /// goes with it in Dispose.
-        /// </summary>
-        public UC_FactoryReflexes(ICyvoVia* ikw) {
-            ikwp = ikw;
+        public UC_FactoryReflexes() {
+            ikwp = (ICyvoVia*)KudSPI_UDU_wav_DLL.ikw_init();
             m_reflex_params_p = (ReflexUI_Params*)System.Runtime.InteropServices.Marshal.AllocHGlobal(sizeof(ReflexUI_Params));
             m_reflex_params_p->level = 100;
             m_reflex_params_p->afterwait = 1;

@@ -47,9 +47,7 @@ namespace UserControl_FactoryTests
         }
 
         /// <summary>True once a part has been held for HoldSeconds; PassFail then holds the verdict.</summary>
-        public bool Done => m_done;
         public bool Passed => m_done && m_loss_percent <= MaxLossPercent;
-        public double LossPercent => m_loss_percent;
 
         private void InitializeComponent()
         {

@@ -345,7 +345,7 @@ namespace Tympanometer
 
         private void OnButtonCalibrate1(object sender, EventArgs e)
         {
-            StartCalibrationMeasurement(0.5);
+            StartCalibrationMeasurement(1.0);
 
         }
 

@@ -37,7 +37,6 @@ namespace Tympanometer
         /// <summary>[side, cavity]: null = not done, else passed or not.</summary>
         private readonly bool?[,] m_cavity_pass = new bool?[3, 3];
         private readonly bool?[] m_pressure_pass = new bool?[3];
-        private readonly bool[] m_flashed = new bool[3];
 
         public UserControlFactoryCalibration()
         {
@@ -165,10 +164,6 @@ namespace Tympanometer
         }
 
         public int SelectedCavity => Array.FindIndex(radioButton_Cavity, rb => rb.Checked);
-        public void SelectCavity(int index) => radioButton_Cavity[index].Checked = true;
-        public bool? CavityPassed(KwSide side, int cavity) => m_cavity_pass[(int)side, cavity];
-        public bool? PressurePassed(KwSide side) => m_pressure_pass[(int)side];
-        public bool Flashed(KwSide side) => m_flashed[(int)side];
 
         private static void Paint(PictureBox box, bool? pass)
         {
@@ -248,7 +243,6 @@ namespace Tympanometer
                 {
                     all &= m_cavity_pass[s, c] == true;
                 }
-                m_flashed[s] = all;
                 if (all)
                 {
                     SimulatedDevice.Cup(side)->CalDone = 1;

@@ -81,13 +81,6 @@ namespace Tympanometer
             base.Dispose(disposing);
         }
 
-        /// <summary>The value shown in a row for one side.</summary>
-        public string ValueOf(string row, KwSide side)
-        {
-            int index = Array.IndexOf(s_rows, row);
-            return listView_Registers.Items[index].SubItems[side == KwSide.Left ? 1 : 2].Text;
-        }
-
         private void UpdateValues()
         {
             UpdateColumn(SimulatedDevice.Left, 1);

@@ -330,11 +330,6 @@ namespace Tympanometer
 			StartMeasurement(KwSide.Right);
 		}
 
-		/// <summary>
-		/// The microphone passes when at every test frequency its response lies no more than the
-		/// Upper Limit above the coupler reference (SPV08A0L-0.5cm3) and no more than the Lower
-		/// Limit below it: the two limit curves are the allowed deviations.
-		/// </summary>
 		private double ReferenceAt(string series, double hz)
 		{
 			foreach (DataPoint point in chart1.Series[series].Points)
@@ -347,7 +342,12 @@ namespace Tympanometer
 			return double.NaN;
 		}
 
-		public unsafe bool ResponsePasses()
+		/// <summary>
+		/// The microphone passes when at every test frequency its response lies no more than the
+		/// Upper Limit above the coupler reference (SPV08A0L-0.5cm3) and no more than the Lower
+		/// Limit below it: the two limit curves are the allowed deviations.
+		/// </summary>
+		private unsafe bool ResponsePasses()
 		{
 			bool pass = true;
 			for (int i = 0; i < FactoryTestMicrophone.Points; i++)

@@ -115,7 +115,6 @@ namespace Tympanometer
         public double RequiredMax => rb_type1.Checked ? 200 : 100;
         public double RequiredMin => rb_type1.Checked ? -600 : -300;
         public bool? Passed(KwSide side) => m_pass[(int)side];
-        public bool Running(KwSide side) => m_phase[(int)side] != 0;
 
         public void StartTest(KwSide side)
         {
