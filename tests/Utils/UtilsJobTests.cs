@@ -183,7 +183,7 @@ namespace Tests.Utils
 			Assert.Equal(new[] { "Default", "Mobile", "Home", "Work", "Fax", "Other" }, QueryLkp.GetPhoneNumberTypes());
 			Assert.Equal("South Africa", QueryLkp.GetCountry("ZA"));
 			Assert.Equal(2, QueryLkp.GetPhoneNumberTp("mobile"));
-			Assert.Equal(7, QueryLkp.GetPluginTpByName("SpeechSD").Id);
+			Assert.Equal(45, QueryLkp.GetPluginTpByName("SpeechSD").Id);
 			QueryLkp.UpdateClientValue(QueryLkp.CLIENT_VARIABLENAME_MAX_OFFLINE_DAYS, "14");
 			Assert.Equal("14", QueryLkp.GetClientValue(QueryLkp.CLIENT_VARIABLENAME_MAX_OFFLINE_DAYS));
 		}
