@@ -665,6 +665,8 @@ public unsafe partial struct IEC60645_5_8p6p1
     public double max_error_left, max_error_right;
     public int running;
 
+    public static IEC60645_5_8p6p1* Create() => SimulatedDevice.Alloc<IEC60645_5_8p6p1>();
+
     /// <summary>Takes one equivalent volume reading of a side (during its sweep); false while the sweep runs.</summary>
     public bool Sample(IKwEarCup* cup, KwSide side)
     {

@@ -132,7 +132,13 @@ namespace Tests.Tympanometer
                 Assert.Equal(100, screen.RequiredMax);
                 Assert.Equal(-300, screen.RequiredMin);
                 screen.StartTest(KwSide.Right);
-                Screen.Tick(screen, "OnTimerUpdate", 300, 0.05);
+                // The inverted sensor never shows either end, so each end runs out of time (moved on by hand).
+                for (int end = 0; end < 2; end++)
+                {
+                    Screen.Tick(screen, "OnTimerUpdate", 40, 0.05);
+                    Screen.Get<int[]>(screen, "m_phase_start")[(int)KwSide.Right] -= (int)(UserControl_IEC60645_5_5p2p1.TimeLimit_s * 1000);
+                }
+                Screen.Call(screen, "OnTimerUpdate");
                 Assert.False(screen.Passed(KwSide.Right));
             }
             Jig.Ready();

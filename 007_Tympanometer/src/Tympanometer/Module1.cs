@@ -168,5 +168,17 @@ namespace Tympanometer
         }
 
         #endregion
+
+        #region Device Handle
+
+        /// <summary>
+        /// The ear cup of one side of a device handle: the holders sit at +64 (left) and +72 (right).
+        /// </summary>
+        internal static unsafe IKwEarCup* EarCup(ICyvoVia* ikw_p, KwSide side)
+        {
+            return nhm((std.rv*)((byte*)ikw_p + (side == KwSide.Right ? 72 : 64)));
+        }
+
+        #endregion
     }
 }

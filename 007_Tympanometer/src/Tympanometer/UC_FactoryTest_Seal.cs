@@ -9,6 +9,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Tympanometer;
 
 namespace UserControl_FactoryTests
 {
@@ -32,15 +33,14 @@ namespace UserControl_FactoryTests
         private Button button_NullGauge;
         private Timer timerUpdate;
 
-        private IKwEarCup* m_port;
-        private double m_peak;
-        private long m_peak_ticks;
+        // The pump seal record of the left probe: its readings, peak and time since the peak.
+        private FactoryTest_PumpSeal* m_p;
         private double m_loss_percent;
         private bool m_done;
 
         public UC_FactoryTest_Seal()
         {
-            m_port = SimulatedDevice.Left;
+            m_p = FactoryTest_PumpSeal.Create(KwSide.Left);
             InitializeComponent();
             ResetTest();
             timerUpdate.Enabled = true;
@@ -122,13 +122,14 @@ namespace UserControl_FactoryTests
             {
                 components.Dispose();
             }
+            Module1.rdl(m_p, 1u);
+            m_p = null;
             base.Dispose(disposing);
         }
 
         private void ResetTest()
         {
-            m_peak = 0;
-            m_peak_ticks = 0;
+            m_p->SelectSide(KwSide.Left);
             m_loss_percent = 0;
             m_done = false;
             label_State.Text = "Pressurise to more than " + ArmPressure_daPa + " daPa";
@@ -144,33 +145,31 @@ namespace UserControl_FactoryTests
 
         private void OnButtonNullGauge(object sender, EventArgs e)
         {
-            m_port->NullGauge();
+            Module1.szw(Module1.nhm(&m_p->m_cup));
         }
 
         /// <summary>One sample of the test port (each timer tick).</summary>
         public void Sample()
         {
-            double p = m_port->GaugeReading();
+            m_p->ReadPressure();
+            double p = m_p->measured_pressure_daPa;
             textBox_Pressure.Text = p.ToString("0.0");
             if (m_done)
             {
                 return;
             }
-            if (m_peak == 0 && p < ArmPressure_daPa)
+            if (m_p->peak_pressure_daPa == 0 && p < ArmPressure_daPa)
             {
                 return;
             }
-            if (p > m_peak + 1.0)
-            {
-                // Still being pressurised: the hold starts again from the new peak.
-                m_peak = p;
-                m_peak_ticks = SimulatedDevice.Now();
-                label_State.Text = "Holding...";
-            }
-            textBox_Peak.Text = m_peak.ToString("0.0");
-            m_loss_percent = 100.0 * (m_peak - p) / m_peak;
+            // While still being pressurised, the record's hold time starts again from each new peak.
+            m_p->CalculateDecay();
+            label_State.Text = "Holding...";
+            double peak = m_p->peak_pressure_daPa;
+            textBox_Peak.Text = peak.ToString("0.0");
+            m_loss_percent = 100.0 * (peak - p) / peak;
             textBox_Loss.Text = m_loss_percent.ToString("0.00");
-            if ((SimulatedDevice.Now() - m_peak_ticks) >= HoldSeconds * SimulatedDevice.Frequency)
+            if (Module1.nwu(&m_p->m_elapsed_time) >= HoldSeconds * 1000)
             {
                 m_done = true;
                 label_State.Text = Passed ? "Pass" : "Fail: the part leaks";

@@ -30,6 +30,9 @@ namespace Tympanometer
         private readonly int[] m_disturbances = new int[3];
         private int m_samples;
 
+        /// <summary>The screen's own device handle from the device library; given back in Dispose.</summary>
+        private ICyvoVia* m_ikw_p = (ICyvoVia*)KudSPI_UDU_wav_DLL.ikw_init();
+
         public UserControlEmc()
         {
             InitializeComponent();
@@ -105,6 +108,8 @@ namespace Tympanometer
                     components.Dispose();
                 }
             }
+            KudSPI_UDU_wav_DLL.ikw_finish((KudSPI_UDU_wav_DLL.ICyvoVia*)m_ikw_p, 1);
+            m_ikw_p = null;
             base.Dispose(disposing);
         }
 
@@ -125,7 +130,7 @@ namespace Tympanometer
             m_samples = 0;
             foreach (KwSide side in new KwSide[] { KwSide.Left, KwSide.Right })
             {
-                IKwEarCup* cup = SimulatedDevice.Cup(side);
+                IKwEarCup* cup = Module1.EarCup(m_ikw_p, side);
                 cup->OpenValve();
                 cup->PlayTone(ProbeTone_Hz, ProbeTone_dB, 3600);
                 m_baseline[(int)side] = cup->MicLevel(ProbeTone_Hz, ProbeTone_dB);
@@ -141,8 +146,8 @@ namespace Tympanometer
         public void StopMonitoring()
         {
             timerUpdate.Enabled = false;
-            SimulatedDevice.Left->ToneLeft = 0;
-            SimulatedDevice.Right->ToneLeft = 0;
+            Module1.EarCup(m_ikw_p, KwSide.Left)->ToneLeft = 0;
+            Module1.EarCup(m_ikw_p, KwSide.Right)->ToneLeft = 0;
             button_Start.Enabled = true;
             button_Stop.Enabled = false;
         }
@@ -153,7 +158,7 @@ namespace Tympanometer
             m_samples++;
             foreach (KwSide side in new KwSide[] { KwSide.Left, KwSide.Right })
             {
-                IKwEarCup* cup = SimulatedDevice.Cup(side);
+                IKwEarCup* cup = Module1.EarCup(m_ikw_p, side);
                 int i = (int)side;
                 double p = Math.Abs(cup->GaugeReading());
                 double change = Math.Abs(cup->MicLevel(ProbeTone_Hz, ProbeTone_dB) - m_baseline[i]);

@@ -38,6 +38,9 @@ namespace Tympanometer
         private readonly bool?[,] m_cavity_pass = new bool?[3, 3];
         private readonly bool?[] m_pressure_pass = new bool?[3];
 
+        /// <summary>The screen's own device handle from the device library; given back in Dispose.</summary>
+        private ICyvoVia* m_ikw_p = (ICyvoVia*)KudSPI_UDU_wav_DLL.ikw_init();
+
         public UserControlFactoryCalibration()
         {
             InitializeComponent();
@@ -94,10 +97,10 @@ namespace Tympanometer
             this.groupBox_InvertGauge.Text = "Invert Gauge Sensor";
             this.checkBox_InvertLeft.Location = new Point(15, 22);
             this.checkBox_InvertLeft.Text = "Left";
-            this.checkBox_InvertLeft.CheckedChanged += (s, e) => SimulatedDevice.Left->GaugeInverted = checkBox_InvertLeft.Checked ? 1 : 0;
+            this.checkBox_InvertLeft.CheckedChanged += (s, e) => Module1.EarCup(m_ikw_p, KwSide.Left)->GaugeInverted = checkBox_InvertLeft.Checked ? 1 : 0;
             this.checkBox_InvertRight.Location = new Point(15, 48);
             this.checkBox_InvertRight.Text = "Right";
-            this.checkBox_InvertRight.CheckedChanged += (s, e) => SimulatedDevice.Right->GaugeInverted = checkBox_InvertRight.Checked ? 1 : 0;
+            this.checkBox_InvertRight.CheckedChanged += (s, e) => Module1.EarCup(m_ikw_p, KwSide.Right)->GaugeInverted = checkBox_InvertRight.Checked ? 1 : 0;
             this.groupBox_InvertGauge.Controls.Add(this.checkBox_InvertLeft);
             this.groupBox_InvertGauge.Controls.Add(this.checkBox_InvertRight);
             this.button_FlashBoth.Location = new Point(220, 180);
@@ -160,6 +163,8 @@ namespace Tympanometer
             {
                 components.Dispose();
             }
+            KudSPI_UDU_wav_DLL.ikw_finish((KudSPI_UDU_wav_DLL.ICyvoVia*)m_ikw_p, 1);
+            m_ikw_p = null;
             base.Dispose(disposing);
         }
 
@@ -175,7 +180,7 @@ namespace Tympanometer
         {
             foreach (KwSide side in new KwSide[] { KwSide.Left, KwSide.Right })
             {
-                IKwEarCup* cup = SimulatedDevice.Cup(side);
+                IKwEarCup* cup = Module1.EarCup(m_ikw_p, side);
                 cup->Vent();
                 cup->NullGauge();
                 cup->PressuriseTo(CalPressure_daPa);
@@ -191,7 +196,7 @@ namespace Tympanometer
             bool waiting = false;
             foreach (KwSide side in new KwSide[] { KwSide.Left, KwSide.Right })
             {
-                IKwEarCup* cup = SimulatedDevice.Cup(side);
+                IKwEarCup* cup = Module1.EarCup(m_ikw_p, side);
                 if (m_pressure_pass[(int)side] != null)
                 {
                     continue;
@@ -219,7 +224,7 @@ namespace Tympanometer
         public void Calibrate(KwSide side)
         {
             int cavity = SelectedCavity;
-            IKwEarCup* cup = SimulatedDevice.Cup(side);
+            IKwEarCup* cup = Module1.EarCup(m_ikw_p, side);
             cup->OpenValve();
             double measured = cup->Admittance();
             bool pass = Math.Abs(measured - CavityVolumes[cavity]) <= VolumeTolerance * CavityVolumes[cavity];
@@ -245,7 +250,7 @@ namespace Tympanometer
                 }
                 if (all)
                 {
-                    SimulatedDevice.Cup(side)->CalDone = 1;
+                    Module1.EarCup(m_ikw_p, side)->CalDone = 1;
                 }
                 Paint(pictureBox_Flashed[s], all);
             }

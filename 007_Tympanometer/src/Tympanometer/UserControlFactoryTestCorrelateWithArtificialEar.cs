@@ -34,6 +34,9 @@ namespace Tympanometer
         private readonly double[,] m_results = new double[3, 3];
         private readonly bool[] m_pass = new bool[3];
 
+        /// <summary>The screen's own device handle from the device library; given back in Dispose.</summary>
+        private ICyvoVia* m_ikw_p = (ICyvoVia*)KudSPI_UDU_wav_DLL.ikw_init();
+
         public UserControlFactoryTestCorrelateWithArtificialEar()
         {
             InitializeComponent();
@@ -108,6 +111,8 @@ namespace Tympanometer
             {
                 components.Dispose();
             }
+            KudSPI_UDU_wav_DLL.ikw_finish((KudSPI_UDU_wav_DLL.ICyvoVia*)m_ikw_p, 1);
+            m_ikw_p = null;
             base.Dispose(disposing);
         }
 
@@ -119,7 +124,7 @@ namespace Tympanometer
         {
             m_pressure[(int)side].Clear();
             m_admittance[(int)side].Clear();
-            SimulatedDevice.Cup(side)->StartSweep(200, -400, 200);
+            Module1.EarCup(m_ikw_p, side)->StartSweep(200, -400, 200);
             m_sweeping[(int)side] = true;
             timerUpdate.Enabled = true;
         }
@@ -134,7 +139,7 @@ namespace Tympanometer
                 {
                     continue;
                 }
-                IKwEarCup* cup = SimulatedDevice.Cup(side);
+                IKwEarCup* cup = Module1.EarCup(m_ikw_p, side);
                 double y = cup->Admittance();
                 SweepState state = (SweepState)cup->Sweep;
                 if (state == SweepState.Measure)

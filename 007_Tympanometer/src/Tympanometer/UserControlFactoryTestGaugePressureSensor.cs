@@ -8,6 +8,7 @@
  * freed when the control is disposed.
  */
 using System;
+using System.Diagnostics;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -1425,9 +1426,9 @@ namespace Tympanometer
             m_p->m_gpm.get()->PerformNullPressureCalibration();
         }
 
-        // Seconds shown on the pressure chart, and the time of its first point.
+        // Seconds shown on the pressure chart, and the time since the screen opened.
         private const double kChartSeconds = 10.0;
-        private long m_chart_start_ticks;
+        private readonly Stopwatch m_chart_time = Stopwatch.StartNew();
 
         private void SelectKwSide()
         {
@@ -1442,11 +1443,7 @@ namespace Tympanometer
         /// <summary>Plots the sensor and the gauge pressure meter (kPa) over the last seconds.</summary>
         private void updateGraph()
         {
-            if (m_chart_start_ticks == 0)
-            {
-                m_chart_start_ticks = SimulatedDevice.Now();
-            }
-            double t = (SimulatedDevice.Now() - m_chart_start_ticks) / (double)SimulatedDevice.Frequency;
+            double t = m_chart_time.Elapsed.TotalSeconds;
             chart_Pressure.Series["Series_Pressure"].Points.AddXY(t, m_p->m_pump.get()->GetGaugePressure() * 0.01);
             chart_Pressure.Series["Series_GPM"].Points.AddXY(t, m_p->m_gpm.get()->Read() * 0.01);
             foreach (var series in chart_Pressure.Series)

@@ -15,8 +15,11 @@ namespace Tympanometer
             InitializeComponent();
         }
 
+        /// <summary>The screen's own device handle from the device library; given back in Dispose.</summary>
+        private ICyvoVia* m_ikw_p = (ICyvoVia*)KudSPI_UDU_wav_DLL.ikw_init();
+
         /// <summary>The ear cup whose LED the screen drives (the side radio buttons).</summary>
-        IKwEarCup* SelectedCup => SimulatedDevice.Cup(radioButtonSideRight.Checked ? KwSide.Right : KwSide.Left);
+        IKwEarCup* SelectedCup => Module1.EarCup(m_ikw_p, radioButtonSideRight.Checked ? KwSide.Right : KwSide.Left);
 
         #region Methods
 
@@ -119,36 +122,36 @@ namespace Tympanometer
 
         private void OnButtonSetBothWhiteClicked(object sender, EventArgs e)
         {
-            Module1.SetLedColour(SimulatedDevice.Left, Module1.LedWhite);
-            Module1.SetLedColour(SimulatedDevice.Right, Module1.LedWhite);
+            Module1.SetLedColour(Module1.EarCup(m_ikw_p, KwSide.Left), Module1.LedWhite);
+            Module1.SetLedColour(Module1.EarCup(m_ikw_p, KwSide.Right), Module1.LedWhite);
         }
 
         private void OnButtonLeftTalkForward(object sender, EventArgs e)
         {
-            SimulatedDevice.Left->TalkForward = m_button_left_talk_forward.Checked ? 1 : 0;
+            Module1.EarCup(m_ikw_p, KwSide.Left)->TalkForward = m_button_left_talk_forward.Checked ? 1 : 0;
         }
 
         private void OnButtonRightTalkForward(object sender, EventArgs e)
         {
-            SimulatedDevice.Right->TalkForward = m_button_right_talk_forward.Checked ? 1 : 0;
+            Module1.EarCup(m_ikw_p, KwSide.Right)->TalkForward = m_button_right_talk_forward.Checked ? 1 : 0;
         }
 
         private void OnLeftPGA(object sender, EventArgs e)
         {
-            SimulatedDevice.Left->Pga = (int)numericLeftPGA.Value;
+            Module1.EarCup(m_ikw_p, KwSide.Left)->Pga = (int)numericLeftPGA.Value;
         }
 
         private void OnRightPGA(object sender, EventArgs e)
         {
-            SimulatedDevice.Right->Pga = (int)numeric_Right_PGA.Value;
+            Module1.EarCup(m_ikw_p, KwSide.Right)->Pga = (int)numeric_Right_PGA.Value;
         }
 
         /// <summary>Routes the audio of both sides to the bone conductor or back to the air probes.</summary>
         private void OnSetBoneRouting(object sender, EventArgs e)
         {
             int bone = radioButtonBone.Checked ? 1 : 0;
-            SimulatedDevice.Left->BoneRouting = bone;
-            SimulatedDevice.Right->BoneRouting = bone;
+            Module1.EarCup(m_ikw_p, KwSide.Left)->BoneRouting = bone;
+            Module1.EarCup(m_ikw_p, KwSide.Right)->BoneRouting = bone;
         }
         #endregion
         #endregion

@@ -8,6 +8,7 @@
 using std;
 using std.chrono;
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -143,8 +144,8 @@ namespace Tympanometer
             SelectKwSide();
         }
 
-        // Time of the chart's first point.
-        private long m_chart_start_ticks;
+        // Time since the screen opened (the chart's x axis).
+        private readonly Stopwatch m_chart_time = Stopwatch.StartNew();
 
         unsafe private void SelectKwSide()
         {
@@ -159,11 +160,7 @@ namespace Tympanometer
         /// <summary>Plots the pressure over the last ten seconds.</summary>
         unsafe private void updateGraphs()
         {
-            if (m_chart_start_ticks == 0)
-            {
-                m_chart_start_ticks = SimulatedDevice.Now();
-            }
-            double t = (SimulatedDevice.Now() - m_chart_start_ticks) / (double)SimulatedDevice.Frequency;
+            double t = m_chart_time.Elapsed.TotalSeconds;
             var series = chart_Pressure.Series["Series_Pressure"];
             series.Points.AddXY(t, m_p->measured_pressure_daPa);
             while (series.Points.Count > 0 && series.Points[0].XValue < t - 10.0)

@@ -24,6 +24,9 @@ namespace Tympanometer
         private Button button_Pause;
         private Timer timerUpdate;
 
+        /// <summary>The screen's own device handle from the device library; given back in Dispose.</summary>
+        private ICyvoVia* m_ikw_p = (ICyvoVia*)KudSPI_UDU_wav_DLL.ikw_init();
+
         public UserControlMicroControllerMonitor()
         {
             InitializeComponent();
@@ -78,13 +81,15 @@ namespace Tympanometer
             {
                 components.Dispose();
             }
+            KudSPI_UDU_wav_DLL.ikw_finish((KudSPI_UDU_wav_DLL.ICyvoVia*)m_ikw_p, 1);
+            m_ikw_p = null;
             base.Dispose(disposing);
         }
 
         private void UpdateValues()
         {
-            UpdateColumn(SimulatedDevice.Left, 1);
-            UpdateColumn(SimulatedDevice.Right, 2);
+            UpdateColumn(Module1.EarCup(m_ikw_p, KwSide.Left), 1);
+            UpdateColumn(Module1.EarCup(m_ikw_p, KwSide.Right), 2);
         }
 
         private void UpdateColumn(IKwEarCup* cup, int column)

@@ -25,6 +25,9 @@ namespace Tympanometer
         private int m_step = -1;
         private double?[] m_levels = new double?[PressureSteps_daPa.Length];
 
+        /// <summary>The screen's own device handle from the device library; given back in Dispose.</summary>
+        private ICyvoVia* m_ikw_p = (ICyvoVia*)KudSPI_UDU_wav_DLL.ikw_init();
+
         public UserControlMicrophoneSuitability()
         {
             InitializeComponent();
@@ -81,6 +84,13 @@ namespace Tympanometer
             this.ResumeLayout(false);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            KudSPI_UDU_wav_DLL.ikw_finish((KudSPI_UDU_wav_DLL.ICyvoVia*)m_ikw_p, 1);
+            m_ikw_p = null;
+            base.Dispose(disposing);
+        }
+
         /// <summary>The pressure step now selected (-1 before the first P).</summary>
         public int Step => m_step;
 
@@ -88,7 +98,7 @@ namespace Tympanometer
         public void P_Pressed()
         {
             m_step = (m_step + 1) % PressureSteps_daPa.Length;
-            IKwEarCup* cup = SimulatedDevice.Left;
+            IKwEarCup* cup = Module1.EarCup(m_ikw_p, KwSide.Left);
             if (PressureSteps_daPa[m_step] == 0)
             {
                 cup->OpenValve();
@@ -107,7 +117,7 @@ namespace Tympanometer
             {
                 return;
             }
-            IKwEarCup* cup = SimulatedDevice.Left;
+            IKwEarCup* cup = Module1.EarCup(m_ikw_p, KwSide.Left);
             cup->PlayTone(ProbeTone_Hz, ProbeTone_dB, 0.5);
             m_levels[m_step] = Math.Round(cup->MicLevel(ProbeTone_Hz, ProbeTone_dB), 2);
             ListViewItem item = listView_Steps.Items[m_step];

@@ -8,6 +8,7 @@
  */
 using Tympanometer.Properties;
 using System;
+using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
@@ -586,8 +587,8 @@ namespace Tympanometer
             }
         }
 
-        // Time of the sweep's first sample and the side being swept.
-        private long m_sweep_start_ticks;
+        // Time since the sweep started and the side being swept.
+        private readonly Stopwatch m_sweep_time = new Stopwatch();
         private KwSide m_sweep_side;
 
         /// <summary>The allowed difference at a pressure: Type 1 ±10 daPa or ±10 %, Type 2 or 3 ±15 daPa or ±15 %.</summary>
@@ -608,7 +609,7 @@ namespace Tympanometer
                 series.Points.Clear();
             }
             m_sweep_side = side;
-            m_sweep_start_ticks = SimulatedDevice.Now();
+            m_sweep_time.Restart();
             this.mp->StartSweep(side, pos_to_neg ? max : min, pos_to_neg ? min : max, rate);
             (side == KwSide.Left ? this.pictureBox_LeftPressureAccuracy_PassFail : this.pictureBox_RightPressureAccuracy_PassFail).BackColor = Color.LightGray;
             this.timerUpdate.Enabled = true;
@@ -632,7 +633,7 @@ namespace Tympanometer
         {
             double indicated, actual;
             bool running = this.mp->Sample(out indicated, out actual);
-            double t = (SimulatedDevice.Now() - m_sweep_start_ticks) / (double)SimulatedDevice.Frequency;
+            double t = m_sweep_time.Elapsed.TotalSeconds;
             this.chartGaugePressure.Series["Gauge Meter"].Points.AddXY(t, actual);
             this.chartGaugePressure.Series[m_sweep_side == KwSide.Left ? "Left Tymp" : "Right Tymp"].Points.AddXY(t, indicated);
             this.chartGaugePressure.Series["Max Limit"].Points.AddXY(t, actual + AllowedDiscrepancy(actual));
@@ -653,7 +654,7 @@ namespace Tympanometer
         /// </summary>
         private unsafe void SynchSide(KwSide side)
         {
-            IKwEarCup* cup = SimulatedDevice.Cup(side);
+            IKwEarCup* cup = Module1.nhm((std.rv*)((nint)Module1.pac((std.apy*)this.mp) + (side == KwSide.Right ? 72 : 64)));
             cup->Vent();
             cup->NullGauge();
             this.mp->meter.cup = cup;

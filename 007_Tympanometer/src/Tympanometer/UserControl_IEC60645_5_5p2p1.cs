@@ -27,10 +27,13 @@ namespace Tympanometer
         private Timer timerUpdate;
 
         private readonly int[] m_phase = new int[3];          // 0 idle, 1 positive end, 2 negative end
-        private readonly long[] m_phase_start = new long[3];
+        private readonly int[] m_phase_start = new int[3];      // Environment.TickCount, ms
         private readonly double[] m_max = new double[3];
         private readonly double[] m_min = new double[3];
         private readonly bool?[] m_pass = new bool?[3];
+
+        /// <summary>The screen's own device handle from the device library; given back in Dispose.</summary>
+        private ICyvoVia* m_ikw_p = (ICyvoVia*)KudSPI_UDU_wav_DLL.ikw_init();
 
         public UserControl_IEC60645_5_5p2p1()
         {
@@ -109,6 +112,8 @@ namespace Tympanometer
             {
                 components.Dispose();
             }
+            KudSPI_UDU_wav_DLL.ikw_finish((KudSPI_UDU_wav_DLL.ICyvoVia*)m_ikw_p, 1);
+            m_ikw_p = null;
             base.Dispose(disposing);
         }
 
@@ -123,8 +128,8 @@ namespace Tympanometer
             m_min[s] = double.MaxValue;
             m_pass[s] = null;
             m_phase[s] = 1;
-            m_phase_start[s] = SimulatedDevice.Now();
-            SimulatedDevice.Cup(side)->PressuriseTo(RequiredMax);
+            m_phase_start[s] = Environment.TickCount;
+            Module1.EarCup(m_ikw_p, side)->PressuriseTo(RequiredMax);
             listView_Results.Items[0].SubItems[1].Text = RequiredMax.ToString();
             listView_Results.Items[1].SubItems[1].Text = RequiredMin.ToString();
             timerUpdate.Enabled = true;
@@ -141,18 +146,18 @@ namespace Tympanometer
                 {
                     continue;
                 }
-                IKwEarCup* cup = SimulatedDevice.Cup(side);
+                IKwEarCup* cup = Module1.EarCup(m_ikw_p, side);
                 double p = cup->GaugeReading();
                 m_max[s] = Math.Max(m_max[s], p);
                 m_min[s] = Math.Min(m_min[s], p);
                 double target = m_phase[s] == 1 ? RequiredMax : RequiredMin;
-                bool timeUp = (SimulatedDevice.Now() - m_phase_start[s]) >= TimeLimit_s * SimulatedDevice.Frequency;
+                bool timeUp = Environment.TickCount - m_phase_start[s] >= TimeLimit_s * 1000;
                 if (Math.Abs(p - target) <= Tolerance_daPa || timeUp)
                 {
                     if (m_phase[s] == 1)
                     {
                         m_phase[s] = 2;
-                        m_phase_start[s] = SimulatedDevice.Now();
+                        m_phase_start[s] = Environment.TickCount;
                         cup->PressuriseTo(RequiredMin);
                     }
                     else

@@ -72,6 +72,8 @@ namespace Tympanometer
             }
             Module1.delete((void*)this.m_test_result_p, 88u);
             this.m_test_result_p = null;
+            KudSPI_UDU_wav_DLL.ikw_finish((KudSPI_UDU_wav_DLL.ICyvoVia*)this.m_ikw_p, 1);
+            this.m_ikw_p = null;
             return;
         }
 
@@ -270,6 +272,9 @@ namespace Tympanometer
             return;
         }
 
+        /// <summary>The screen's own device handle from the device library; given back in ReleaseResources.</summary>
+        private unsafe ICyvoVia* m_ikw_p = (ICyvoVia*)KudSPI_UDU_wav_DLL.ikw_init();
+
         /// <summary>The cavity the probes are in (cm3), from the cavity buttons.</summary>
         private double SelectedCavity => this.radioButton0p5cc.Checked ? 0.5 : this.radioButton2p0cc.Checked ? 2.0 : 5.0;
 
@@ -289,7 +294,7 @@ namespace Tympanometer
         {
             if (this.m_test_result_p == null)
             {
-                this.m_test_result_p = SimulatedDevice.Alloc<IEC60645_5_8p6p1>();
+                this.m_test_result_p = IEC60645_5_8p6p1.Create();
             }
             IEC60645_5_8p6p1* r = this.m_test_result_p;
             r->nominal_cm3 = SelectedCavity;
@@ -300,7 +305,7 @@ namespace Tympanometer
             m_static_samples = 0;
             foreach (KwSide side in new KwSide[] { KwSide.Left, KwSide.Right })
             {
-                IKwEarCup* cup = SimulatedDevice.Cup(side);
+                IKwEarCup* cup = Module1.EarCup(this.m_ikw_p, side);
                 if (PumpTestMode)
                     cup->StartSweep(200, -400, 200);
                 else
@@ -321,7 +326,7 @@ namespace Tympanometer
             }
             if (r->running != 0)
             {
-                bool done = r->Sample(SimulatedDevice.Left, KwSide.Left) & r->Sample(SimulatedDevice.Right, KwSide.Right);
+                bool done = r->Sample(Module1.EarCup(this.m_ikw_p, KwSide.Left), KwSide.Left) & r->Sample(Module1.EarCup(this.m_ikw_p, KwSide.Right), KwSide.Right);
                 if (!PumpTestMode)
                 {
                     done = ++m_static_samples >= 4;
