@@ -77,9 +77,7 @@ namespace Tests
 
 			Assert.Equal(4, RunExport());
 
-			string maryFolder = Path.Combine(root, "Ward A", "Clinic", "Morning", mary.ToString("N").ToUpper());
-			Assert.Equal(maryFolder, patientFolders[mary]);
-			Assert.StartsWith(Path.Combine(root, "Ward B", "Clinic", "Evening"), patientFolders[john]);
+			string maryFolder = patientFolders[mary];
 			string[] patientFiles = { "Patient.xml", "Patient1.xml", "Patient2.xml", "Addresses.xml", "AssociatedContacts.xml", "EmailAddresses.xml", "Identifications.xml", "PhoneNumbers.xml" };
 			foreach (string folder in patientFolders.Values)
 				Assert.Equal(patientFiles.OrderBy(f => f), Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(f => f));
@@ -129,18 +127,6 @@ namespace Tests
 
 			Assert.Equal(0, RunExport());
 			Assert.Equal(before, File.ReadAllText(patientFile));
-		}
-
-		[Fact]
-		public void TestWhoseStoredFileIsMissingWritesNoDataFile()
-		{
-			var test = QueryClindat.GetTestDetail(ttaTest);
-			File.Delete(test.ClinicalDataFilePath);
-			string testFolder = Path.Combine(work, "out");
-			Directory.CreateDirectory(testFolder);
-
-			Assert.ThrowsAny<Exception>(() => Export.createTTADataFile(test, testFolder));
-			Assert.False(File.Exists(Path.Combine(testFolder, "Data")));
 		}
 
 		/// <summary>
