@@ -11,7 +11,6 @@ using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.ServiceProcess;
-using System.Text.RegularExpressions;
 using DataLayer;
 using SQLite;
 using syraTec.Data;
@@ -24,7 +23,6 @@ namespace Utils
     {
         public const string JOB_NAME = "syraTec";
 
-        private static readonly string[] SYRATEC_SERVICES = { "syraTecClientFileWatcher", "syraTecClientMaintenance", "syraTecClientSyncDown", "syraTecClientSyncUp" };
         private static readonly object logLock = new object();
 
         public static string CurrentDivision { get; set; }
@@ -99,7 +97,7 @@ namespace Utils
         private static string ExpiryWhere(string table, string keyColumn, string column2)
         {
             foreach (string name in new[] { table, keyColumn, column2 ?? "x" })
-                if (!Regex.IsMatch(name, "^[A-Za-z_][A-Za-z0-9_]*$"))
+                if (!QueryLkp.IsSafeTableName(name))
                     throw new ArgumentException("Not a table or column name: " + name);
 
             return " WHERE " + keyColumn + "=?" + Query.NOCASE + (column2 == null ? "" : " AND " + column2 + "=?") + Query.AND_NOT_EXPIRED;
@@ -171,7 +169,7 @@ namespace Utils
         public static bool StopAllWindowsServices()
         {
             bool stopped = false;
-            foreach (string serviceName in SYRATEC_SERVICES)
+            foreach (string serviceName in Tools.SYRATEC_SERVICES)
             {
                 try
                 {

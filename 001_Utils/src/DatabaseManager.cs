@@ -9,7 +9,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using SQLite;
 using syraTec.Data;
@@ -87,7 +86,7 @@ namespace DataLayer
         private static void InsertRows(SQLiteConnection conn, string table, string[] lines)
         {
             string[] columns = lines[0].Split(',');
-            if (!new[] { table }.Concat(columns).All(name => Regex.IsMatch(name, "^[A-Za-z_][A-Za-z0-9_]*$")))
+            if (!new[] { table }.Concat(columns).All(QueryLkp.IsSafeTableName))
                 throw new InvalidDataException("Not a table or column name in " + table + ".csv");
 
             string sql = "INSERT INTO " + table + " (" + string.Join(",", columns) + ") VALUES (" + string.Join(",", columns.Select(c => "?")) + ")";

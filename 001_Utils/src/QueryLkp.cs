@@ -292,7 +292,7 @@ namespace Utils
         /// the name into the SQL text, call this check first and return their not-found value when
         /// it fails.
         /// </summary>
-        private static bool IsSafeTableName(string lkpTable)
+        internal static bool IsSafeTableName(string lkpTable)
         {
             return lkpTable != null && Regex.IsMatch(lkpTable, "^[A-Za-z_][A-Za-z0-9_]*$");
         }

@@ -340,6 +340,10 @@ namespace Utils
 			}
 		}
 		/// <summary>
+		/// The syraTec Windows services of the client.
+		/// </summary>
+		internal static readonly string[] SYRATEC_SERVICES = new string[] { "syraTecClientFileWatcher", "syraTecClientMaintenance", "syraTecClientSyncDown", "syraTecClientSyncUp" };
+		/// <summary>
 		/// Only a Stopped service makes the result false; pending or paused services pass. A
 		/// service that is not installed makes ServiceController throw, and that also gives false.
 		/// </summary>
@@ -347,8 +351,7 @@ namespace Utils
 		{
 			try
 			{
-				var serviceNames = new string[] { "syraTecClientFileWatcher", "syraTecClientMaintenance", "syraTecClientSyncDown", "syraTecClientSyncUp" };
-				foreach (var serviceName in serviceNames)
+				foreach (var serviceName in SYRATEC_SERVICES)
 				{
 					var sc = new ServiceController(serviceName);
 					switch (sc.Status)
