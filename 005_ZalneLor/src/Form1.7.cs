@@ -629,6 +629,7 @@ namespace ZalneLor
                 // XML builder which parts were edited.
                 XML oldKwClinicalData = new XML();
                 oldKwClinicalData.setOpenedSession(true);
+                oldKwClinicalData.setAdditionalNotes(textBox_notes.Text);
                 oldKwClinicalData.oldSessionData(_TT_oldSessionData_Changed, _SD_oldSessionData_Changed, _SRT_oldSessionData_Changed);
                 oldKwClinicalData.setGUID(noahInterface.getPatientGUID());
                 oldKwClinicalData.setPatientFullName(noahInterface.getPatientFullName());
