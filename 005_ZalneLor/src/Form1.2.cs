@@ -157,7 +157,7 @@ namespace ZalneLor
             noahInterface.getVersionInformation();
 
             //fast view requires Noah 4.7 or greater
-            if (Convert.ToInt32(noahInterface.NoahVersion[2]) >= 7)
+            if (Convert.ToInt32(noahInterface.NoahVersion[2].ToString()) >= 7)
             {
                 // The flag is only ever set to true here; when the check fails it keeps its
                 // earlier value.
