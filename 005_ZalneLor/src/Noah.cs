@@ -4,7 +4,8 @@
  * version, and hands it the measurement to store: a new session (addMeasurementAction, then
  * getActionValidation) or an update of the opened one (setPublicDataViaOldSession). Shown, it
  * lists the host's connection state and patients, and lets the user connect one of them
- * (setUpPatientData shows it modally until a patient is connected). The host itself is the
+ * (setUpPatientData shows it modally until a patient is connected); once Form1 shows the patient,
+ * the patient can no longer be changed or disconnected here. The host itself is the
  * stand-in in stubs/Noah (namespace Noah), reached through NoahServer.
  */
 using System;
@@ -173,6 +174,10 @@ namespace ZalneLor
         /// <summary>Connects the patient chosen in the list, as the host's patient manager does.</summary>
         private void btnSetPatientViaPatientManager_Click(object sender, EventArgs e)
         {
+            if (patientInUse())
+            {
+                return;
+            }
             if (lst_patients.SelectedIndex >= 0)
             {
                 _host.SelectPatient(_host.Patients()[lst_patients.SelectedIndex].Id);
@@ -183,9 +188,26 @@ namespace ZalneLor
 
         private void btnDisconnect_Click(object sender, EventArgs e)
         {
+            if (patientInUse())
+            {
+                return;
+            }
             _host.Disconnect();
             _session = null;
             showConnection();
+        }
+
+        /// <summary>Shown without a dialog, the window sits beside Form1, which shows the connected
+        /// patient: the patient may then not change under the module (only setUpPatientData's
+        /// patient choice is modal).</summary>
+        private bool patientInUse()
+        {
+            if (Modal)
+            {
+                return false;
+            }
+            MessageBox.Show("The measurement module is open for this patient. Return to Noah before selecting another patient or disconnecting.", "Noah", MessageBoxButtons.OK);
+            return true;
         }
 
         private void close_btn_Click(object sender, EventArgs e)
