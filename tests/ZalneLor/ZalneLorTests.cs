@@ -92,14 +92,14 @@ namespace Tests
         private string Session(string id) => Path.Combine(_folder, "sessions", "1001", id);
 
         /// <summary>Connects patient 1001 in the stand-in, started with the given session (or none).</summary>
-        private void Host(string session = "", byte[] measurement = null)
+        private void Host(string session = "", byte[] measurement = null, string version = "4.7.1")
         {
             if (measurement != null)
             {
                 Directory.CreateDirectory(Session(session));
                 File.WriteAllBytes(Path.Combine(Session(session), "measurement.xml"), measurement);
             }
-            File.WriteAllText(Path.Combine(_folder, "noah.xml"), "<Noah Version=\"4.7.1\" Patient=\"1001\" Session=\"" + session + "\" />");
+            File.WriteAllText(Path.Combine(_folder, "noah.xml"), "<Noah Version=\"" + version + "\" Patient=\"1001\" Session=\"" + session + "\" />");
         }
 
         // ---- access to Form1's own members -------------------------------------------------------------
@@ -110,8 +110,8 @@ namespace Tests
         private static void Set(object o, string name, object value) =>
             o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, value);
 
-        private static void Click(Form1 form, string handler) =>
-            typeof(Form1).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+        private static void Click(Form form, string handler) =>
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
 
         /// <summary>Runs an action and answers each message box it shows; returns their texts.</summary>
         private static List<string> Answering(DialogResult answer, Action action)
@@ -203,6 +203,19 @@ namespace Tests
         }
 
         [Fact]
+        public void StoresNoFastViewInANoahBefore47()
+        {
+            Host(version: "4.5.0");
+            var form = new Form1();
+            Set(form, "_TT_KW_Clinical_Data", TT);
+            Set(form, "_TT_audiogram_Test_Completed", true);
+            Answering(DialogResult.OK, () => Click(form, "save_btn_Click"));
+            string session = Directory.GetDirectories(Path.Combine(_folder, "sessions", "1001")).Single();
+            Assert.True(File.Exists(Path.Combine(session, "measurement.xml")));
+            Assert.False(File.Exists(Path.Combine(session, "fastview.jpg")));
+        }
+
+        [Fact]
         public void SavingWithoutAToneTestAsksForOneAndStoresNothing()
         {
             Host();
@@ -234,6 +247,8 @@ namespace Tests
             reader.extractSDData();
             Assert.True(reader.TT_testDone && reader.SD_testDone);
             Assert.Contains("pers_left_1=\"35\"", reader.getKW_XMLData_SD());
+            // The session's notes, shown in the notes box, go back with it.
+            Assert.Contains("care_giver_interpretation=\"notes\"", reader.getKW_XMLData_TT());
             Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(Path.Combine(Session(Today), "fastview.jpg")).Take(2));
         }
 
@@ -264,6 +279,23 @@ namespace Tests
         }
 
         [Fact]
+        public void NoahWindowKeepsThePatientTheModuleShows()
+        {
+            Host();
+            File.WriteAllText(Path.Combine(_folder, "patients", "1002.xml"),
+                "<Patient Id=\"1002\" Guid=\"6f1c2d3e-0002\" FirstName=\"Jonas\" LastName=\"Lind\" Gender=\"Male\" DateOfBirth=\"1984-11-23\" />");
+            using (var form = new Form1())
+            {
+                Click(form, "noah_btn_Click");
+                var noah = Get<ZalneLor.Noah>(form, "noahInterface");
+                Get<ListBox>(noah, "lst_patients").SelectedIndex = 1;
+                var boxes = Answering(DialogResult.OK, () => { Click(noah, "btnSetPatientViaPatientManager_Click"); Click(noah, "btnDisconnect_Click"); });
+                Assert.Equal(2, boxes.Count(b => b.Contains("module is open for this patient")));
+                Assert.Equal("1001", noah.getPatientID());
+            }
+        }
+
+        [Fact]
         public void CloseAsksFirstAndWarnsOfUnsavedResults()
         {
             Host();
@@ -280,14 +312,20 @@ namespace Tests
         // ---- the rules they rest on -----------------------------------------------------------------
 
         [Fact]
-        public void SessionReadBackGivesTheToneResultWithItsMasking()
+        public void SessionReadBackGivesTheTestsItHoldsAndTheToneMasking()
         {
-            var reader = new kuduXML();
-            reader.setNoahXML(Encoding.UTF8.GetString(Export(TT, null, null)).TrimStart('\uFEFF'));
-            reader.extractTTData();
-            reader.extractSDData();
-            Assert.True(reader.TT_testDone);
-            Assert.False(reader.SD_testDone);
+            kuduXML ReadBack(byte[] measurement)
+            {
+                var session = new kuduXML();
+                session.setNoahXML(Encoding.UTF8.GetString(measurement).TrimStart('\uFEFF'));
+                session.extractTTData();
+                session.extractSDData();
+                return session;
+            }
+            kuduXML reader = ReadBack(Export(TT, null, null)), words = ReadBack(Export(null, SD("20"), null));
+            Assert.True(reader.TT_testDone && !reader.SD_testDone);
+            Assert.True(words.SD_testDone && !words.TT_testDone);
+            Assert.Contains("ampl_right_4=\"60\"", words.getKW_XMLData_SD());
             var row = new XmlDocument();
             row.LoadXml(reader.getKW_XMLData_TT().TrimStart('\uFEFF'));
             XmlNodeList rows = row.GetElementsByTagName("ROW");
@@ -296,18 +334,6 @@ namespace Tests
             // Masking levels come back as whole numbers, like the device writes them.
             Assert.Contains("1000;45", xml.getKWXMLattributes(rows, "masking_max_air_right"));
             Assert.DoesNotContain("45.0", xml.getKWXMLattributes(rows, "masking_max_air_right"));
-        }
-
-        [Fact]
-        public void ASessionWithOnlyWordResultsExportsAndReadsBack()
-        {
-            var reader = new kuduXML();
-            reader.setNoahXML(Encoding.UTF8.GetString(Export(null, SD("20"), null)).TrimStart('\uFEFF'));
-            reader.extractTTData();
-            reader.extractSDData();
-            Assert.False(reader.TT_testDone);
-            Assert.True(reader.SD_testDone);
-            Assert.Contains("ampl_right_4=\"60\"", reader.getKW_XMLData_SD());
         }
 
         [Fact]
