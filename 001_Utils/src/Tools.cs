@@ -454,9 +454,16 @@ namespace Utils
 		{
 			foreach (Process clsProcess in Process.GetProcesses())
 			{
-				if (clsProcess.ProcessName.ToLower().Contains(name.ToLower()))
+				try
 				{
-					return true;
+					if (clsProcess.ProcessName.ToLower().Contains(name.ToLower()))
+					{
+						return true;
+					}
+				}
+				catch (InvalidOperationException)
+				{
+					// The process exited during the scan: it does not match.
 				}
 			}
 			return false;
@@ -466,7 +473,14 @@ namespace Utils
 			foreach (Process clsProcess in Process.GetProcesses())
 			{
 				foreach(var name in names)
-					if (clsProcess.ProcessName.ToLower().Contains(name.ToLower())) return true;
+					try
+					{
+						if (clsProcess.ProcessName.ToLower().Contains(name.ToLower())) return true;
+					}
+					catch (InvalidOperationException)
+					{
+						// The process exited during the scan: it does not match.
+					}
 			}
 			return false;
 		}
