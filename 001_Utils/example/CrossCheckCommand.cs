@@ -16,7 +16,7 @@ namespace UtilsExample
     {
         static partial void AddCommands(Dictionary<string, Func<string[], int>> commands)
         {
-            commands.Add("crosscheck", CrossCheck);
+            commands["crosscheck"] = CrossCheck;
         }
 
         // crosscheck [L|R]

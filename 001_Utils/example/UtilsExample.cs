@@ -17,6 +17,7 @@ using Arendee.BTSyncLib;
 using DataLayer;
 using SQLite;
 using syraTec.Data.Client;
+using syraTec.Data.Clindat;
 using syraTec.Data.Lkp;
 using syraTec.Data.Sync;
 using syraTecPluginManager;
@@ -215,6 +216,7 @@ namespace UtilsExample
                     return 0;
                 case "contact":
                     Guid id = new Guid(args[1]);
+                    if (!QueryDemogr.PatientExists(id.ToString())) return NoPatient(args[1]);
                     QueryDemogr.AddEmailAddress(id, QueryLkp.EMAIL_ADDRESS_TP_DEFAULT, args[2]);
                     QueryDemogr.InsertPhoneNumber(id, args[3], QueryLkp.GetLkpTpId("PhoneNumberTp", QueryLkp.PHONE_NUMBER_TP_MOBILE), AppManager.CurrentUserName);
                     return PrintPatient(id);
@@ -230,11 +232,18 @@ namespace UtilsExample
                     Console.WriteLine(list.Count + " listed; " + QueryDemogr.GetPatientCountPerSubdivision(AppManager.CurrentDivision, AppManager.CurrentSubdivision) + " patient row(s) in this subdivision; tags: " + string.Join(", ", QueryDemogr.GetAllTags(AppManager.CurrentDivision, AppManager.CurrentSubdivision)));
                     return 0;
                 case "delete":
+                    if (!QueryDemogr.PatientExists(new Guid(args[1]).ToString())) return NoPatient(args[1]);
                     QueryDemogr.DeletePatient(new Guid(args[1]));
                     Console.WriteLine("deleted " + args[1]);
                     return 0;
             }
             return 2;
+        }
+
+        static int NoPatient(string id)
+        {
+            Console.WriteLine("no patient " + id);
+            return 1;
         }
 
         static int PrintPatient(Guid id)
@@ -254,16 +263,19 @@ namespace UtilsExample
             {
                 case "add":
                     Guid patientId = new Guid(args[1]), testId = Guid.NewGuid();
+                    if (!QueryDemogr.PatientExists(patientId.ToString())) return NoPatient(args[1]);
                     PluginTp tta = QueryLkp.GetPluginTpByName(QueryLkp.PLUGIN_TP_TTA);
                     string dataFile = Path.Combine(AppManager.GetPatientPluginFilePath(patientId, tta.EditorName), testId + ".xml");
                     syraTecPlugin.ZipSyratecFile(dataFile, args[2]);
                     var person = QueryDemogr.GetPersonDetail(patientId)[0];
                     QueryClindat.InsertIncompleteClinicalTestEntry(patientId, testId, "HPCSA", "AU 0001", AppManager.CurrentUserName, person.Name + " " + person.Surname,
                         Tools.CalculateAge(person.DateOfBirth), tta, QueryLkp.GetLkpTpId("SignificanceTp", QueryLkp.SIGNIFICANCE_TP_NOT_MARKED), dataFile);
+                    CompleteTest(testId);
                     Console.WriteLine("test " + testId + " stored in " + dataFile);
                     Console.WriteLine("AI: " + new AIEngine().PerformAI(File.ReadAllText(AppManager.UnzipSyratecFile(dataFile))));
                     return PrintTest(testId);
                 case "significance":
+                    if (!QueryClindat.ClinicalTestExists(new Guid(args[1]))) { Console.WriteLine("no test " + args[1]); return 1; }
                     QueryClindat.ChangeSignificance(new Guid(args[1]), args[2], args.Length > 3 ? args[3] : "");
                     return PrintTest(new Guid(args[1]));
                 case "list":
@@ -273,6 +285,22 @@ namespace UtilsExample
                     return 0;
             }
             return 2;
+        }
+
+        /// <summary>
+        /// What the host's test flow does once the plugin has stored the data file: the test's
+        /// detail row is copied as completed (new Id, TestCompletedInd true) and the incomplete
+        /// row expires, as ChangeSignificance writes a new version.
+        /// </summary>
+        public static void CompleteTest(Guid testId)
+        {
+            ClinicalTestDetail detail = QueryClindat.GetIncompleteTestDetail(testId);
+            detail.Id = Guid.NewGuid();
+            detail.TestCompletedInd = true;
+            detail = (ClinicalTestDetail)AppManager.PopulateAudCrFields(detail);
+            using (SQLiteConnection conn = Query.GetConnectionObject())
+                conn.Insert(detail);
+            AppManager.ExpireAllExceptLatest("ClinicalTestDetail", "ClinicalTestId", testId.ToString());
         }
 
         static int PrintTest(Guid testId)
@@ -327,13 +355,14 @@ namespace UtilsExample
         }
 
         // J11: local VERSION - last online date, database version and an upgrade job for VERSION
+        //      when it is newer than the database
         static int Local(string[] args)
         {
             Tools.UpdateInternetConnected(DateTime.Now);
             Console.WriteLine("last online " + QueryLocal.GetLastOnlineDate().ToString("yyyy-MM-dd"));
             string current = QueryLocal.GetCurrentAppVersion();
             Console.WriteLine("database version " + current + "; " + args[0] + " is newer: " + Tools.QueryDbVersionIsNewerThanCurrent(args[0], current));
-            if (!QueryLocal.AutoUpgradeJobExistsInDb(args[0]))
+            if (Tools.QueryDbVersionIsNewerThanCurrent(args[0], current) && !QueryLocal.AutoUpgradeJobExistsInDb(args[0]))
                 QueryLocal.InsertAutoUpgradeJob(args[0]);
             foreach (var job in QueryLocal.GetAutoUpgradesToInstall())
             {

@@ -177,8 +177,9 @@ namespace Tests
 		}
 
 		/// <summary>
-		/// Stores a data file the way a plugin does (zipped beside the database), records the test,
-		/// and completes it, as the host does when the plugin closes.
+		/// Stores a data file the way a plugin does (zipped beside the database), records the test
+		/// made at the given time, and completes it as the host's test flow does (the example
+		/// program's CompleteTest, which its `test add` runs).
 		/// </summary>
 		private Guid AddTest(Guid patient, int pluginTpId, int significance, DateTime created, string values, out string data)
 		{
@@ -192,7 +193,8 @@ namespace Tests
 			syraTecPlugin.ZipSyratecFile(stored, source);
 			QueryClindat.InsertIncompleteClinicalTestEntry(patient, testId, "HPCSA & Co", "AU 123", "Dr Who", "Report", 40, plugin, significance, stored);
 			using (var conn = Query.GetConnectionObject())
-				conn.Execute("UPDATE ClinicalTestDetail SET TestCompletedInd=1, DateCreated=? WHERE ClinicalTestId=?", created, testId);
+				conn.Execute("UPDATE ClinicalTestDetail SET DateCreated=? WHERE ClinicalTestId=?", created, testId);
+			UtilsExample.Program.CompleteTest(testId);
 			return testId;
 		}
 

@@ -1,6 +1,6 @@
 /*
  * 001: one test for each job of the Utils library (J1-J16), called the way the example program
- * and the host call it.
+ * and the host call it, or through the example's own command.
  */
 using System;
 using System.Collections.Generic;
@@ -12,7 +12,6 @@ using SQLite;
 using syraTec.Data.Client;
 using syraTec.Data.Demogr;
 using syraTec.Data.Clindat;
-using syraTec.Data.Local;
 using syraTec.Data.Sync;
 using syraTecPluginManager;
 using Utils;
@@ -141,7 +140,8 @@ namespace Tests.Utils
 			Assert.Equal(id, same);
 			Assert.Equal("Deep Gold Mine", QueryDemogr.GetPersonDetail(id).Single().Company);
 			Assert.Equal("z@example.org", QueryDemogr.GetPersonInformation("EmailAddress", "EmailAddr", id, QueryLkp.GetLkpTpId("EmailAddressTp", "Default")));
-			QueryDemogr.DeletePatient(id);
+			Assert.Equal(0, Example("patient", "delete", id.ToString()));
+			Assert.Equal(1, Example("patient", "delete", Guid.NewGuid().ToString()));
 			Assert.DoesNotContain(QueryDemogr.GetRecentPatientList(), p => p.PersonId == id);
 			Assert.True(QueryDemogr.GetPersonDetail(id).Single().DeletedFlag);
 		}
@@ -163,18 +163,20 @@ namespace Tests.Utils
 		public void J8_SignificanceChangeWritesANewVersionOfTheTest()
 		{
 			Guid patient = QueryDemogr.CreateOrUpdatePatient(new SyratecPatient { FirstName = "Ann", LastName = "Lee", DateOfBirth = "1980-01-01" });
-			Guid test = Guid.NewGuid();
-			var tta = QueryLkp.GetPluginTpByName(QueryLkp.PLUGIN_TP_TTA);
-			QueryClindat.InsertIncompleteClinicalTestEntry(patient, test, "HPCSA", "AU 1", "T. Tester", "Ann Lee", 46, tta, QueryLkp.GetLkpTpId("SignificanceTp", "Not marked"), "data.xml");
+			string unknown = Guid.NewGuid().ToString();
+			Assert.Equal(0, Example("test", "add", patient.ToString(), Path.Combine(Samples, "clinical", "normal.xml")));
+			Assert.Equal(1, Example("test", "add", unknown, Path.Combine(Samples, "clinical", "normal.xml")));
+			Assert.False(Directory.Exists(Path.Combine(Work, "Patients", unknown)));
+			Guid test = QueryClindat.GetTestsForPatient(patient).Single().ClinicalTestId;
 
-			QueryClindat.ChangeSignificance(test, "Follow-up", "refer");
+			Assert.Equal(0, Example("test", "significance", test.ToString(), "Follow-up", "refer"));
 
-			ClinicalTestDetail detail = QueryClindat.GetIncompleteTestDetail(test);
-			Assert.Equal(new object[] { "Follow-up", "refer", tta.EditorName }, new object[] { QueryLkp.GetLkpTpName("SignificanceTp", detail.SignificanceTpId), detail.Notes, detail.EditorName });
-			Assert.True(QueryClindat.ClinicalTestExists(test));
-			Assert.False(QueryClindat.IsTestCompleted(test));
+			ClinicalTestDetail detail = QueryClindat.GetTestsForPatient(patient).Single();
+			Assert.Equal(new object[] { "Follow-up", "refer", "TTAEditor" }, new object[] { QueryLkp.GetLkpTpName("SignificanceTp", detail.SignificanceTpId), detail.Notes, detail.EditorName });
+			Assert.True(QueryClindat.IsTestCompleted(test));
+			Assert.Null(QueryClindat.GetIncompleteTestDetail(test));
 			using (var conn = Query.GetConnectionObject())
-				Assert.Equal(1, conn.ExecuteScalar<int>("SELECT count(*) FROM ClinicalTestDetail WHERE ClinicalTestId=? AND AudExpired=1", test));
+				Assert.Equal(2, conn.ExecuteScalar<int>("SELECT count(*) FROM ClinicalTestDetail WHERE ClinicalTestId=? AND AudExpired=1", test));
 		}
 
 		[Fact]
@@ -212,16 +214,14 @@ namespace Tests.Utils
 		[Fact]
 		public void J11_UpgradeJobsAndDatabaseVersion()
 		{
-			QueryLocal.InsertAutoUpgradeJob("1.2.0.0");
-			AutoUpgradeJob job = QueryLocal.GetAutoUpgradesToInstall().Single();
-			QueryLocal.UpdateUpgradeStsInstalled(job.Id);
-			QueryLocal.UpdateDbVersion(job.VersionNumber);
-			Tools.UpdateInternetConnected(new DateTime(2026, 12, 1, 15, 30, 0));
+			Assert.Equal(0, Example("local", "1.4.2.0"));
+			Assert.Equal(0, Example("local", "1.3.9.9"));
 
-			Assert.True(QueryLocal.AutoUpgradeJobExistsInDb("1.2.0.0"));
+			Assert.True(QueryLocal.AutoUpgradeJobExistsInDb("1.4.2.0"));
+			Assert.False(QueryLocal.AutoUpgradeJobExistsInDb("1.3.9.9"));
 			Assert.Empty(QueryLocal.GetAutoUpgradesToInstall());
-			Assert.Equal("1.2.0.0", QueryLocal.GetCurrentAppVersion());
-			Assert.Equal(new DateTime(2026, 12, 1), QueryLocal.GetLastOnlineDate());
+			Assert.Equal("1.4.2.0", QueryLocal.GetCurrentAppVersion());
+			Assert.Equal(DateTime.Today, QueryLocal.GetLastOnlineDate());
 		}
 
 		[Fact]

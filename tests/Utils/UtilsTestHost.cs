@@ -1,10 +1,12 @@
 /*
  * 001: what every Utils test starts from, as the host program starts: a new database in a folder
  * of its own (created and seeded by DatabaseManager), the current division, subdivision and user,
- * and an installation. The example program's sample files serve as input.
+ * and an installation. The example program's sample files serve as input; some jobs run through
+ * the example's commands.
  */
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using DataLayer;
 using syraTec.Data.Client;
@@ -41,6 +43,15 @@ namespace Tests.Utils
 		protected static string LiveRoot
 		{
 			get { return Path.Combine(Samples, "live", "40e390c59226430d9703bccc536a748c", "Patients", "Current"); }
+		}
+
+		/// <summary>
+		/// Runs one command of the example program (001's start) on this test's database; returns
+		/// its exit code.
+		/// </summary>
+		protected static int Example(params string[] command)
+		{
+			return UtilsExample.Program.Main(new[] { "--db", DatabaseManager.DBPath, "--user", AppManager.CurrentUserName }.Concat(command).ToArray());
 		}
 
 		protected static void WaitUntil(Func<bool> done)
