@@ -1,33 +1,15 @@
 /*
- * 010: a new SQLite file gets a table for every entity; 011: the installer check's exit code.
+ * 011: the installer check's exit code. (010's tables in a new database: UtilsRuleTests, through
+ * DatabaseManager.)
  */
 using System;
 using System.IO;
-using System.Linq;
-using SQLite;
 using Xunit;
 
 namespace Tests
 {
 	public class DataAndInstallCheckTests
 	{
-		[Fact]
-		public void NewDatabaseGetsATableForEveryEntity()
-		{
-			var entities = typeof(syraTec.Data.syraTecAppTable).Assembly.GetTypes()
-				.Where(t => t.IsClass && !t.IsAbstract && t.Namespace.StartsWith("syraTec.Data.")).ToList();
-			string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".sli");
-			using (var conn = new SQLiteConnection(path))
-			{
-				foreach (var t in entities)
-					conn.CreateTable(t);
-				var tables = conn.QueryScalars<string>("SELECT name FROM sqlite_master WHERE type='table'");
-				Assert.Equal(72, entities.Count);
-				Assert.All(entities, t => Assert.Contains(conn.GetMapping(t).TableName, tables));
-			}
-			File.Delete(path);
-		}
-
 		[Fact]
 		public void InstallCheckExitsZeroOnlyWhenTheProgramIsThere()
 		{

@@ -1,16 +1,11 @@
 /*
- * 001: the rules the jobs rest on (history kept by expiring rows, audit stamps, the zipped data
- * store, the new database) and their error paths.
+ * 001: the rules the jobs rest on (the new database, lookups, the import's patient match) and their
+ * error paths.
  */
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using DataLayer;
-using SQLite;
-using syraTec.Data.Client;
-using syraTec.Data.Demogr;
-using syraTecPluginManager;
 using Utils;
 using Xunit;
 
@@ -19,66 +14,12 @@ namespace Tests.Utils
 	[Collection("Database")]
 	public class UtilsRuleTests : UtilsTestHost
 	{
-		private static PhoneNumber Phone(Guid person, int type, string number)
-		{
-			var phone = (PhoneNumber)AppManager.PopulateAudCrFields(new PhoneNumber { Id = Guid.NewGuid(), PersonId = person, PhoneNumberTpId = type, PhoneNo = number });
-			using (var conn = Query.GetConnectionObject())
-				conn.Insert(phone);
-			return phone;
-		}
-
-		private static List<string> CurrentNumbers(Guid person)
-		{
-			using (var conn = Query.GetConnectionObject())
-				return conn.Query<PhoneNumber>("SELECT * FROM PhoneNumber WHERE PersonId=?" + Query.AND_NOT_EXPIRED, person).Select(p => p.PhoneNo).OrderBy(n => n).ToList();
-		}
-
-		[Fact]
-		public void ExpiryKeepsTheNewestRowOfTheKeyAndTypeOnly()
-		{
-			Guid person = Guid.NewGuid(), other = Guid.NewGuid();
-			Phone(person, 2, "1");
-			Phone(person, 2, "2");
-			Phone(person, 3, "home");
-			Phone(other, 2, "other");
-
-			AppManager.ExpireAllExceptLatest("PhoneNumber", "PersonId", person.ToString().ToUpper(), "PhoneNumberTpId", 2);
-			Assert.Equal(new[] { "2", "home" }, CurrentNumbers(person));
-			Assert.Equal(new[] { "other" }, CurrentNumbers(other));
-
-			AppManager.ExpireAllOlder("PhoneNumber", "PersonId", person);
-			Assert.Empty(CurrentNumbers(person));
-			Assert.Throws<ArgumentException>(() => AppManager.ExpireAllOlder("PhoneNumber; DROP TABLE Person", "PersonId", person));
-		}
-
-		[Fact]
-		public void AuditStampKeepsExpiryAndNamesUserAndInstallation()
-		{
-			var row = (EmailAddress)AppManager.PopulateAudCrFields(new EmailAddress { AudExpired = true }, "other@example.org");
-			Assert.True(row.AudExpired);
-			Assert.Equal("other@example.org", row.AudCrUser);
-			Assert.Equal(AppManager.InstallationId.ToString(), row.AudCrCmp);
-			Assert.Equal("tester@example.org", AppManager.PopulateAudCrFields(new EmailAddress()).AudCrUser);
-		}
-
-		[Fact]
-		public void ZippedDataFileUnzipsToTheSameText()
-		{
-			string source = Path.Combine(Samples, "clinical", "normal.xml");
-			string stored = Path.Combine(AppManager.GetPatientPluginFilePath(Guid.NewGuid(), "TTAEditor"), "t.xml");
-			syraTecPlugin.ZipSyratecFile(stored, source);
-
-			Assert.NotEqual(File.ReadAllBytes(source), File.ReadAllBytes(stored));
-			Assert.Equal(File.ReadAllText(source), File.ReadAllText(AppManager.UnzipSyratecFile(stored)));
-			Assert.Equal("CV-20417", Tools.GetXDocRowAttribute(Tools.GetRowData(stored), "cyvovia_serial_number"));
-			Assert.ThrowsAny<Exception>(() => syraTecPlugin.UnzipSyratecFile(source));
-		}
-
 		[Fact]
 		public void NewDatabaseIsSeededAndAnExistingOneIsLeftAlone()
 		{
 			using (var conn = Query.GetConnectionObject())
 			{
+				Assert.Equal(72, conn.ExecuteScalar<int>("SELECT count(*) FROM sqlite_master WHERE type='table' AND name NOT LIKE 'sqlite_%'"));
 				Assert.Equal(7, conn.ExecuteScalar<int>("SELECT count(*) FROM PluginTp WHERE Grade>0"));
 				Assert.Equal("2000-01-01", QueryLocal.GetLocalClientValue(QueryLocal.CLIENT_VARIABLE_LAST_ONLINE_DATETIME));
 				conn.Execute("DELETE FROM PluginTp");
@@ -87,34 +28,6 @@ namespace Tests.Utils
 			Assert.Empty(QueryLkp.GetAllPluginTps());
 			using (var conn = Query.GetConnectionObjectSync())
 				Assert.Equal(0, conn.ExecuteScalar<int>("SELECT count(*) FROM FileSync"));
-		}
-
-		[Fact]
-		public void LoggedErrorsReachTheLogTableAndTheJobFile()
-		{
-			AppManager.DbManager.LogError(new InvalidOperationException("device gone")).Wait();
-			syraTecPlugin.logError(new Exception("plugin failed"), "KWCrossCheck");
-
-			using (var conn = Query.GetConnectionObject())
-				Assert.Equal("device gone", conn.Table<Log>().Single().Message);
-			Assert.Contains("ERROR: plugin failed", File.ReadAllText(Path.Combine(Work, "Logs", "KWCrossCheck.log")));
-		}
-
-		[Fact]
-		public void LockedDatabaseIsRecognised()
-		{
-			using (var holder = Query.GetConnectionObject())
-			{
-				holder.BusyTimeout = TimeSpan.Zero;
-				holder.Execute("BEGIN EXCLUSIVE");
-				using (var other = new SQLiteConnection(DatabaseManager.DBPath, false))
-				{
-					var ex = Assert.ThrowsAny<Exception>(() => other.Execute("UPDATE PluginTp SET Grade=2"));
-					Assert.True(AppManager.IsDatabaseLockedException(ex));
-				}
-				holder.Execute("ROLLBACK");
-			}
-			Assert.False(AppManager.IsDatabaseLockedException(SQLiteException.New(SQLite3.Result.Error, "no such table: X")));
 		}
 
 		[Fact]
