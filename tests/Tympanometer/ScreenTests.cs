@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using Tympanometer;
 using UserControl_FactoryTests;
 using Xunit;
@@ -38,10 +39,14 @@ namespace Tests.Tympanometer
             using (UserControlFactoryTestPumpSeal screen = new UserControlFactoryTestPumpSeal())
             {
                 Screen.Call(screen, "button_Test_Click");
-                Screen.Tick(screen, "timerUpdate_Tick", 40, 0.1);
+                Screen.Tick(screen, "timerUpdate_Tick", 65, 0.1);
                 double peak = double.Parse(Screen.Get<TextBox>(screen, "textBox_PeakPressure").Text);
                 Assert.InRange(peak, 295, 305);
                 Assert.Equal(Color.Green, Screen.Get<PictureBox>(screen, "pictureBox_PassFail").BackColor);
+                // 6.5 s of ticks: the six-second time axis has started again at 0.
+                var points = Screen.Get<Chart>(screen, "chart_Pressure").Series["Series_Pressure"].Points;
+                Assert.Equal(5, points.Count);
+                Assert.Equal(0.4, points[4].XValue, 6);
             }
         }
 

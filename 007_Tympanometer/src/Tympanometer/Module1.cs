@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 
 namespace Tympanometer
 {
@@ -165,6 +166,20 @@ namespace Tympanometer
         internal static int lround(double x)
         {
             return (int)Math.Round(x, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>
+        /// Adds a point at t seconds to a series on a six-second time axis: t is wrapped at the
+        /// axis' end, and the series is cleared when it wraps, so the plot starts again at 0.
+        /// </summary>
+        internal static void AddTimePoint(Series series, double t, double value)
+        {
+            double x = t % 6.0;
+            if (series.Points.Count > 0 && x < series.Points[series.Points.Count - 1].XValue)
+            {
+                series.Points.Clear();
+            }
+            series.Points.AddXY(x, value);
         }
 
         #endregion

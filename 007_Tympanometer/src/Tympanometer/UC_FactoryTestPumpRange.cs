@@ -329,16 +329,9 @@ namespace Tympanometer
                 textBox_CurrentPositionRight.Text = right.ToString();
 
                 // The time axis spans six seconds; the plot starts again at 0 when it is full.
-                double t = (m_chart_x++ * timerUpdate.Interval / 1000.0) % 6.0;
-                foreach (var series in chartPumpPosition.Series)
-                {
-                    if (series.Points.Count > 0 && t < series.Points[series.Points.Count - 1].XValue)
-                    {
-                        series.Points.Clear();
-                    }
-                }
-                chartPumpPosition.Series["Left Pump Position"].Points.AddXY(t, left);
-                chartPumpPosition.Series["Right Pump Position"].Points.AddXY(t, right);
+                double t = m_chart_x++ * timerUpdate.Interval / 1000.0;
+                Module1.AddTimePoint(chartPumpPosition.Series["Left Pump Position"], t, left);
+                Module1.AddTimePoint(chartPumpPosition.Series["Right Pump Position"], t, right);
 
                 m_left_range_state = updateRangeTest(&m_kw->LeftEarCup, m_left_range_state, textBoxLeftPumpRange);
                 m_right_range_state = updateRangeTest(&m_kw->RightEarCup, m_right_range_state, textBoxRightPumpRange);

@@ -8,7 +8,6 @@
  * freed when the control is disposed.
  */
 using System;
-using System.Diagnostics;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -1426,9 +1425,8 @@ namespace Tympanometer
             m_p->m_gpm.get()->PerformNullPressureCalibration();
         }
 
-        // Seconds shown on the pressure chart, and the time since the screen opened.
-        private const double kChartSeconds = 10.0;
-        private readonly Stopwatch m_chart_time = Stopwatch.StartNew();
+        // Timer ticks since the screen opened (the chart's time axis).
+        private int m_chart_x;
 
         private void SelectKwSide()
         {
@@ -1440,19 +1438,12 @@ namespace Tympanometer
             textBox_CurrentPressure.Text = (m_p->m_pump.get()->GetGaugePressure() * 0.01).ToString("0.000");
         }
 
-        /// <summary>Plots the sensor and the gauge pressure meter (kPa) over the last seconds.</summary>
+        /// <summary>Plots the sensor and the gauge pressure meter (kPa) on the chart's six-second time axis.</summary>
         private void updateGraph()
         {
-            double t = m_chart_time.Elapsed.TotalSeconds;
-            chart_Pressure.Series["Series_Pressure"].Points.AddXY(t, m_p->m_pump.get()->GetGaugePressure() * 0.01);
-            chart_Pressure.Series["Series_GPM"].Points.AddXY(t, m_p->m_gpm.get()->Read() * 0.01);
-            foreach (var series in chart_Pressure.Series)
-            {
-                while (series.Points.Count > 0 && series.Points[0].XValue < t - kChartSeconds)
-                {
-                    series.Points.RemoveAt(0);
-                }
-            }
+            double t = m_chart_x++ * timerUpdate.Interval / 1000.0;
+            Module1.AddTimePoint(chart_Pressure.Series["Series_Pressure"], t, m_p->m_pump.get()->GetGaugePressure() * 0.01);
+            Module1.AddTimePoint(chart_Pressure.Series["Series_GPM"], t, m_p->m_gpm.get()->Read() * 0.01);
         }
 
         private void updateTextboxes()

@@ -8,7 +8,6 @@
 using std;
 using std.chrono;
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -144,8 +143,8 @@ namespace Tympanometer
             SelectKwSide();
         }
 
-        // Time since the screen opened (the chart's x axis).
-        private readonly Stopwatch m_chart_time = Stopwatch.StartNew();
+        // Timer ticks since the screen opened (the chart's time axis).
+        private int m_chart_x;
 
         unsafe private void SelectKwSide()
         {
@@ -157,16 +156,10 @@ namespace Tympanometer
             m_p->ReadPressure();
         }
 
-        /// <summary>Plots the pressure over the last ten seconds.</summary>
+        /// <summary>Plots the pressure on the chart's six-second time axis.</summary>
         unsafe private void updateGraphs()
         {
-            double t = m_chart_time.Elapsed.TotalSeconds;
-            var series = chart_Pressure.Series["Series_Pressure"];
-            series.Points.AddXY(t, m_p->measured_pressure_daPa);
-            while (series.Points.Count > 0 && series.Points[0].XValue < t - 10.0)
-            {
-                series.Points.RemoveAt(0);
-            }
+            Module1.AddTimePoint(chart_Pressure.Series["Series_Pressure"], m_chart_x++ * timerUpdate.Interval / 1000.0, m_p->measured_pressure_daPa);
         }
 
         unsafe private void doCalculations()

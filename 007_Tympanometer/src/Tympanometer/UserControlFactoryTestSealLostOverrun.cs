@@ -535,24 +535,14 @@ namespace Tympanometer
             }
         }
 
-        /// <summary>Plots the positions and cavity pressures of both sides (last 200 ticks).</summary>
+        /// <summary>Plots the positions and cavity pressures of both sides on the charts' six-second time axes.</summary>
         private void updateGraphs()
         {
-            chart_Position.Series["Series_Position_Left"].Points.AddXY(m_chart_x, m_p->m_i1_currentPosition);
-            chart_Position.Series["Series_Position_Right"].Points.AddXY(m_chart_x, m_p->m_i2_currentPosition);
-            chart_Pressure.Series["Series_Pressure_Left"].Points.AddXY(m_chart_x, m_p->m_p_earCup_left->CavityPressure_usedForControlling_daPa);
-            chart_Pressure.Series["Series_Pressure_Right"].Points.AddXY(m_chart_x, m_p->m_p_earCup_right->CavityPressure_usedForControlling_daPa);
-            m_chart_x++;
-            foreach (var chart in new System.Windows.Forms.DataVisualization.Charting.Chart[] { chart_Position, chart_Pressure })
-            {
-                foreach (var series in chart.Series)
-                {
-                    while (series.Points.Count > 200)
-                    {
-                        series.Points.RemoveAt(0);
-                    }
-                }
-            }
+            double t = m_chart_x++ * timerUpdate.Interval / 1000.0;
+            Module1.AddTimePoint(chart_Position.Series["Series_Position_Left"], t, m_p->m_i1_currentPosition);
+            Module1.AddTimePoint(chart_Position.Series["Series_Position_Right"], t, m_p->m_i2_currentPosition);
+            Module1.AddTimePoint(chart_Pressure.Series["Series_Pressure_Left"], t, m_p->m_p_earCup_left->CavityPressure_usedForControlling_daPa);
+            Module1.AddTimePoint(chart_Pressure.Series["Series_Pressure_Right"], t, m_p->m_p_earCup_right->CavityPressure_usedForControlling_daPa);
         }
     }
 }

@@ -1162,25 +1162,14 @@ namespace Tympanometer
                 (side == KwSide.Left ? textBox_Ratio_Left : textBox_Ratio_Right).Text = ratio.ToString();
                 (side == KwSide.Left ? textBox_FftPhase_Left : textBox_FftPhase_Right).Text = phase1.ToString("0.0");
 
-                addTimePoint(chart_f1.Series[name], t, f1);
-                addTimePoint(chart_f2.Series[name], t, f2);
-                addTimePoint(chart_Ratio.Series[name], t, ratio);
+                Module1.AddTimePoint(chart_f1.Series[name], t, f1);
+                Module1.AddTimePoint(chart_f2.Series[name], t, f2);
+                Module1.AddTimePoint(chart_Ratio.Series[name], t, ratio);
                 chart_Fft.Series[name].Points.AddXY(mp.f1_Hz / 1000.0, Math.Pow(10, f1 / 20));
                 chart_Fft.Series[name].Points.AddXY(mp.f2_Hz / 1000.0, Math.Pow(10, f2 / 20));
                 chart_FftPhase.Series[name].Points.AddXY(mp.f1_Hz / 1000.0, phase1);
                 chart_FftPhase.Series[name].Points.AddXY(mp.f2_Hz / 1000.0, phase2);
             }
-        }
-
-        /// <summary>Adds a point at the time within the six-second window; the window restarts when full.</summary>
-        private void addTimePoint(Series series, double t, double value)
-        {
-            double x = t % 6.0;
-            if (series.Points.Count > 0 && x < series.Points[series.Points.Count - 1].XValue)
-            {
-                series.Points.Clear();
-            }
-            series.Points.AddXY(x, value);
         }
 
         protected override void Dispose(bool disposing)
