@@ -325,6 +325,7 @@ public unsafe partial struct FactoryTest_PumpSeal
         m_cup.p = SimulatedDevice.Cup(side);
         peak_pressure_daPa = 0;
         m_elapsed_time.count = 0;
+        peak_ticks = 0;
     }
 
     /// <summary>Reads the gauge pressure of the cup into measured_pressure_daPa.</summary>

@@ -34,6 +34,12 @@ namespace Tests.Tympanometer
                 Screen.Call(screen, "button_Test_Click");
                 Screen.Tick(screen, "timerUpdate_Tick", 40, 0.1);
                 Assert.Equal(Color.Red, Screen.Get<PictureBox>(screen, "pictureBox_PassFail").BackColor);
+
+                // A second test 150 s later is a measurement of its own, not the first one's decay.
+                Screen.Tick(screen, "timerUpdate_Tick", 1, 150);
+                Screen.Call(screen, "button_Test_Click");
+                Screen.Tick(screen, "timerUpdate_Tick", 40, 0.1);
+                Assert.Equal(Color.Red, Screen.Get<PictureBox>(screen, "pictureBox_PassFail").BackColor);
             }
             Jig.Ready();
         }

@@ -97,6 +97,8 @@ namespace Tympanometer
         unsafe private void button_Test_Click(object sender, EventArgs e)
         {
             // The button can only be clicked if Module1.tbx allowed it on the last tick.
+            // Each test starts its own measurement: the peak and its time are reset.
+            SelectKwSide();
             Module1.tez(Module1.nhm(&m_p->m_cup), m_p->defined_pressure_daPa);
         }
 
