@@ -154,13 +154,19 @@ namespace Tests.Tympanometer
         public void EmcCountsAPressureDisturbance()
         {
             Jig.Ready();
+            // Another screen left the left probe pressurised: Start vents it before its baseline.
+            SimulatedDevice.Left->PressuriseTo(300);
+            SimulatedDevice.Left->HoldOnReach = 1;
+            SimulatedDevice.Advance(3.0);
             using (UserControlEmc screen = new UserControlEmc())
             {
                 screen.StartMonitoring();
-                SimulatedDevice.Left->PressuriseTo(50);
+                SimulatedDevice.Right->PressuriseTo(50);
                 Screen.Tick(screen, "OnTimerUpdate", 10, 0.1);
-                Assert.True(screen.Disturbances(KwSide.Left) > 0);
-                Assert.Equal(0, screen.Disturbances(KwSide.Right));
+                Assert.Equal(0, screen.Disturbances(KwSide.Left));
+                Assert.True(screen.Disturbances(KwSide.Right) > 0);
+                Assert.Equal(Color.Green, Screen.Get<PictureBox>(screen, "pictureBox_PassFail_Left").BackColor);
+                Assert.Equal(Color.Red, Screen.Get<PictureBox>(screen, "pictureBox_PassFail_Right").BackColor);
                 screen.StopMonitoring();
             }
             Jig.Ready();

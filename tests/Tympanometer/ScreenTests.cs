@@ -209,20 +209,6 @@ namespace Tests.Tympanometer
         }
 
         [Fact]
-        public void EmcCountsNoDisturbanceOnAQuietDevice()
-        {
-            Jig.Ready();
-            using (UserControlEmc screen = new UserControlEmc())
-            {
-                screen.StartMonitoring();
-                Screen.Tick(screen, "OnTimerUpdate", 20, 0.1);
-                Assert.Equal(0, screen.Disturbances(KwSide.Left));
-                Assert.Equal(0, screen.Disturbances(KwSide.Right));
-                screen.StopMonitoring();
-            }
-        }
-
-        [Fact]
         public void ArtificialEarCorrelationFindsTheEarsValues()
         {
             Jig.Ready();

@@ -131,7 +131,8 @@ namespace Tympanometer
             foreach (KwSide side in new KwSide[] { KwSide.Left, KwSide.Right })
             {
                 IKwEarCup* cup = Module1.EarCup(m_ikw_p, side);
-                cup->OpenValve();
+                // The probe vents before its baseline is read: another screen may have left it pressurised.
+                cup->Vent();
                 cup->PlayTone(ProbeTone_Hz, ProbeTone_dB, 3600);
                 m_baseline[(int)side] = cup->MicLevel(ProbeTone_Hz, ProbeTone_dB);
                 m_max_pressure[(int)side] = 0;
