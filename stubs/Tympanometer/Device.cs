@@ -96,7 +96,6 @@ public unsafe partial struct IKwEarCup
 
     [FieldOffset(0)] public int Side;
     [FieldOffset(4)] public int Connected;
-    [FieldOffset(8)] public byte IndicatorShown;
     [FieldOffset(9)] public byte CalDone;
     [FieldOffset(40)] public double Pressure;        // daPa in the cavity
     [FieldOffset(48)] public double Position;        // motor steps from the mechanical stop
@@ -580,6 +579,8 @@ public partial struct UserPreferences { }
 [StructLayout(LayoutKind.Explicit, Size = 512)]
 public unsafe partial struct ICyvoVia
 {
+    [FieldOffset(60)] public byte left_indicator_shown;     // the state FormTymp last showed (lpbul)
+    [FieldOffset(61)] public byte right_indicator_shown;
     [FieldOffset(64)] public std.rv left_cup;
     [FieldOffset(72)] public std.rv right_cup;
     [FieldOffset(80)] public std.ala reflex;
@@ -627,8 +628,12 @@ public static unsafe partial class FwVxdApi
     /// <summary>The ear cup whose holder is at offset off of the handle.</summary>
     public static void* lprv(IntPtr h, int off) => ((std.rv*)((byte*)h + off))->p;
 
-    /// <summary>The "indicator shown" flag of the ear cup whose holder is at offset off.</summary>
-    public static bool* lpbul(IntPtr h, int off) => (bool*)&((IKwEarCup*)lprv(h, off))->IndicatorShown;
+    /// <summary>The "indicator shown" flag this handle keeps for the ear cup whose holder is at offset off.</summary>
+    public static bool* lpbul(IntPtr h, int off)
+    {
+        ICyvoVia* p = (ICyvoVia*)h;
+        return (bool*)(off == 0x48 ? &p->right_indicator_shown : &p->left_indicator_shown);
+    }
 
     /// <summary>1 when a probe is connected.</summary>
     public static int Ik_ConProb(void* cup) => ((IKwEarCup*)cup)->Connected;

@@ -85,6 +85,20 @@ namespace Tests.TympWizard
         }
 
         [Fact]
+        public void EveryWizardShowsTheProbeIndicators()
+        {
+            for (int i = 0; i < 2; i++)
+            {
+                using (FormTymp f = NewWizard())
+                {
+                    Run(f, 0.1);
+                    Assert.NotNull(((PictureBox)Field(f, "indicator_DeviceStatusLeft")).Image);
+                    Assert.NotNull(((PictureBox)Field(f, "indicator_DeviceStatusRight")).Image);
+                }
+            }
+        }
+
+        [Fact]
         public void AMissingProbeNeedsNoCheckButAFailedCheckHoldsNext()
         {
             using (FormTymp f = NewWizard())
