@@ -302,8 +302,18 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public SeriesChartType ChartType { get; set; } = SeriesChartType.Point;
         public string ChartArea { get; set; } = "";
         public string Legend { get; set; } = "";
-        /// <summary>A disabled series is neither drawn nor listed in a legend.</summary>
-        public bool Enabled { get; set; } = true;
+        bool _enabled = true;
+
+        /// <summary>A disabled series is neither drawn nor listed in a legend; a change repaints the chart.</summary>
+        public bool Enabled
+        {
+            get { return _enabled; }
+            set
+            {
+                _enabled = value;
+                Points.Changed();
+            }
+        }
         public Color Color { get; set; } = Color.Empty;
         public int BorderWidth { get; set; } = 1;
         public ChartDashStyle BorderDashStyle { get; set; } = ChartDashStyle.Solid;
