@@ -133,10 +133,14 @@ namespace Tests.TympWizard
                 Chart chart = (Chart)Field(tymp, "chart_Tympanogram");
                 Assert.Equal(Tympanogram.MaxPoints, chart.Series["Series_TympanogramLeft"].Points.Count);
                 Assert.Equal(Tympanogram.MaxPoints, chart.Series["Series_TympanogramRight"].Points.Count);
-                // The simulated ears peak at -20 (left) and -50 daPa (right).
-                Assert.InRange(double.Parse(((Label)Field(tymp, "TPP_left")).Text), -40, 0);
-                Assert.InRange(double.Parse(((Label)Field(tymp, "TPP_right")).Text), -70, -30);
-                Assert.Equal("Possible Type A", ((Label)Field(tymp, "label_DisplayLeft_TympanogramType")).Text);
+                // Each ear's figures go to its own boxes, and its type code names its type there.
+                Assert.Equal(SimulatedDevice.Left->Tymp->tpp.ToString("0"), ((Label)Field(tymp, "TPP_left")).Text);
+                Assert.Equal(SimulatedDevice.Right->Tymp->tpp.ToString("0"), ((Label)Field(tymp, "TPP_right")).Text);
+                SimulatedDevice.Left->Tymp->type = 4;
+                SimulatedDevice.Right->Tymp->type = 5;
+                Click(tymp, "updateTympanogramDisplay");
+                Assert.Equal("Possible Type B", ((Label)Field(tymp, "label_DisplayLeft_TympanogramType")).Text);
+                Assert.Equal("Possible Type C", ((Label)Field(tymp, "label_DisplayRight_TympanogramType")).Text);
                 Assert.True(((Button)Field(tymp, "button_SweepBothSides")).Enabled);
 
                 // With meatus compensation the plotted peak is the static admittance above the canal.

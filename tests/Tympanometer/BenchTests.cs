@@ -40,9 +40,14 @@ namespace Tests.Tympanometer
             {
                 form.Show();
                 Screen.Get<ToolStripMenuItem>(form, "pumpRangeToolStripMenuItem").PerformClick();
+                Clipboard.Clear();
                 Screen.Call(form, "button_Save_Click");
                 // Mono's clipboard reads the bitmap only when asked for it, so it must still be alive.
-                Assert.Null(Record.Exception(() => { Application.DoEvents(); Clipboard.GetDataObject(); }));
+                Application.DoEvents();
+                Clipboard.GetDataObject();
+                // Mono's X11 clipboard offers the picture but cannot hand its pixels back, so only
+                // that it holds a picture is checked.
+                Assert.True(Clipboard.ContainsImage());
             }
         }
 

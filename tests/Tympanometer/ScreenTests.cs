@@ -288,7 +288,12 @@ namespace Tests.Tympanometer
             {
                 Screen.Click(screen, "button_Start_Left");
                 Screen.Tick(screen, "timer_Update_Tick", 2, 0.1);
-                Assert.NotEqual("", Screen.Get<TextBox>(screen, "textBox_Ratio_Left").Text);
+                double f1 = double.Parse(Screen.Get<TextBox>(screen, "textBox_f1_Left").Text);
+                double f2 = double.Parse(Screen.Get<TextBox>(screen, "textBox_f2_Left").Text);
+                double ratio = double.Parse(Screen.Get<TextBox>(screen, "textBox_Ratio_Left").Text);
+                // The ratio is rounded from the unrounded levels, so it may differ by one tenth.
+                Assert.InRange(Math.Abs(ratio - (f1 - f2)), 0, 0.11);
+                Assert.Equal(ratio, Screen.Get<Chart>(screen, "chart_Ratio").Series["Left"].Points[1].YValues[0]);
                 Assert.Equal("", Screen.Get<TextBox>(screen, "textBox_Ratio_Right").Text);
             }
         }
@@ -301,8 +306,13 @@ namespace Tests.Tympanometer
             {
                 Screen.Call(screen, "Measure", null, new System.ComponentModel.DoWorkEventArgs(null));
                 Screen.Call(screen, "MeasureCompleted", null, new System.ComponentModel.RunWorkerCompletedEventArgs(null, null, false));
-                Assert.Equal(0.5, double.Parse(Screen.Get<TextBox>(screen, "textBoxMic1Mag").Text), 2);
-                Assert.Equal(0.2, double.Parse(Screen.Get<TextBox>(screen, "textBoxMic2Mag").Text), 2);
+                AmpUC.UserControlVNAp mp = Screen.Get<AmpUC.UserControlVNAp>(screen, "mp");
+                Assert.Equal(mp.Mic1Phasor.Magnitude.ToString("0.000"), Screen.Get<TextBox>(screen, "textBoxMic1Mag").Text);
+                Assert.Equal(mp.Mic2Phasor.Magnitude.ToString("0.000"), Screen.Get<TextBox>(screen, "textBoxMic2Mag").Text);
+                Assert.Equal(mp.Mic2Phasor.PhaseDeg.ToString("0.0"), Screen.Get<TextBox>(screen, "textBoxMic2Phase").Text);
+                var series = Screen.Get<Chart>(screen, "chartRawAudio").Series;
+                Assert.Equal(mp.Mic1.Length, series["SeriesMic1"].Points.Count);
+                Assert.Equal(mp.Mic2[10], series["SeriesMic2"].Points[10].YValues[0]);
             }
         }
 
