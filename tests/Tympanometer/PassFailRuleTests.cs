@@ -34,6 +34,12 @@ namespace Tests.Tympanometer
                 Screen.Call(screen, "button_Test_Click");
                 Screen.Tick(screen, "timerUpdate_Tick", 40, 0.1);
                 Assert.Equal(Color.Red, Screen.Get<PictureBox>(screen, "pictureBox_PassFail").BackColor);
+
+                // A second test 150 s later is a measurement of its own, not the first one's decay.
+                Screen.Tick(screen, "timerUpdate_Tick", 1, 150);
+                Screen.Call(screen, "button_Test_Click");
+                Screen.Tick(screen, "timerUpdate_Tick", 40, 0.1);
+                Assert.Equal(Color.Red, Screen.Get<PictureBox>(screen, "pictureBox_PassFail").BackColor);
             }
             Jig.Ready();
         }
@@ -148,13 +154,19 @@ namespace Tests.Tympanometer
         public void EmcCountsAPressureDisturbance()
         {
             Jig.Ready();
+            // Another screen left the left probe pressurised: Start vents it before its baseline.
+            SimulatedDevice.Left->PressuriseTo(300);
+            SimulatedDevice.Left->HoldOnReach = 1;
+            SimulatedDevice.Advance(3.0);
             using (UserControlEmc screen = new UserControlEmc())
             {
                 screen.StartMonitoring();
-                SimulatedDevice.Left->PressuriseTo(50);
+                SimulatedDevice.Right->PressuriseTo(50);
                 Screen.Tick(screen, "OnTimerUpdate", 10, 0.1);
-                Assert.True(screen.Disturbances(KwSide.Left) > 0);
-                Assert.Equal(0, screen.Disturbances(KwSide.Right));
+                Assert.Equal(0, screen.Disturbances(KwSide.Left));
+                Assert.True(screen.Disturbances(KwSide.Right) > 0);
+                Assert.Equal(Color.Green, Screen.Get<PictureBox>(screen, "pictureBox_PassFail_Left").BackColor);
+                Assert.Equal(Color.Red, Screen.Get<PictureBox>(screen, "pictureBox_PassFail_Right").BackColor);
                 screen.StopMonitoring();
             }
             Jig.Ready();
