@@ -124,7 +124,7 @@ namespace Tympanometer
                 this.tableLayoutPanel_Results.Controls.Add(this.pictureBox_Flashed[side], side, 5);
                 for (int c = 0; c < 3; c++)
                 {
-                    FlowLayoutPanel cell = new FlowLayoutPanel { AutoSize = true };
+                    FlowLayoutPanel cell = new FlowLayoutPanel { AutoSize = true, WrapContents = false };
                     this.pictureBox_Cavity[side, c] = NewIndicator();
                     this.textBox_Cavity[side, c] = new TextBox { ReadOnly = true, Width = 60 };
                     cell.Controls.Add(this.pictureBox_Cavity[side, c]);
