@@ -124,7 +124,7 @@ namespace Tympanometer
 
         private static Panel NewPanel(params Control[] controls)
         {
-            FlowLayoutPanel panel = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, FlowDirection = FlowDirection.TopDown };
+            FlowLayoutPanel panel = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, FlowDirection = FlowDirection.TopDown, WrapContents = false };
             panel.Controls.AddRange(controls);
             return panel;
         }
@@ -265,10 +265,10 @@ namespace Tympanometer
             this.tableLayoutPanel_Motor = NewTable(1, this.label_Motor, this.tableLayoutPanel_Motor_CommandsAndStatus, this.chart_PumpPosition);
 
             // Valve, pressure sensor and gap sensor.
-            this.radioButton_ValveOpen_Left = new RadioButton { Text = "Open", AutoSize = true, AutoCheck = false };
-            this.radioButton_ValveClosed_Left = new RadioButton { Text = "Closed", AutoSize = true, AutoCheck = false };
-            this.radioButton_ValveOpen_Right = new RadioButton { Text = "Open", AutoSize = true, AutoCheck = false };
-            this.radioButton_ValveClosed_Right = new RadioButton { Text = "Closed", AutoSize = true, AutoCheck = false };
+            this.radioButton_ValveOpen_Left = new RadioButton { Text = "Open", AutoSize = true };
+            this.radioButton_ValveClosed_Left = new RadioButton { Text = "Closed", AutoSize = true };
+            this.radioButton_ValveOpen_Right = new RadioButton { Text = "Open", AutoSize = true };
+            this.radioButton_ValveClosed_Right = new RadioButton { Text = "Closed", AutoSize = true };
             this.panel_ValveStatus_Left = NewPanel(NewLabel("Left"), this.radioButton_ValveOpen_Left, this.radioButton_ValveClosed_Left);
             this.panel_ValveStatus_Right = NewPanel(NewLabel("Right"), this.radioButton_ValveOpen_Right, this.radioButton_ValveClosed_Right);
             this.button_ValveOpen = NewButton("Open Valves", this.button_ValveOpen_Click);
