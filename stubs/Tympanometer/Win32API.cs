@@ -1,6 +1,7 @@
 /*
- * Docking of an outside program's window into a panel. There is no outside program to dock on this
- * platform, so both calls leave the windows as they are.
+ * Stand-in for the Windows user32 functions SetParent and MoveWindow, which FormFactoryTest calls to
+ * dock an outside program's window into its main panel and fit it there. There is no outside
+ * program to dock on this platform, so both calls leave the windows as they are.
  */
 using System;
 
