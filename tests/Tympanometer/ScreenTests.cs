@@ -176,6 +176,11 @@ namespace Tests.Tympanometer
                 screen.FlashBoth();
                 Assert.Equal(1, SimulatedDevice.Left->CalDone);
                 Assert.Equal(1, SimulatedDevice.Right->CalDone);
+                // The Flashed row, last of the results table, is where the user sees the result.
+                TableLayoutPanel table = Screen.Get<TableLayoutPanel>(screen, "tableLayoutPanel_Results");
+                table.PerformLayout();
+                PictureBox flashed = Screen.Get<PictureBox[]>(screen, "pictureBox_Flashed")[1];
+                Assert.True(flashed.Bottom <= table.ClientSize.Height, "Flashed row ends at " + flashed.Bottom + " in a table " + table.ClientSize.Height + " high");
             }
         }
 
@@ -270,13 +275,24 @@ namespace Tests.Tympanometer
             Jig.Ready();
             using (UserControlPcbFunctionality screen = new UserControlPcbFunctionality())
             {
+                RadioButton open = Screen.Get<RadioButton>(screen, "radioButton_ValveOpen_Left");
+                RadioButton closed = Screen.Get<RadioButton>(screen, "radioButton_ValveClosed_Left");
+                Screen.Click(screen, "button_ValveClose");
                 Screen.Get<TrackBar>(screen, "trackBar_Motor_DesiredPos_Left").Value = 100;
                 Screen.Click(screen, "button_Motor_MoveToDesired_Left");
                 Screen.Tick(screen, "timerUpdate_Tick", 10, 0.1);
                 Assert.Equal(100, Screen.Get<TrackBar>(screen, "trackBar_Motor_CurrentPos_Left").Value);
-                Screen.Click(screen, "button_ValveClose");
+                // Pressure held behind the closed valve: the indicator shows Closed alone.
+                Assert.True(SimulatedDevice.Left->GaugeReading() > 500);
+                Assert.True(closed.Checked);
+                Assert.False(open.Checked);
+                Screen.Click(screen, "button_ValveOpen");
                 Screen.Tick(screen, "timerUpdate_Tick", 1, 0.1);
-                Assert.True(Screen.Get<RadioButton>(screen, "radioButton_ValveClosed_Right").Checked);
+                Assert.True(open.Checked);
+                Assert.False(closed.Checked);
+                Panel panel = Screen.Get<Panel>(screen, "panel_ValveStatus_Left");
+                panel.PerformLayout();
+                Assert.True(closed.Right <= panel.ClientSize.Width && closed.Bottom <= panel.ClientSize.Height, "Closed at " + closed.Bounds + " in " + panel.ClientSize);
             }
         }
 
