@@ -581,7 +581,7 @@ public partial class UC_StartPage : UserControl, UserControlBase
         tableLayoutPanel3.RowStyles.Add(new RowStyle(SizeType.Percent, 33.33333f));
         tableLayoutPanel3.RowStyles.Add(new RowStyle(SizeType.Percent, 33.33333f));
         tableLayoutPanel3.RowStyles.Add(new RowStyle(SizeType.Percent, 33.33333f));
-        tableLayoutPanel3.Size = new Size(80, 44);
+        tableLayoutPanel3.Size = new Size(80, 48);
         tableLayoutPanel3.TabIndex = 107;
         label_CurrentHumidity.Anchor = AnchorStyles.Right;
         label_CurrentHumidity.AutoSize = true;
