@@ -8,6 +8,7 @@ using System.Windows.Controls;
 using AudioTympCtrl;
 using CrossCheckCS;
 using KWCrossCheckWizard.Helpers;
+using syraTecPluginWPFLib;
 
 namespace KWCrossCheckWizard.View
 {

@@ -35,6 +35,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Ink;
 using System.Windows.Shapes;
 using syraTecPluginManager;
+using syraTecPluginWPFLib;
 
 namespace KWCrossCheckWizard.View
 {

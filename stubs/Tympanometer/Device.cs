@@ -176,9 +176,9 @@ public unsafe partial struct IKwEarCup
     }
 
     /// <summary>Pump position as the UI counts it: steps from the home switch, 0..120.</summary>
-    public int PositionFromHome => (int)Math.Round(Position - HomeSwitch);
+    public int PositionFromHome { get { return (int)Math.Round(Position - HomeSwitch); } }
 
-    public bool MotorBusy => Motion != MotionIdle && Motion != MotionToggle && Motion != MotionPressurise;
+    public bool MotorBusy { get { return Motion != MotionIdle && Motion != MotionToggle && Motion != MotionPressurise; } }
 
     /// <summary>Next value in [-1, 1) of the sensor noise.</summary>
     public double NextNoise()
@@ -347,7 +347,7 @@ public unsafe partial struct IKwEarCup
     }
 
     /// <summary>Pressure in the cavity per motor step for the volume on the probe.</summary>
-    public double DaPaPerStep => DaPaPerStepPerCm3 / Math.Max(Volume, 0.1);
+    public double DaPaPerStep { get { return DaPaPerStepPerCm3 / Math.Max(Volume, 0.1); } }
 
     /// <summary>Advances the simulation to now.</summary>
     public void Update()
@@ -464,7 +464,7 @@ public unsafe partial struct IKwEarCup
         return value + Math.Sign(target - value) * maxStep;
     }
 
-    static double Clamp(double v, double lo, double hi) => v < lo ? lo : v > hi ? hi : v;
+    static double Clamp(double v, double lo, double hi) { return v < lo ? lo : v > hi ? hi : v; }
 }
 
 /// <summary>The simulated device: two ear cups, a reflex tester and the user preferences.</summary>
@@ -479,15 +479,15 @@ public static unsafe partial class SimulatedDevice
     public static ReflexTester* Reflex { get { Init(); return s_reflex; } }
     public static UserPreferences* Preferences { get { Init(); return s_prefs; } }
 
-    public static IKwEarCup* Cup(KwSide side) => side == KwSide.Right ? Right : Left;
+    public static IKwEarCup* Cup(KwSide side) { return side == KwSide.Right ? Right : Left; }
 
     /// <summary>Ticks per second of Now.</summary>
-    public static long Frequency => Stopwatch.Frequency;
+    public static long Frequency { get { return Stopwatch.Frequency; } }
 
     static long s_manual_ticks = -1;
 
     /// <summary>The device's clock: real time, or the manual clock once Advance has been called.</summary>
-    public static long Now() => s_manual_ticks >= 0 ? s_manual_ticks : Stopwatch.GetTimestamp();
+    public static long Now() { return s_manual_ticks >= 0 ? s_manual_ticks : Stopwatch.GetTimestamp(); }
 
     /// <summary>Switches the device to a manual clock and moves it on (used where time must not wait).</summary>
     public static void Advance(double seconds)
@@ -546,7 +546,7 @@ public unsafe partial struct GaugePressureMeter
     public IKwEarCup* cup;
     public double offset_daPa;
 
-    public double Read() => cup->GaugeReadingRaw() - offset_daPa;
+    public double Read() { return cup->GaugeReadingRaw() - offset_daPa; }
 }
 
 public unsafe partial struct IKwEarCup
@@ -610,7 +610,7 @@ public static unsafe partial class KudSPI_UDU_wav_DLL
     /// <summary>The library's view of a device handle; the same block as ::ICyvoVia.</summary>
     public partial struct ICyvoVia { }
 
-    public static ICyvoVia* ikw_init() => (ICyvoVia*)global::ICyvoVia.Create();
+    public static ICyvoVia* ikw_init() { return (ICyvoVia*)global::ICyvoVia.Create(); }
 
     public static void ikw_finish(ICyvoVia* p, int flags)
     {
@@ -621,12 +621,12 @@ public static unsafe partial class KudSPI_UDU_wav_DLL
 /// <summary>The device API on an IntPtr handle (FormTymp).</summary>
 public static unsafe partial class FwVxdApi
 {
-    public static IntPtr Ik_Create() => (IntPtr)global::ICyvoVia.Create();
+    public static IntPtr Ik_Create() { return (IntPtr)global::ICyvoVia.Create(); }
 
-    public static void Ik_Destroy(IntPtr h) => SimulatedDevice.Free((void*)h);
+    public static void Ik_Destroy(IntPtr h) { SimulatedDevice.Free((void*)h); }
 
     /// <summary>The ear cup whose holder is at offset off of the handle.</summary>
-    public static void* lprv(IntPtr h, int off) => ((std.rv*)((byte*)h + off))->p;
+    public static void* lprv(IntPtr h, int off) { return ((std.rv*)((byte*)h + off))->p; }
 
     /// <summary>The "indicator shown" flag this handle keeps for the ear cup whose holder is at offset off.</summary>
     public static bool* lpbul(IntPtr h, int off)
@@ -636,16 +636,16 @@ public static unsafe partial class FwVxdApi
     }
 
     /// <summary>1 when a probe is connected.</summary>
-    public static int Ik_ConProb(void* cup) => ((IKwEarCup*)cup)->Connected;
+    public static int Ik_ConProb(void* cup) { return ((IKwEarCup*)cup)->Connected; }
 
     /// <summary>1 when the probe sits in an ear or cavity (it holds a seal).</summary>
-    public static int Ik_ConTyp(void* cup) => ((IKwEarCup*)cup)->Connected;
+    public static int Ik_ConTyp(void* cup) { return ((IKwEarCup*)cup)->Connected; }
 
     /// <summary>1 when the probe is connected but has no seal.</summary>
-    public static int Ik_ConNoTyp(void* cup) => ((IKwEarCup*)cup)->Connected == 0 ? 1 : 0;
+    public static int Ik_ConNoTyp(void* cup) { return ((IKwEarCup*)cup)->Connected == 0 ? 1 : 0; }
 
     /// <summary>1 once the ear cup has been calibration-checked.</summary>
-    public static int Ik_CalDone(void* cup) => ((IKwEarCup*)cup)->CalDone;
+    public static int Ik_CalDone(void* cup) { return ((IKwEarCup*)cup)->CalDone; }
 }
 
 /// <summary>The pump-position API of a device (UC_FactoryTestPumpRange).</summary>
@@ -662,7 +662,7 @@ public unsafe partial struct Kw
         return p;
     }
 
-    public static void NHMFree(Kw* p) => SimulatedDevice.Free(p);
+    public static void NHMFree(Kw* p) { SimulatedDevice.Free(p); }
 }
 
 /// <summary>One ear cup as Kw shows it.</summary>
@@ -670,9 +670,9 @@ public unsafe partial struct KwEarCup
 {
     public IKwEarCup* cup;
 
-    public KwDeviceState State() => cup->Connected != 0 ? KwDeviceState.SingleTymp : KwDeviceState.Disconnected;
+    public KwDeviceState State() { return cup->Connected != 0 ? KwDeviceState.SingleTymp : KwDeviceState.Disconnected; }
     public KwError PositionMoveToDesiredPos(byte pos) { cup->MoveTo(pos); return KwError.Success; }
-    public void PositionStop() => cup->Stop();
+    public void PositionStop() { cup->Stop(); }
     public KwError PositionFindHome() { cup->FindHome(); return KwError.Success; }
     public KwError PositionFindEnd() { cup->FindEnd(); return KwError.Success; }
     /// <summary>True when no homing or end run is going on.</summary>
@@ -683,6 +683,6 @@ public unsafe partial struct KwEarCup
     public double Pressure() { cup->Update(); return cup->Pressure; }
     public KwError PositionRunHomeTest() { cup->RunHomeTest(); return KwError.Success; }
     public KwError PositionRunEndTest() { cup->RunEndTest(); return KwError.Success; }
-    public int HomeSpareSteps() => cup->HomeStallSteps;
-    public int EndSpareSteps() => cup->EndStallSteps;
+    public int HomeSpareSteps() { return cup->HomeStallSteps; }
+    public int EndSpareSteps() { return cup->EndStallSteps; }
 }

@@ -13,26 +13,26 @@ namespace Tympanometer
         #region Holders
 
         /// <summary>The ear cup pointer stored in the holder's first field.</summary>
-        internal static IKwEarCup* nhm(std.rv* self) => self->p;
+        internal static IKwEarCup* nhm(std.rv* self) { return self->p; }
 
         /// <summary>The reflex tester pointer stored in the holder's first field.</summary>
-        internal static ReflexTester* nhn(std.ala* self) => self->p;
+        internal static ReflexTester* nhn(std.ala* self) { return self->p; }
 
         /// <summary>The device pointer stored in the holder's first field.</summary>
-        internal static ICyvoVia* pac(std.apy* pointer) => pointer->p;
+        internal static ICyvoVia* pac(std.apy* pointer) { return pointer->p; }
 
         /// <summary>Reads the single long held in the value.</summary>
-        internal static long nwu(std.chrono.uy* self) => *(long*)self;
+        internal static long nwu(std.chrono.uy* self) { return *(long*)self; }
 
         /// <summary>Frees a native block (the flags carry the size, which the allocator keeps).</summary>
-        internal static void delete(void* p, uint size) => SimulatedDevice.Free(p);
+        internal static void delete(void* p, uint size) { SimulatedDevice.Free(p); }
 
         #endregion
 
         #region Ear cup (valve, gauge, pressure test)
 
         /// <summary>Nulls the gauge pressure sensor (the present pressure reads 0).</summary>
-        internal static void szw(IKwEarCup* cup) => cup->NullGauge();
+        internal static void szw(IKwEarCup* cup) { cup->NullGauge(); }
 
         /// <summary>Inverts the sign of the gauge pressure sensor.</summary>
         internal static void szy(IKwEarCup* cup) { cup->Update(); cup->GaugeInverted = 1; }
@@ -55,7 +55,7 @@ namespace Tympanometer
         #region IEC 60645-5 5.2.3 record
 
         /// <summary>The gauge pressure meter held at offset 8 of the test record.</summary>
-        internal static GaugePressureMeter* mww(std.ajz* holder) => holder->p;
+        internal static GaugePressureMeter* mww(std.ajz* holder) { return holder->p; }
 
         /// <summary>Nulls the gauge pressure meter: its present reading becomes 0.</summary>
         internal static void sxo(GaugePressureMeter* meter)
@@ -65,13 +65,13 @@ namespace Tympanometer
         }
 
         /// <summary>Resets the results of the test (the three results and their two flags).</summary>
-        internal static void siv(IEC60645_5_5p2p3* test) => test->Reset();
+        internal static void siv(IEC60645_5_5p2p3* test) { test->Reset(); }
 
         /// <summary>Keeps the left result as the side's saved result.</summary>
-        internal static void six(IEC60645_5_5p2p3* test) => test->Save(KwSide.Left);
+        internal static void six(IEC60645_5_5p2p3* test) { test->Save(KwSide.Left); }
 
         /// <summary>Keeps the right result as the side's saved result.</summary>
-        internal static void siy(IEC60645_5_5p2p3* test) => test->Save(KwSide.Right);
+        internal static void siy(IEC60645_5_5p2p3* test) { test->Save(KwSide.Right); }
 
         /// <summary>Destroys the test record; with bit 0 of flags set the 192-byte block is freed too.</summary>
         internal static void* sjb(IEC60645_5_5p2p3* self, uint flags)
@@ -101,13 +101,13 @@ namespace Tympanometer
             if ((flags & 1u) != 0u) delete(self, (uint)sizeof(FactoryTestMicrophone));
         }
 
-        internal static void UC_PcbFunctionality_Object_Destroy(UC_PcbFunctionality* self) => UC_PcbFunctionality.Destroy(self);
+        internal static void UC_PcbFunctionality_Object_Destroy(UC_PcbFunctionality* self) { UC_PcbFunctionality.Destroy(self); }
 
         /// <summary>The device the environmental sensor test reads.</summary>
-        internal static EnvironmentalDevice* GetDevice(FactoryTest_EnvironmentalSensors* test) => &test->Device;
+        internal static EnvironmentalDevice* GetDevice(FactoryTest_EnvironmentalSensors* test) { return &test->Device; }
 
         /// <summary>The LED of an ear cup.</summary>
-        internal static IKwEarCup* GetLed(LedHolder* holder) => holder->cup;
+        internal static IKwEarCup* GetLed(LedHolder* holder) { return holder->cup; }
 
         /// <summary>White at the brightness the LED test expects (a dim white).</summary>
         internal static readonly LED_Colour LedWhite = new LED_Colour { r = 128, g = 128, b = 128 };
@@ -121,7 +121,7 @@ namespace Tympanometer
         }
 
         /// <summary>Sample standard deviation of the readings kept in the history.</summary>
-        internal static double StandardDeviation(SensorHistory* history) => history->StandardDeviation();
+        internal static double StandardDeviation(SensorHistory* history) { return history->StandardDeviation(); }
 
         #endregion
     }

@@ -330,7 +330,7 @@ public unsafe partial struct ReflexTester
     }
 
     /// <summary>Seconds since the stimulus started (negative before it).</summary>
-    public double Elapsed() => (SimulatedDevice.Now() - started_ticks) / (double)SimulatedDevice.Frequency;
+    public double Elapsed() { return (SimulatedDevice.Now() - started_ticks) / (double)SimulatedDevice.Frequency; }
 
     /// <summary>Starts the reflex calibration of one side.</summary>
     public void StartCalibration(KwSide s)
@@ -460,9 +460,9 @@ public unsafe partial struct ICyvoVia
         UserPreferences.Test(p->prefs);
     }
 
-    public void* get_pump_control_left() => left_cup.p;
+    public void* get_pump_control_left() { return left_cup.p; }
 
-    public void* get_pump_control_right() => right_cup.p;
+    public void* get_pump_control_right() { return right_cup.p; }
 
     /// <summary>The audiometer block of this device.</summary>
     public void* get_audiometer()
@@ -475,30 +475,30 @@ public unsafe partial struct ICyvoVia
     public void audiometer_setReferenceToneHz(double hz) { reference_tone_Hz = hz; }
 
     /// <summary>The device whose audiometer block this is.</summary>
-    public static ICyvoVia* FromAudiometer(void* audiometer) => (ICyvoVia*)((byte*)audiometer - 96);
+    public static ICyvoVia* FromAudiometer(void* audiometer) { return (ICyvoVia*)((byte*)audiometer - 96); }
 }
 
 /// <summary>Service calls of the advanced page on a pump control (an ear cup) or an audiometer.</summary>
 public static unsafe class ICyvoviaNet
 {
-    static IKwEarCup* Cup(void* h) => (IKwEarCup*)h;
+    static IKwEarCup* Cup(void* h) { return (IKwEarCup*)h; }
 
-    public static bool isEarCup(void* h) => h != null && (Cup(h)->Side == (int)KwSide.Left || Cup(h)->Side == (int)KwSide.Right);
-    public static double nc2e_m_left_sweep_total(ICyvoVia* p) => p->left_cup.p->SweepCount;
-    public static double nc2e_m_right_sweep_total(ICyvoVia* p) => p->right_cup.p->SweepCount;
-    public static void pressurizeSystem(void* h) => Cup(h)->PressuriseTo(200);
+    public static bool isEarCup(void* h) { return h != null && (Cup(h)->Side == (int)KwSide.Left || Cup(h)->Side == (int)KwSide.Right); }
+    public static double nc2e_m_left_sweep_total(ICyvoVia* p) { return p->left_cup.p->SweepCount; }
+    public static double nc2e_m_right_sweep_total(ICyvoVia* p) { return p->right_cup.p->SweepCount; }
+    public static void pressurizeSystem(void* h) { Cup(h)->PressuriseTo(200); }
     public static void depressurizeSystem(void* h) { Cup(h)->Stop(); Cup(h)->OpenValve(); }
-    public static void openValve(void* h) => Cup(h)->OpenValve();
-    public static void closeValve(void* h) => Cup(h)->CloseValve();
-    public static void sweepTest(void* h) => Cup(h)->StartSweep(200, -300, 200);
-    public static void nc2e_irvp_EarCup_move_to_position_byte_degree(void* h, byte pos) => Cup(h)->MoveTo(pos);
-    public static void nc2e_irvp_EarCup_move_to_home_position(void* h) => Cup(h)->MoveTo(0);
-    public static void nc2e_irvp_EarCup_move_to_center_position(void* h) => Cup(h)->MoveTo((IKwEarCup.EndSwitch - IKwEarCup.HomeSwitch) / 2);
-    public static void nc2e_irvp_EarCup_move_to_end_position(void* h) => Cup(h)->MoveTo(IKwEarCup.EndSwitch - IKwEarCup.HomeSwitch);
-    public static void nc2e_irvp_EarCup_stop(void* h) => Cup(h)->Stop();
-    public static void nc2e_irvp_EarCup_run_sweep_found_home_only(void* h) => Cup(h)->FindHome();
-    public static void nc2e_irvp_EarCup_run_sweep_found_end_only(void* h) => Cup(h)->FindEnd();
-    public static void nc2e_irvp_EarCup_mic_present_tone(void* h, double dB, double hz, int ms) => Cup(h)->PlayTone(hz, dB, ms / 1000.0);
+    public static void openValve(void* h) { Cup(h)->OpenValve(); }
+    public static void closeValve(void* h) { Cup(h)->CloseValve(); }
+    public static void sweepTest(void* h) { Cup(h)->StartSweep(200, -300, 200); }
+    public static void nc2e_irvp_EarCup_move_to_position_byte_degree(void* h, byte pos) { Cup(h)->MoveTo(pos); }
+    public static void nc2e_irvp_EarCup_move_to_home_position(void* h) { Cup(h)->MoveTo(0); }
+    public static void nc2e_irvp_EarCup_move_to_center_position(void* h) { Cup(h)->MoveTo((IKwEarCup.EndSwitch - IKwEarCup.HomeSwitch) / 2); }
+    public static void nc2e_irvp_EarCup_move_to_end_position(void* h) { Cup(h)->MoveTo(IKwEarCup.EndSwitch - IKwEarCup.HomeSwitch); }
+    public static void nc2e_irvp_EarCup_stop(void* h) { Cup(h)->Stop(); }
+    public static void nc2e_irvp_EarCup_run_sweep_found_home_only(void* h) { Cup(h)->FindHome(); }
+    public static void nc2e_irvp_EarCup_run_sweep_found_end_only(void* h) { Cup(h)->FindEnd(); }
+    public static void nc2e_irvp_EarCup_mic_present_tone(void* h, double dB, double hz, int ms) { Cup(h)->PlayTone(hz, dB, ms / 1000.0); }
     public static void nc2e_irvp_EarCup_looping_calibration_or_control_enable(void* h, bool on, bool toEnd)
     {
         if (on) Cup(h)->StartToggle(0, (uint)(IKwEarCup.EndSwitch - IKwEarCup.HomeSwitch));
@@ -510,20 +510,20 @@ public static unsafe class ICyvoviaNet
         p->chirps++;
         SimulatedDevice.Cup(side)->PlayTone(-1, dB, 0.1);
     }
-    public static void audiometer_reflex_state_enable(void* audiometer, KwSide side) => ICyvoVia.FromAudiometer(audiometer)->reflex_state_side = (int)side;
+    public static void audiometer_reflex_state_enable(void* audiometer, KwSide side) { ICyvoVia.FromAudiometer(audiometer)->reflex_state_side = (int)side; }
     public static void e2_audiometer_reflex_state_stop(void* audiometer)
     {
         ICyvoVia* p = ICyvoVia.FromAudiometer(audiometer);
         p->reflex_state_side = 0;
         p->reference_tone_on = 0;
     }
-    public static void audiometer_reflex_state_reference_tone_start(void* audiometer) => ICyvoVia.FromAudiometer(audiometer)->reference_tone_on = 1;
+    public static void audiometer_reflex_state_reference_tone_start(void* audiometer) { ICyvoVia.FromAudiometer(audiometer)->reference_tone_on = 1; }
     public static void audiometer_stimulus_reflex_state_present_stimulus_signal(void* audiometer, double dB, double hz, int ms, KwSide side)
     {
         SimulatedDevice.Cup(side)->PlayTone(hz, dB, ms / 1000.0);
     }
     /// <summary>The highest level (dB) the probe speaker can give at a frequency.</summary>
-    public static float mic_getOutputLimitForTargetDbAt_frq(void* h, double hz) => hz < 0 ? 95f : hz >= 4000 ? 100f : 110f;
+    public static float mic_getOutputLimitForTargetDbAt_frq(void* h, double hz) { return hz < 0 ? 95f : hz >= 4000 ? 100f : 110f; }
     public static void saveProbeSnapshotToCSV(void* h)
     {
         IKwEarCup* c = Cup(h);
@@ -532,23 +532,23 @@ public static unsafe class ICyvoviaNet
         System.IO.File.AppendAllText(file, string.Format(System.Globalization.CultureInfo.InvariantCulture,
             "{0:o},{1:F1},{2:F1},{3}\n", DateTime.Now, c->Pressure, c->Position, c->ValveOpen));
     }
-    public static void mic_startRecordWav(void* h) => Cup(h)->TalkForward = 1;
-    public static void mic_stopRecordWav(void* h) => Cup(h)->TalkForward = 0;
-    public static void mic_present_sweep_cal_flat_right_alt(void* h) => Cup(h)->PlayTone(-1, 70, 1.0);
-    public static void mic_change_probe_tone_phase_right(void* h, double phase) => Cup(h)->ProbePhase = phase;
-    public static void nc2_irvp_set_pwm_pressurization_step_size(void* h, ushort step) => Cup(h)->Pga = step;
-    public static void nc2_update_control_constant_ki(void* h, int k) => Cup(h)->Ki = k;
-    public static void nc2_update_control_constant_kp(void* h, int k) => Cup(h)->Kp = k;
-    public static void nc2_update_control_constant_kd(void* h, int k) => Cup(h)->Kd = k;
+    public static void mic_startRecordWav(void* h) { Cup(h)->TalkForward = 1; }
+    public static void mic_stopRecordWav(void* h) { Cup(h)->TalkForward = 0; }
+    public static void mic_present_sweep_cal_flat_right_alt(void* h) { Cup(h)->PlayTone(-1, 70, 1.0); }
+    public static void mic_change_probe_tone_phase_right(void* h, double phase) { Cup(h)->ProbePhase = phase; }
+    public static void nc2_irvp_set_pwm_pressurization_step_size(void* h, ushort step) { Cup(h)->Pga = step; }
+    public static void nc2_update_control_constant_ki(void* h, int k) { Cup(h)->Ki = k; }
+    public static void nc2_update_control_constant_kp(void* h, int k) { Cup(h)->Kp = k; }
+    public static void nc2_update_control_constant_kd(void* h, int k) { Cup(h)->Kd = k; }
     public static void irvp_forceblow(void* h, ushort steps) { IKwEarCup* c = Cup(h); c->MoveTo(c->PositionFromHome + steps); }
     public static void nc2e_mcu_force_suck(void* h, ushort steps) { IKwEarCup* c = Cup(h); c->MoveTo(c->PositionFromHome - steps); }
-    public static void invertGaugePressure_sign(void* h) => Cup(h)->GaugeInverted = 1;
-    public static void uninvertGaugePressure_sign(void* h) => Cup(h)->GaugeInverted = 0;
-    public static void nullGaugePressureSensor(void* h) => Cup(h)->NullGauge();
+    public static void invertGaugePressure_sign(void* h) { Cup(h)->GaugeInverted = 1; }
+    public static void uninvertGaugePressure_sign(void* h) { Cup(h)->GaugeInverted = 0; }
+    public static void nullGaugePressureSensor(void* h) { Cup(h)->NullGauge(); }
     public static void nc2e_mcu_pump_init_serial_com(void* h) { Cup(h)->Connected = 1; Cup(h)->FindHome(); }
-    public static void irvp_stop_ack(void* h) => Cup(h)->Stop();
-    public static void set_pEM(void* h, int m) => Cup(h)->RateErrorMultiplier = m;
-    public static void set_sweep_start_position(void* h, byte pos) => Cup(h)->ToggleMax = pos;
+    public static void irvp_stop_ack(void* h) { Cup(h)->Stop(); }
+    public static void set_pEM(void* h, int m) { Cup(h)->RateErrorMultiplier = m; }
+    public static void set_sweep_start_position(void* h, byte pos) { Cup(h)->ToggleMax = pos; }
 }
 
 namespace Tympanometer
@@ -566,9 +566,9 @@ namespace Tympanometer
             return h->Connected != 0 && h->Motion == IKwEarCup.MotionIdle && h->Sweep == (int)SweepState.Idle;
         }
 
-        internal static void szr(IKwEarCup* h) => h->OpenValve();
+        internal static void szr(IKwEarCup* h) { h->OpenValve(); }
 
-        internal static void szt(IKwEarCup* h) => h->CloseValve();
+        internal static void szt(IKwEarCup* h) { h->CloseValve(); }
 
         /// <summary>
         /// Key state as user32 reports it: the high bit set while the key is down. Only the
@@ -583,7 +583,7 @@ namespace Tympanometer
         }
 
         /// <summary>Rounds to the nearest int.</summary>
-        internal static int ToInt(double d) => (int)Math.Round(d);
+        internal static int ToInt(double d) { return (int)Math.Round(d); }
 
         /// <summary>Sweep state; a finished tympanogram sweep is taken here.</summary>
         internal static SweepState tek(IKwEarCup* h) { h->UpdateTympanogram(226); return (SweepState)h->Sweep; }
@@ -595,7 +595,7 @@ namespace Tympanometer
         internal static bool tbw(IKwEarCup* h) { h->UpdateCheck(); return h->CheckRunning != 0; }
 
         /// <summary>A probe is connected.</summary>
-        internal static bool syz(IKwEarCup* h) => h->Connected != 0;
+        internal static bool syz(IKwEarCup* h) { return h->Connected != 0; }
 
         /// <summary>All three cavities have passed their check.</summary>
         internal static bool tdp(IKwEarCup* h) { h->UpdateCheck(); return h->CheckedCavities == 7; }
@@ -619,10 +619,10 @@ namespace Tympanometer
         internal static void ted(IKwEarCup* h) { SimulatedDevice.Free(h->Tymp); h->Tymp = null; h->TympSerial = 0; }
 
         /// <summary>Nulls the cup's pressure sensor.</summary>
-        internal static void tei(IKwEarCup* h) => h->NullGauge();
+        internal static void tei(IKwEarCup* h) { h->NullGauge(); }
 
         /// <summary>Sends the pump home.</summary>
-        internal static void tej(IKwEarCup* h) => h->FindHome();
+        internal static void tej(IKwEarCup* h) { h->FindHome(); }
 
         /// <summary>Manual pressure on: the pump holds the set point.</summary>
         internal static void tdt(IKwEarCup* h) { h->Manual = 1; h->PressuriseTo(h->SetPoint); }
@@ -631,21 +631,21 @@ namespace Tympanometer
         internal static void tds(IKwEarCup* h) { h->Manual = 0; h->Stop(); }
 
         /// <summary>Releases the pressure.</summary>
-        internal static void tdr(IKwEarCup* h) => h->OpenValve();
+        internal static void tdr(IKwEarCup* h) { h->OpenValve(); }
 
         /// <summary>The tympanogram holds a result.</summary>
-        internal static bool tec(Tympanogram* T) => T != null && T->valid != 0;
+        internal static bool tec(Tympanogram* T) { return T != null && T->valid != 0; }
 
         /// <summary>The device answers.</summary>
-        internal static bool tda(ICyvoVia* P) => P != null && (P->left_cup.p->Connected != 0 || P->right_cup.p->Connected != 0);
+        internal static bool tda(ICyvoVia* P) { return P != null && (P->left_cup.p->Connected != 0 || P->right_cup.p->Connected != 0); }
 
         /// <summary>Probe tone frequency in Hz.</summary>
-        internal static double szo(ICyvoVia* P) => P->audiometer.frequency_Hz;
+        internal static double szo(ICyvoVia* P) { return P->audiometer.frequency_Hz; }
 
         /// <summary>Probe tone level in dB.</summary>
-        internal static double szn(ICyvoVia* P) => P->audiometer.level_dB;
+        internal static double szn(ICyvoVia* P) { return P->audiometer.level_dB; }
 
-        internal static UserPreferences* szb(ICyvoVia* P) => P->prefs;
+        internal static UserPreferences* szb(ICyvoVia* P) { return P->prefs; }
 
         /// <summary>Stops the audiometer's tones on both cups.</summary>
         internal static void tef(ICyvoVia* P) { P->left_cup.p->ToneLeft = 0; P->right_cup.p->ToneLeft = 0; P->reference_tone_on = 0; }
@@ -660,7 +660,7 @@ namespace Tympanometer
             return (bool*)((IntPtr)self + 252);
         }
 
-        internal static ReflexTester* GetReflexTester(ReflexTesterHolder* holder) => holder->p;
+        internal static ReflexTester* GetReflexTester(ReflexTesterHolder* holder) { return holder->p; }
 
         /// <summary>Left Ipsi and Right Contra are measured on the left probe; the others on the right.</summary>
         internal static KwSide GetSideForReflexType(ReflexType reflex_type)
@@ -668,9 +668,9 @@ namespace Tympanometer
             return (reflex_type == ReflexType.LEFT_IPSI || reflex_type == ReflexType.RIGHT_CONTRA) ? KwSide.Left : KwSide.Right;
         }
 
-        internal static void ReflexTester_setSide(ReflexTester* t, KwSide side) => t->setup_test(side);
+        internal static void ReflexTester_setSide(ReflexTester* t, KwSide side) { t->setup_test(side); }
 
-        internal static void ReflexTester_setActiveSide(ReflexTester* t, KwSide side) => t->active_side = (int)side;
+        internal static void ReflexTester_setActiveSide(ReflexTester* t, KwSide side) { t->active_side = (int)side; }
 
         internal static void ReflexTester_activateAndStimulate(ReflexTester* t, double hz, double dBHL, int ms, KwSide side)
         {
@@ -678,35 +678,35 @@ namespace Tympanometer
             if (t->setup_stimulus_and_test(dBHL, hz, 0, side)) t->stimulus_ms = ms;
         }
 
-        internal static void ReflexTester_deactivate(ReflexTester* t) => t->stop_test();
+        internal static void ReflexTester_deactivate(ReflexTester* t) { t->stop_test(); }
 
-        internal static ReflexPreferences* ICyvoVia_analyser(ICyvoVia* P) => &P->sub_device;
+        internal static ReflexPreferences* ICyvoVia_analyser(ICyvoVia* P) { return &P->sub_device; }
 
-        internal static bool* Analyser_singleSideMode(ReflexPreferences* analyser) => (bool*)&analyser->single_side_mode;
+        internal static bool* Analyser_singleSideMode(ReflexPreferences* analyser) { return (bool*)&analyser->single_side_mode; }
 
-        internal static ReflexPreferences* ICyvoVia_TestPerry_get_p_sub_device(ICyvoVia* P) => &P->sub_device;
+        internal static ReflexPreferences* ICyvoVia_TestPerry_get_p_sub_device(ICyvoVia* P) { return &P->sub_device; }
 
-        internal static byte* ICyvoVia_TestPerry_get_temporal_reflexes(ReflexPreferences* s) => &s->temporal_reflexes;
+        internal static byte* ICyvoVia_TestPerry_get_temporal_reflexes(ReflexPreferences* s) { return &s->temporal_reflexes; }
 
-        internal static byte* ICyvoVia_TestPerry_get_pressurize_to_TPP(ReflexPreferences* s) => &s->pressurize_to_TPP;
+        internal static byte* ICyvoVia_TestPerry_get_pressurize_to_TPP(ReflexPreferences* s) { return &s->pressurize_to_TPP; }
 
-        internal static byte* ICyvoVia_TestPerry_get_plot_point_markers(ReflexPreferences* s) => &s->plot_point_markers;
+        internal static byte* ICyvoVia_TestPerry_get_plot_point_markers(ReflexPreferences* s) { return &s->plot_point_markers; }
 
-        internal static sbyte* ICyvoVia_TestPerry_get_negated_use_steady_contra_stimulus(ReflexPreferences* s) => &s->negated_use_steady_contra_stimulus;
+        internal static sbyte* ICyvoVia_TestPerry_get_negated_use_steady_contra_stimulus(ReflexPreferences* s) { return &s->negated_use_steady_contra_stimulus; }
 
-        internal static byte* ICyvoVia_TestPerry_get_use_reflex_history_threshold(ReflexPreferences* s) => &s->use_reflex_history_threshold;
+        internal static byte* ICyvoVia_TestPerry_get_use_reflex_history_threshold(ReflexPreferences* s) { return &s->use_reflex_history_threshold; }
 
-        internal static double* ICyvoVia_TestPerry_get_reflex_history_threshold(ReflexPreferences* s) => &s->reflex_history_threshold;
+        internal static double* ICyvoVia_TestPerry_get_reflex_history_threshold(ReflexPreferences* s) { return &s->reflex_history_threshold; }
 
         /// <summary>The microphone of a probe (the ear cup itself).</summary>
-        internal static IKwEarCup* cvec(void* probe) => (IKwEarCup*)probe;
+        internal static IKwEarCup* cvec(void* probe) { return (IKwEarCup*)probe; }
 
         /// <summary>Pressure compensation of a probe's microphone.</summary>
-        internal static void cSetPC(IKwEarCup* mic, bool on) => mic->MicCompensation = on ? 1 : 0;
+        internal static void cSetPC(IKwEarCup* mic, bool on) { mic->MicCompensation = on ? 1 : 0; }
 
-        internal static ProbeControl* cctl(void* control) => (ProbeControl*)control;
+        internal static ProbeControl* cctl(void* control) { return (ProbeControl*)control; }
 
-        internal static void ctl2dev(ProbeControl* ctl, KwSide side) => ctl->side = (int)side;
+        internal static void ctl2dev(ProbeControl* ctl, KwSide side) { ctl->side = (int)side; }
 
         /// <summary>Applies the record: the probes of its side play a short probe tone.</summary>
         internal static void ctlset(ProbeControl* ctl)
@@ -717,6 +717,6 @@ namespace Tympanometer
         }
 
         /// <summary>The type whose resources UC_FactoryReflexes' manager reads.</summary>
-        internal static Type GetCultureOverrWS() => typeof(UC_FactoryReflexes);
+        internal static Type GetCultureOverrWS() { return typeof(UC_FactoryReflexes); }
     }
 }

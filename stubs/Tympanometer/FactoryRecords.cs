@@ -96,7 +96,7 @@ public unsafe partial struct FactoryTest_EnvironmentalSensors
         return p;
     }
 
-    public static void Delete(FactoryTest_EnvironmentalSensors* p) => SimulatedDevice.Free(p);
+    public static void Delete(FactoryTest_EnvironmentalSensors* p) { SimulatedDevice.Free(p); }
 
     /// <summary>Reads the sensors of the chosen side from now on, with fresh histories.</summary>
     public void SelectSide(KwSide side)
@@ -130,30 +130,30 @@ public unsafe partial struct GaugePump
 {
     public IKwEarCup* cup;
 
-    public void OpenValve() => cup->OpenValve();
-    public void CloseValve() => cup->CloseValve();
-    public void NullThePressure() => cup->NullGauge();
+    public void OpenValve() { cup->OpenValve(); }
+    public void CloseValve() { cup->CloseValve(); }
+    public void NullThePressure() { cup->NullGauge(); }
     public void StartPressureInversion() { cup->Update(); cup->GaugeInverted = 1; }
     public void StopPressureInversion() { cup->Update(); cup->GaugeInverted = 0; }
     /// <summary>Pressurises the cavity to set_point kPa.</summary>
-    public void PressurizeToSetPoint(double set_point_kpa) => cup->PressuriseTo(set_point_kpa * 100.0);
+    public void PressurizeToSetPoint(double set_point_kpa) { cup->PressuriseTo(set_point_kpa * 100.0); }
     /// <summary>The gauge pressure sensor reading in daPa.</summary>
-    public double GetGaugePressure() => cup->GaugeReading();
+    public double GetGaugePressure() { return cup->GaugeReading(); }
     /// <summary>The watchdog resets the pump controller: motion stops and the valve opens.</summary>
     public void TriggerWatchDogTimer() { cup->Stop(); cup->OpenValve(); }
-    public void Sweep(double from_daPa, double to_daPa, double rate) => cup->StartSweep(from_daPa, to_daPa, rate);
+    public void Sweep(double from_daPa, double to_daPa, double rate) { cup->StartSweep(from_daPa, to_daPa, rate); }
 }
 
 public unsafe partial struct GaugePumpHolder
 {
     public GaugePump* p;
-    public GaugePump* get() => p;
+    public GaugePump* get() { return p; }
 }
 
 public unsafe partial struct GaugeMeterHolder
 {
     public GaugePressureMeter* p;
-    public GaugePressureMeter* get() => p;
+    public GaugePressureMeter* get() { return p; }
 }
 
 public unsafe partial struct GaugePressureMeter
@@ -209,7 +209,7 @@ public unsafe partial struct FactoryTest_GaugePressureSensor
         return p;
     }
 
-    public static void Delete(FactoryTest_GaugePressureSensor* p) => SimulatedDevice.Free(p);
+    public static void Delete(FactoryTest_GaugePressureSensor* p) { SimulatedDevice.Free(p); }
 
     public void SelectSide(KwSide side)
     {
@@ -377,7 +377,7 @@ public unsafe partial struct OverrunEarCup
     public int phase;           // 0 idle, 1 pressurising the cavity, 2 setting the tube pressure
 
     public void setEarCupPressureInEarCanalCavityInDaPa(double daPa) { cavity_target_daPa = daPa; tube_target_daPa = double.NaN; }
-    public void setEarCupTubePressureAfterPressureSweepCompletedInDaPa(double daPa) => tube_target_daPa = daPa;
+    public void setEarCupTubePressureAfterPressureSweepCompletedInDaPa(double daPa) { tube_target_daPa = daPa; }
     /// <summary>The pump position in steps from home.</summary>
     public double getSweepPositionPathOfPressureMotorInSteps() { cup->Update(); return cup->PositionFromHome; }
 
@@ -446,7 +446,7 @@ public unsafe partial struct FactoryTester_SealLostOverrun
         return p;
     }
 
-    public static void Delete(FactoryTester_SealLostOverrun* p) => SimulatedDevice.Free(p);
+    public static void Delete(FactoryTester_SealLostOverrun* p) { SimulatedDevice.Free(p); }
 }
 
 #endregion
@@ -463,8 +463,8 @@ public unsafe partial struct SweepStateMachine
     public SweepPressureSensor* sensor;
     public double elapsed_s;
 
-    public FirmwareTestPressureSweep.States GetState() => state;
-    public void SetPressureSensor(SweepPressureSensor* s) => sensor = s;
+    public FirmwareTestPressureSweep.States GetState() { return state; }
+    public void SetPressureSensor(SweepPressureSensor* s) { sensor = s; }
 }
 
 /// <summary>Firmware pressure sweep test: a sweep at a set gradient, its pressure history and results.</summary>
@@ -479,8 +479,8 @@ public unsafe partial struct FirmwareTestPressureSweep
         public const int Capacity = 4096;
         public double* data;
         public int count;
-        public double* begin() => data;
-        public double* end() => data + count;
+        public double* begin() { return data; }
+        public double* end() { return data + count; }
         public void Add(double v) { if (count < Capacity) data[count++] = v; }
     }
 
@@ -603,7 +603,7 @@ public unsafe partial struct IEC60645_5_5p2p3
         return p;
     }
 
-    public static void Destroy(IEC60645_5_5p2p3* p) => SimulatedDevice.Free(p->device.p);
+    public static void Destroy(IEC60645_5_5p2p3* p) { SimulatedDevice.Free(p->device.p); }
 
     public void Reset()
     {
@@ -666,7 +666,7 @@ public unsafe partial struct IEC60645_5_8p6p1
     public double max_error_left, max_error_right;
     public int running;
 
-    public static IEC60645_5_8p6p1* Create() => SimulatedDevice.Alloc<IEC60645_5_8p6p1>();
+    public static IEC60645_5_8p6p1* Create() { return SimulatedDevice.Alloc<IEC60645_5_8p6p1>(); }
 
     /// <summary>Takes one equivalent volume reading of a side (during its sweep); false while the sweep runs.</summary>
     public bool Sample(IKwEarCup* cup, KwSide side)
@@ -748,31 +748,31 @@ public unsafe partial struct PcbEarCup
     public IKwEarCup* cup;
 
     public void* getDeviceState() { cup->Update(); return (void*)(IntPtr)cup->Connected; }
-    public bool isValveConnected() => cup->Connected != 0;
-    public bool isValveOpen() => cup->ValveOpen != 0;
-    public void openValve() => cup->OpenValve();
-    public void closeValve() => cup->CloseValve();
+    public bool isValveConnected() { return cup->Connected != 0; }
+    public bool isValveOpen() { return cup->ValveOpen != 0; }
+    public void openValve() { cup->OpenValve(); }
+    public void closeValve() { cup->CloseValve(); }
     public int getCurrentMotorPosition() { cup->Update(); return Math.Max(0, Math.Min(255, cup->PositionFromHome)); }
-    public bool getPumpIsConnected() => cup->Connected != 0;
-    public bool getPumpIsFaulty() => false;
-    public bool isMotorReady() => cup->HomeFound != 0 && !cup->MotorBusy;
-    public bool isMotorReadyForSweep() => isMotorReady() && cup->Sweep == (int)SweepState.Idle;
+    public bool getPumpIsConnected() { return cup->Connected != 0; }
+    public bool getPumpIsFaulty() { return false; }
+    public bool isMotorReady() { return cup->HomeFound != 0 && !cup->MotorBusy; }
+    public bool isMotorReadyForSweep() { return isMotorReady() && cup->Sweep == (int)SweepState.Idle; }
     public bool isMotorBusy() { cup->Update(); return cup->MotorBusy; }
-    public void playAudio(int level_dB, int frequency_Hz, int duration_ms) => cup->PlayTone(frequency_Hz, level_dB, duration_ms / 1000.0);
-    public void playAudio(double level_dB, double frequency_Hz, int duration_ms) => cup->PlayTone(frequency_Hz, level_dB, duration_ms / 1000.0);
+    public void playAudio(int level_dB, int frequency_Hz, int duration_ms) { cup->PlayTone(frequency_Hz, level_dB, duration_ms / 1000.0); }
+    public void playAudio(double level_dB, double frequency_Hz, int duration_ms) { cup->PlayTone(frequency_Hz, level_dB, duration_ms / 1000.0); }
     /// <summary>Calibration check in a cavity of known volume: the measured volume is kept.</summary>
     public void calibrateSystemVolume(double cavity_cm3) { cup->Update(); cup->Volume = cavity_cm3; cup->CalibratedVolume = cavity_cm3; cup->CalDone = 1; }
-    public void startTympSweep() => cup->StartSweep(200, -400, 200);
-    public void moveMotorToPosition(byte pos) => cup->MoveTo(pos);
+    public void startTympSweep() { cup->StartSweep(200, -400, 200); }
+    public void moveMotorToPosition(byte pos) { cup->MoveTo(pos); }
     public void pumpIn(int steps) { cup->Update(); cup->CloseValve(); cup->MoveTo(IKwEarCup.EndSwitch - IKwEarCup.HomeSwitch); }
     public void pumpOut(int steps) { cup->Update(); cup->CloseValve(); cup->MoveTo(0); }
-    public void forceMotorFindHome() => cup->FindHome();
-    public void forceMotorFindEnd() => cup->FindEnd();
-    public void calibrateMotorEndOnly() => cup->FindEnd();
-    public void calibrateMotorHomeOnly() => cup->FindHome();
-    public void moveMotorToPositionOne() => cup->MoveTo(1);
-    public void moveMotorToCentre() => cup->MoveTo((IKwEarCup.EndSwitch - IKwEarCup.HomeSwitch) / 2);
-    public void moveMotorToPositionMax() => cup->MoveTo(IKwEarCup.EndSwitch - IKwEarCup.HomeSwitch);
+    public void forceMotorFindHome() { cup->FindHome(); }
+    public void forceMotorFindEnd() { cup->FindEnd(); }
+    public void calibrateMotorEndOnly() { cup->FindEnd(); }
+    public void calibrateMotorHomeOnly() { cup->FindHome(); }
+    public void moveMotorToPositionOne() { cup->MoveTo(1); }
+    public void moveMotorToCentre() { cup->MoveTo((IKwEarCup.EndSwitch - IKwEarCup.HomeSwitch) / 2); }
+    public void moveMotorToPositionMax() { cup->MoveTo(IKwEarCup.EndSwitch - IKwEarCup.HomeSwitch); }
     public void setLedColour(LED_Colour c) { cup->LedR = c.r; cup->LedG = c.g; cup->LedB = c.b; }
 }
 
@@ -803,7 +803,7 @@ public unsafe partial struct UC_PcbFunctionality
         return p;
     }
 
-    public static void Destroy(UC_PcbFunctionality* p) => SimulatedDevice.Free(p);
+    public static void Destroy(UC_PcbFunctionality* p) { SimulatedDevice.Free(p); }
 
     public void playBoneAudio(int level_dB, int frequency_Hz, int duration_ms)
     {
@@ -821,8 +821,10 @@ public unsafe partial struct UC_PcbFunctionality
 public static unsafe partial class CalibrationDataDB
 {
     /// <summary>The device state the calibration data expects from the native state.</summary>
-    public static KwDeviceState makeDeviceStateFromNativeDeviceState(void* native_state) =>
-        (IntPtr)native_state != IntPtr.Zero ? KwDeviceState.STATE_DEVICE_NORMAL : KwDeviceState.Disconnected;
+    public static KwDeviceState makeDeviceStateFromNativeDeviceState(void* native_state)
+    {
+        return (IntPtr)native_state != IntPtr.Zero ? KwDeviceState.STATE_DEVICE_NORMAL : KwDeviceState.Disconnected;
+    }
 }
 
 /// <summary>State of the repeated home/end loop of the pump range test.</summary>

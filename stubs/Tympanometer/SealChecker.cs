@@ -30,10 +30,10 @@ public unsafe partial class TwoToneSealCheckerTesting : IDisposable
         SimulatedDevice.Cup(side)->ToneLeft = 0;
     }
 
-    public bool IsPlaying(KwSide side) => m_playing[(int)side];
+    public bool IsPlaying(KwSide side) { return m_playing[(int)side]; }
 
     /// <summary>Corner frequency of the leak: low with the valve closed (sealed), high when open.</summary>
-    static double LeakCorner(IKwEarCup* cup) => cup->ValveOpen != 0 ? 300.0 : 5.0;
+    static double LeakCorner(IKwEarCup* cup) { return cup->ValveOpen != 0 ? 300.0 : 5.0; }
 
     /// <summary>Microphone level (dB SPL) at frequency f for a tone played at level dB.</summary>
     public double Level(KwSide side, double f, double dB)

@@ -1,8 +1,6 @@
 /*
  * Wizard-wide names: the title of the navigation window and where the X-check PDF report goes.
- * The pages also use syraTecPluginWPFLib's UIHelper to show errors (made visible to them here).
  */
-global using syraTecPluginWPFLib;
 using System;
 using System.Windows;
 

@@ -47,7 +47,10 @@ namespace UserControl_FactoryTests
         }
 
         /// <summary>True once a part has been held for HoldSeconds; PassFail then holds the verdict.</summary>
-        public bool Passed => m_done && m_loss_percent <= MaxLossPercent;
+        public bool Passed
+        {
+            get { return m_done && m_loss_percent <= MaxLossPercent; }
+        }
 
         private void InitializeComponent()
         {

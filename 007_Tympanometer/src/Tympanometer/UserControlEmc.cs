@@ -113,7 +113,10 @@ namespace Tympanometer
             base.Dispose(disposing);
         }
 
-        public int Disturbances(KwSide side) => m_disturbances[(int)side];
+        public int Disturbances(KwSide side)
+        {
+            return m_disturbances[(int)side];
+        }
 
         private void OnButtonStart(object sender, EventArgs e)
         {

@@ -69,7 +69,7 @@ namespace Tympanometer
             this.button_CalPressure.Location = new Point(20, 15);
             this.button_CalPressure.Size = new Size(180, 35);
             this.button_CalPressure.Text = "Cal Pressure (2 cm3)";
-            this.button_CalPressure.Click += (s, e) => StartPressureCalibration();
+            this.button_CalPressure.Click += new EventHandler(this.button_CalPressure_Click);
             this.groupBox_CavityVolume.Location = new Point(20, 60);
             this.groupBox_CavityVolume.Size = new Size(180, 110);
             this.groupBox_CavityVolume.Text = "Cavity Vol";
@@ -86,27 +86,27 @@ namespace Tympanometer
             this.button_CalibrateLeft.Size = new Size(140, 35);
             this.button_CalibrateLeft.Text = "Calibrate Left";
             this.button_CalibrateLeft.BackColor = TympColours.BlueFill;
-            this.button_CalibrateLeft.Click += (s, e) => Calibrate(KwSide.Left);
+            this.button_CalibrateLeft.Click += new EventHandler(this.button_CalibrateLeft_Click);
             this.button_CalibrateRight.Location = new Point(220, 115);
             this.button_CalibrateRight.Size = new Size(140, 35);
             this.button_CalibrateRight.Text = "Calibrate Right";
             this.button_CalibrateRight.BackColor = TympColours.RedFill;
-            this.button_CalibrateRight.Click += (s, e) => Calibrate(KwSide.Right);
+            this.button_CalibrateRight.Click += new EventHandler(this.button_CalibrateRight_Click);
             this.groupBox_InvertGauge.Location = new Point(380, 60);
             this.groupBox_InvertGauge.Size = new Size(180, 80);
             this.groupBox_InvertGauge.Text = "Invert Gauge Sensor";
             this.checkBox_InvertLeft.Location = new Point(15, 22);
             this.checkBox_InvertLeft.Text = "Left";
-            this.checkBox_InvertLeft.CheckedChanged += (s, e) => Module1.EarCup(m_ikw_p, KwSide.Left)->GaugeInverted = checkBox_InvertLeft.Checked ? 1 : 0;
+            this.checkBox_InvertLeft.CheckedChanged += new EventHandler(this.checkBox_InvertLeft_CheckedChanged);
             this.checkBox_InvertRight.Location = new Point(15, 48);
             this.checkBox_InvertRight.Text = "Right";
-            this.checkBox_InvertRight.CheckedChanged += (s, e) => Module1.EarCup(m_ikw_p, KwSide.Right)->GaugeInverted = checkBox_InvertRight.Checked ? 1 : 0;
+            this.checkBox_InvertRight.CheckedChanged += new EventHandler(this.checkBox_InvertRight_CheckedChanged);
             this.groupBox_InvertGauge.Controls.Add(this.checkBox_InvertLeft);
             this.groupBox_InvertGauge.Controls.Add(this.checkBox_InvertRight);
             this.button_FlashBoth.Location = new Point(220, 180);
             this.button_FlashBoth.Size = new Size(140, 35);
             this.button_FlashBoth.Text = "Flash Both";
-            this.button_FlashBoth.Click += (s, e) => FlashBoth();
+            this.button_FlashBoth.Click += new EventHandler(this.button_FlashBoth_Click);
 
             this.tableLayoutPanel_Results.ColumnCount = 3;
             this.tableLayoutPanel_Results.RowCount = 6;
@@ -168,7 +168,10 @@ namespace Tympanometer
             base.Dispose(disposing);
         }
 
-        public int SelectedCavity => Array.FindIndex(radioButton_Cavity, rb => rb.Checked);
+        public int SelectedCavity
+        {
+            get { return Array.FindIndex(radioButton_Cavity, rb => rb.Checked); }
+        }
 
         private static void Paint(PictureBox box, bool? pass)
         {
@@ -218,6 +221,36 @@ namespace Tympanometer
         private void OnTimerPressure(object sender, EventArgs e)
         {
             CheckPressure();
+        }
+
+        private void button_CalPressure_Click(object sender, EventArgs e)
+        {
+            StartPressureCalibration();
+        }
+
+        private void button_CalibrateLeft_Click(object sender, EventArgs e)
+        {
+            Calibrate(KwSide.Left);
+        }
+
+        private void button_CalibrateRight_Click(object sender, EventArgs e)
+        {
+            Calibrate(KwSide.Right);
+        }
+
+        private void checkBox_InvertLeft_CheckedChanged(object sender, EventArgs e)
+        {
+            Module1.EarCup(m_ikw_p, KwSide.Left)->GaugeInverted = checkBox_InvertLeft.Checked ? 1 : 0;
+        }
+
+        private void checkBox_InvertRight_CheckedChanged(object sender, EventArgs e)
+        {
+            Module1.EarCup(m_ikw_p, KwSide.Right)->GaugeInverted = checkBox_InvertRight.Checked ? 1 : 0;
+        }
+
+        private void button_FlashBoth_Click(object sender, EventArgs e)
+        {
+            FlashBoth();
         }
 
         /// <summary>Measures the cavity on the side's probe against the selected cavity volume.</summary>

@@ -58,7 +58,7 @@ namespace Tympanometer
             this.button_SweepLeft.Location = new Point(20, 15);
             this.button_SweepLeft.Size = new Size(120, 35);
             this.button_SweepLeft.Text = "Sweep Left";
-            this.button_SweepLeft.Click += (s, e) => StartSweep(KwSide.Left);
+            this.button_SweepLeft.Click += new EventHandler(this.button_SweepLeft_Click);
             this.comboBox_ArtificialEar.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboBox_ArtificialEar.Items.AddRange(EarNames);
             this.comboBox_ArtificialEar.SelectedIndex = 0;
@@ -67,11 +67,11 @@ namespace Tympanometer
             this.button_SweepRight.Location = new Point(460, 15);
             this.button_SweepRight.Size = new Size(120, 35);
             this.button_SweepRight.Text = "Sweep Right";
-            this.button_SweepRight.Click += (s, e) => StartSweep(KwSide.Right);
+            this.button_SweepRight.Click += new EventHandler(this.button_SweepRight_Click);
             this.button_Calculate.Location = new Point(20, 60);
             this.button_Calculate.Size = new Size(120, 35);
             this.button_Calculate.Text = "Calculate";
-            this.button_Calculate.Click += (s, e) => Calculate();
+            this.button_Calculate.Click += new EventHandler(this.button_Calculate_Click);
             this.listView_Results.View = View.Details;
             this.listView_Results.GridLines = true;
             this.listView_Results.Location = new Point(20, 105);
@@ -116,9 +116,20 @@ namespace Tympanometer
             base.Dispose(disposing);
         }
 
-        public bool Passed(KwSide side) => m_pass[(int)side];
-        public double Result(KwSide side, int index) => m_results[(int)side, index];
-        public bool Sweeping(KwSide side) => m_sweeping[(int)side];
+        public bool Passed(KwSide side)
+        {
+            return m_pass[(int)side];
+        }
+
+        public double Result(KwSide side, int index)
+        {
+            return m_results[(int)side, index];
+        }
+
+        public bool Sweeping(KwSide side)
+        {
+            return m_sweeping[(int)side];
+        }
 
         public void StartSweep(KwSide side)
         {
@@ -159,6 +170,21 @@ namespace Tympanometer
         private void OnTimerUpdate(object sender, EventArgs e)
         {
             Sample();
+        }
+
+        private void button_SweepLeft_Click(object sender, EventArgs e)
+        {
+            StartSweep(KwSide.Left);
+        }
+
+        private void button_SweepRight_Click(object sender, EventArgs e)
+        {
+            StartSweep(KwSide.Right);
+        }
+
+        private void button_Calculate_Click(object sender, EventArgs e)
+        {
+            Calculate();
         }
 
         /// <summary>Takes each swept side's values and compares them with the selected artificial ear.</summary>

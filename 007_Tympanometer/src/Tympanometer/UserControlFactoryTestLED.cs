@@ -19,7 +19,10 @@ namespace Tympanometer
         private ICyvoVia* m_ikw_p = (ICyvoVia*)KudSPI_UDU_wav_DLL.ikw_init();
 
         /// <summary>The ear cup whose LED the screen drives (the side radio buttons).</summary>
-        IKwEarCup* SelectedCup => Module1.EarCup(m_ikw_p, radioButtonSideRight.Checked ? KwSide.Right : KwSide.Left);
+        IKwEarCup* SelectedCup
+        {
+            get { return Module1.EarCup(m_ikw_p, radioButtonSideRight.Checked ? KwSide.Right : KwSide.Left); }
+        }
 
         #region Methods
 

@@ -49,11 +49,11 @@ namespace Tympanometer
             this.button_NextPressure.Location = new Point(20, 60);
             this.button_NextPressure.Size = new Size(160, 35);
             this.button_NextPressure.Text = "Next Pressure (P)";
-            this.button_NextPressure.Click += (s, e) => P_Pressed();
+            this.button_NextPressure.Click += new EventHandler(this.button_NextPressure_Click);
             this.button_Measure.Location = new Point(190, 60);
             this.button_Measure.Size = new Size(160, 35);
             this.button_Measure.Text = "Measure (Space)";
-            this.button_Measure.Click += (s, e) => SpacePressed();
+            this.button_Measure.Click += new EventHandler(this.button_Measure_Click);
             this.listView_Steps.View = View.Details;
             this.listView_Steps.GridLines = true;
             this.listView_Steps.Location = new Point(20, 105);
@@ -91,8 +91,21 @@ namespace Tympanometer
             base.Dispose(disposing);
         }
 
+        private void button_NextPressure_Click(object sender, EventArgs e)
+        {
+            P_Pressed();
+        }
+
+        private void button_Measure_Click(object sender, EventArgs e)
+        {
+            SpacePressed();
+        }
+
         /// <summary>The pressure step now selected (-1 before the first P).</summary>
-        public int Step => m_step;
+        public int Step
+        {
+            get { return m_step; }
+        }
 
         /// <summary>Pressurises the left probe to the next pressure step (wrapping round).</summary>
         public void P_Pressed()

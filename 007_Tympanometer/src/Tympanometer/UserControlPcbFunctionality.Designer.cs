@@ -70,6 +70,12 @@ namespace Tympanometer
             }
         }
 
+        private void button_setLedsToWhite_Click(object sender, EventArgs e)
+        {
+            mp->earCup_left->setLedColour(Module1.LedWhite);
+            mp->earCup_right->setLedColour(Module1.LedWhite);
+        }
+
         #region Component Designer generated code
 
         private static Button NewButton(string text, EventHandler click)
@@ -196,7 +202,7 @@ namespace Tympanometer
                 this.button_Calibrate_Left, this.button_Calibrate_Both, this.button_Calibrate_Right,
                 this.button_Tymp_Left, this.button_Tymp_Both, this.button_Tymp_Right));
             this.button_resetLedColours = NewButton("Reset LED Colours", this.button_resetLedColours_Click);
-            this.button_setLedsToWhite = NewButton("Set LEDs To White", (s, e) => { mp->earCup_left->setLedColour(Module1.LedWhite); mp->earCup_right->setLedColour(Module1.LedWhite); });
+            this.button_setLedsToWhite = NewButton("Set LEDs To White", this.button_setLedsToWhite_Click);
             this.LEDs = NewGroup("LEDs", NewTable(1, this.button_resetLedColours, this.button_setLedsToWhite));
             this.button_SpeechAndWavFiles_LoadFile = NewButton("Load File", null);
             this.label_SpeechAndWavFiles_LoadedFile = NewLabel("(no file)");

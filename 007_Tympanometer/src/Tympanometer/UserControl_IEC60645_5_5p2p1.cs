@@ -70,12 +70,12 @@ namespace Tympanometer
             this.button_TestLeft.Size = new Size(120, 35);
             this.button_TestLeft.Text = "Test Left";
             this.button_TestLeft.BackColor = TympColours.BlueFill;
-            this.button_TestLeft.Click += (s, e) => StartTest(KwSide.Left);
+            this.button_TestLeft.Click += new EventHandler(this.button_TestLeft_Click);
             this.button_TestRight.Location = new Point(370, 20);
             this.button_TestRight.Size = new Size(120, 35);
             this.button_TestRight.Text = "Test Right";
             this.button_TestRight.BackColor = TympColours.RedFill;
-            this.button_TestRight.Click += (s, e) => StartTest(KwSide.Right);
+            this.button_TestRight.Click += new EventHandler(this.button_TestRight_Click);
             this.listView_Results.View = View.Details;
             this.listView_Results.GridLines = true;
             this.listView_Results.Location = new Point(20, 100);
@@ -117,9 +117,20 @@ namespace Tympanometer
             base.Dispose(disposing);
         }
 
-        public double RequiredMax => rb_type1.Checked ? 200 : 100;
-        public double RequiredMin => rb_type1.Checked ? -600 : -300;
-        public bool? Passed(KwSide side) => m_pass[(int)side];
+        public double RequiredMax
+        {
+            get { return rb_type1.Checked ? 200 : 100; }
+        }
+
+        public double RequiredMin
+        {
+            get { return rb_type1.Checked ? -600 : -300; }
+        }
+
+        public bool? Passed(KwSide side)
+        {
+            return m_pass[(int)side];
+        }
 
         public void StartTest(KwSide side)
         {
@@ -180,6 +191,16 @@ namespace Tympanometer
         private void OnTimerUpdate(object sender, EventArgs e)
         {
             Sample();
+        }
+
+        private void button_TestLeft_Click(object sender, EventArgs e)
+        {
+            StartTest(KwSide.Left);
+        }
+
+        private void button_TestRight_Click(object sender, EventArgs e)
+        {
+            StartTest(KwSide.Right);
         }
     }
 }

@@ -276,13 +276,22 @@ namespace Tympanometer
         private unsafe ICyvoVia* m_ikw_p = (ICyvoVia*)KudSPI_UDU_wav_DLL.ikw_init();
 
         /// <summary>The cavity the probes are in (cm3), from the cavity buttons.</summary>
-        private double SelectedCavity => this.radioButton0p5cc.Checked ? 0.5 : this.radioButton2p0cc.Checked ? 2.0 : 5.0;
+        private double SelectedCavity
+        {
+            get { return this.radioButton0p5cc.Checked ? 0.5 : this.radioButton2p0cc.Checked ? 2.0 : 5.0; }
+        }
 
         /// <summary>The pump test (5.1.5 dynamic, 8.6.1) sweeps the pressure; the static test holds it at ambient.</summary>
-        private bool PumpTestMode => !this.groupBoxCavity.Enabled;
+        private bool PumpTestMode
+        {
+            get { return !this.groupBoxCavity.Enabled; }
+        }
 
         /// <summary>Allowed error of the equivalent volume: ±5 % or ±0.1 cm3, whichever is larger.</summary>
-        public static double AllowedVolumeError(double nominal_cm3) => Math.Max(0.1, 0.05 * nominal_cm3);
+        public static double AllowedVolumeError(double nominal_cm3)
+        {
+            return Math.Max(0.1, 0.05 * nominal_cm3);
+        }
 
         private int m_static_samples;
 
