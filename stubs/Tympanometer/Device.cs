@@ -14,6 +14,8 @@
  */
 using System;
 using System.Diagnostics;
+using System.Globalization;
+using System.IO;
 using System.Runtime.InteropServices;
 
 /// <summary>Which ear. Left must be 1 (UC_Tympanogram picks the left label when the int is 1).</summary>
@@ -352,6 +354,7 @@ public unsafe partial struct IKwEarCup
     /// <summary>Advances the simulation to now.</summary>
     public void Update()
     {
+        SimulatedDevice.ReadProbes();
         long now = SimulatedDevice.Now();
         double dt = (now - LastTicks) / (double)SimulatedDevice.Frequency;
         LastTicks = now;
@@ -416,8 +419,9 @@ public unsafe partial struct IKwEarCup
         }
         // A sealed cavity follows the pump stroke; an open valve vents it within about 50 ms; the
         // seal leaks slowly.
+        // Below a hundredth of a daPa the vented cavity is at ambient.
         if (ValveOpen != 0)
-            Pressure *= Math.Exp(-h / 0.05);
+            Pressure = Math.Abs(Pressure) < 0.01 ? 0 : Pressure * Math.Exp(-h / 0.05);
         else
             Pressure += (Position - before) * DaPaPerStep - Pressure * Leak * h;
         if (Math.Abs(Pressure) > Math.Abs(PeakPressure)) PeakPressure = Pressure;
@@ -515,6 +519,44 @@ public static unsafe partial class SimulatedDevice
         c->Update();
         c->ArtificialEar = 0;
         c->Volume = volume_cm3;
+    }
+
+    /// <summary>
+    /// The operator's hands on the jig: this file in the working folder says what sits on each probe,
+    /// a line per probe: "Left cavity 0.5", "Right artificial-ear 1.0 0.7 -20" (ECV cm3, peak mmho,
+    /// TPP daPa) or "Left ear" (that side's simulated ear). It is read again once it has changed; until
+    /// then each probe holds a 2 cm3 cavity.
+    /// </summary>
+    public const string ProbesFile = "probes.txt";
+
+    static DateTime s_probes_written;
+    static long s_probes_checked;
+
+    /// <summary>Places what ProbesFile names, when it has changed (looked at every quarter second).</summary>
+    public static void ReadProbes()
+    {
+        long now = Stopwatch.GetTimestamp();
+        if (now - s_probes_checked < Stopwatch.Frequency / 4) return;
+        s_probes_checked = now;
+        if (!File.Exists(ProbesFile) || File.GetLastWriteTimeUtc(ProbesFile) == s_probes_written) return;
+        s_probes_written = File.GetLastWriteTimeUtc(ProbesFile);
+        foreach (string line in File.ReadAllLines(ProbesFile))
+        {
+            string[] w = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+            double[] v = new double[3];
+            KwSide side = KwSide.None;
+            bool read = w.Length >= 2 && Enum.TryParse(w[0], true, out side) && (side == KwSide.Left || side == KwSide.Right);
+            for (int i = 0; read && i < w.Length - 2 && i < 3; i++)
+                read = double.TryParse(w[i + 2], NumberStyles.Float, CultureInfo.InvariantCulture, out v[i]);
+            if (read && w[1] == "cavity" && w.Length == 3)
+                PlaceCavity(side, v[0]);
+            else if (read && w[1] == "artificial-ear" && w.Length == 5)
+                PlaceArtificialEar(side, v[0], v[1], v[2]);
+            else if (read && w[1] == "ear" && w.Length == 2)
+                Cup(side)->PlaceEar();
+            else if (line.Trim().Length > 0)
+                Console.Error.WriteLine(ProbesFile + ": not understood: " + line);
+        }
     }
 
     static void Init()

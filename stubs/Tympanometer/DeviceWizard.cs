@@ -4,8 +4,9 @@
  * the tympanogram record and the device functions of Tympanometer.Module1 that the pages call. It
  * builds on the simulated ear cups of Device.cs. What it adds is kept in the same unmanaged blocks:
  *   - a calibration check of a cup against a cavity of known volume (0.5, 2.0 or 5.0 cm3);
- *   - a tympanogram, computed when a sweep of Device.cs ends, from a simulated middle ear
- *     (admittance = canal volume + a peak at the middle-ear pressure) over the swept pressures;
+ *   - a tympanogram, computed when a sweep of Device.cs ends, from what sits on the probe over the
+ *     swept pressures: a cavity's flat trace, or an ear's (admittance = canal volume + a peak at the
+ *     middle-ear pressure);
  *   - an acoustic reflex: a drop in admittance when a stimulus reaches the ear's threshold;
  *   - the start page's test preferences, kept in the tail of the UserPreferences block.
  * The three-letter names are the device's own; the stand-in gives each the behaviour its callers
@@ -165,14 +166,19 @@ public unsafe partial struct IKwEarCup
         ReflexThreshold = 85;
     }
 
-    /// <summary>Starts the check of the cavity of the given index (the probe sits in it).</summary>
+    /// <summary>Puts this side's simulated ear on the probe (ProbesFile's "ear").</summary>
+    public void PlaceEar()
+    {
+        EnsureEar();
+        SimulatedDevice.PlaceArtificialEar((KwSide)Side, EarVolume, EarPeak, EarPressure);
+    }
+
+    /// <summary>Starts the check of the probe against the cavity of the given index.</summary>
     public void StartCheck(int cavity)
     {
         Update();
         CheckRunning = cavity + 1;
         CheckStarted = SimulatedDevice.Now();
-        Volume = TestPreferences.CavityVolumes[cavity];
-        ArtificialEar = 0;
         ValveOpen = 1;
     }
 
@@ -184,7 +190,7 @@ public unsafe partial struct IKwEarCup
         int cavity = CheckRunning - 1;
         CheckRunning = 0;
         Update();
-        MeasuredVolume = Volume * (1 + 0.01 * NextNoise());
+        MeasuredVolume = Admittance() * (1 + 0.01 * NextNoise());
         double nominal = TestPreferences.CavityVolumes[cavity];
         if (Connected != 0 && Math.Abs(MeasuredVolume - nominal) <= 0.05 * nominal)
         {
@@ -195,16 +201,10 @@ public unsafe partial struct IKwEarCup
             CheckedCavities &= ~(1 << cavity);
     }
 
-    /// <summary>Starts a tympanogram sweep over the preferred range, direction and speed.</summary>
+    /// <summary>Starts a tympanogram sweep of what sits on the probe over the preferred range, direction and speed.</summary>
     public void StartTympanogram(UserPreferences* prefs)
     {
-        EnsureEar();
         TestPreferences* t = UserPreferences.Test(prefs);
-        Volume = EarVolume;
-        ArtificialEar = 1;
-        ArtEcv = EarVolume;
-        ArtPeak = EarPeak;
-        ArtTpp = EarPressure;
         double from = t->pos_to_neg != 0 ? t->max_daPa : t->min_daPa;
         double to = t->pos_to_neg != 0 ? t->min_daPa : t->max_daPa;
         TympPending = 1;
@@ -220,7 +220,11 @@ public unsafe partial struct IKwEarCup
         TympPending = 0;
         TympSweepSeen = SweepCount;
         if (Tymp == null) Tymp = SimulatedDevice.Alloc<Tympanogram>();
-        Tymp->Measure(SweepFrom, SweepTo, EarVolume, EarPeak, EarPressure, EarWidth, probe_Hz);
+        // A cavity gives a flat trace at its volume; an ear its curve (Admittance's half width, 60 daPa).
+        if (ArtificialEar != 0)
+            Tymp->Measure(SweepFrom, SweepTo, ArtEcv, ArtPeak, ArtTpp, 120, probe_Hz);
+        else
+            Tymp->Measure(SweepFrom, SweepTo, Volume, 0, 0, 120, probe_Hz);
         TympSerial++;
     }
 

@@ -760,8 +760,12 @@ public unsafe partial struct PcbEarCup
     public bool isMotorBusy() { cup->Update(); return cup->MotorBusy; }
     public void playAudio(int level_dB, int frequency_Hz, int duration_ms) { cup->PlayTone(frequency_Hz, level_dB, duration_ms / 1000.0); }
     public void playAudio(double level_dB, double frequency_Hz, int duration_ms) { cup->PlayTone(frequency_Hz, level_dB, duration_ms / 1000.0); }
-    /// <summary>Calibration check in a cavity of known volume: the measured volume is kept.</summary>
-    public void calibrateSystemVolume(double cavity_cm3) { cup->Update(); cup->Volume = cavity_cm3; cup->CalibratedVolume = cavity_cm3; cup->CalDone = 1; }
+    /// <summary>Calibration in a cavity of known volume: the measured volume is kept; done when it lies within 5 %.</summary>
+    public void calibrateSystemVolume(double cavity_cm3)
+    {
+        cup->CalibratedVolume = cup->Admittance();
+        if (Math.Abs(cup->CalibratedVolume - cavity_cm3) <= 0.05 * cavity_cm3) cup->CalDone = 1;
+    }
     public void startTympSweep() { cup->StartSweep(200, -400, 200); }
     public void moveMotorToPosition(byte pos) { cup->MoveTo(pos); }
     public void pumpIn(int steps) { cup->Update(); cup->CloseValve(); cup->MoveTo(IKwEarCup.EndSwitch - IKwEarCup.HomeSwitch); }

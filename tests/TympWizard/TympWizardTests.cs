@@ -25,13 +25,14 @@ namespace Tests.TympWizard
         /// <summary>Moves the device clock on in 0.1 s steps, running the form's update timer each step.</summary>
         static void Run(FormTymp f, double seconds) => Screen.Tick(f, "TimerUpdate", (int)Math.Round(seconds * 10), 0.1);
 
-        /// <summary>Both probes connected, nothing checked, calibrated or running.</summary>
+        /// <summary>Both probes connected in 2 cm3 cavities, nothing checked, calibrated or running.</summary>
         static void ResetDevice()
         {
             foreach (IKwEarCup* cup in new[] { SimulatedDevice.Left, SimulatedDevice.Right })
             {
                 cup->Stop();
                 cup->Connected = 1;
+                SimulatedDevice.PlaceCavity((KwSide)cup->Side, 2.0);
                 cup->CheckedCavities = 0;
                 cup->CheckRunning = 0;
                 cup->TympPending = 0;
@@ -49,8 +50,11 @@ namespace Tests.TympWizard
             return new FormTymp();
         }
 
-        static void CheckCavity(FormTymp f, string cavity)
+        /// <summary>Places the cavity on both probes and checks them against it.</summary>
+        static void CheckCavity(FormTymp f, string cavity, double volume)
         {
+            SimulatedDevice.PlaceCavity(KwSide.Left, volume);
+            SimulatedDevice.PlaceCavity(KwSide.Right, volume);
             object start = Field(f, "m_page_start");
             ((RadioButton)Field(start, cavity)).Checked = true;
             Click(start, "ButCalBoth");
@@ -59,9 +63,9 @@ namespace Tests.TympWizard
 
         static void CheckAllCavities(FormTymp f)
         {
-            CheckCavity(f, "rb_cav_A");
-            CheckCavity(f, "rb_cav_B");
-            CheckCavity(f, "rb_cav_C");
+            CheckCavity(f, "rb_cav_A", 0.5);
+            CheckCavity(f, "rb_cav_B", 2.0);
+            CheckCavity(f, "rb_cav_C", 5.0);
         }
 
         [Fact]
@@ -71,12 +75,12 @@ namespace Tests.TympWizard
             {
                 Click(f, "ButtonNext");
                 Assert.IsType<UC_StartPage>(Page(f));
-                CheckCavity(f, "rb_cav_A");
-                CheckCavity(f, "rb_cav_B");
+                CheckCavity(f, "rb_cav_A", 0.5);
+                CheckCavity(f, "rb_cav_B", 2.0);
                 Click(f, "ButtonNext");
                 Assert.IsType<UC_StartPage>(Page(f));
 
-                CheckCavity(f, "rb_cav_C");
+                CheckCavity(f, "rb_cav_C", 5.0);
                 Click(f, "ButtonNext");
                 Assert.IsType<UC_Tympanogram>(Page(f));
                 Click(f, "ButtonBack");
@@ -107,11 +111,11 @@ namespace Tests.TympWizard
                 CheckAllCavities(f);
                 Assert.True(((UserControlBase)Page(f)).UC_NextAllowed());
 
-                // A probe that measures the wrong volume fails its check.
+                // A probe in another cavity than the one selected fails its check.
                 SimulatedDevice.Right->Connected = 1;
+                SimulatedDevice.PlaceCavity(KwSide.Right, 2.0);
                 ((RadioButton)Field(Field(f, "m_page_start"), "rb_cav_A")).Checked = true;
                 Click(Field(f, "m_page_start"), "ButCalRight");
-                SimulatedDevice.Right->Volume = 1.0;
                 Run(f, 1.3);
                 Assert.Equal(0, SimulatedDevice.Right->CheckedCavities & 1);
                 Assert.False(((UserControlBase)Page(f)).UC_NextAllowed());
@@ -123,6 +127,8 @@ namespace Tests.TympWizard
         {
             using (FormTymp f = NewWizard())
             {
+                SimulatedDevice.PlaceArtificialEar(KwSide.Left, 1.0, 0.7, -20);
+                SimulatedDevice.PlaceArtificialEar(KwSide.Right, 1.2, 0.6, -50);
                 f.JumpToTympPage();
                 object tymp = Page(f);
                 Click(tymp, "ButTestBoth");
@@ -311,8 +317,7 @@ namespace Tests.TympWizard
             using (FormTymp f = NewWizard())
             {
                 object mic = Field(Field(Field(f, "m_page_adv"), "m_uc_firmware_commands"), "m_sub_uc_mic_measurements");
-                SimulatedDevice.Left->ArtificialEar = 0;
-                SimulatedDevice.Left->Volume = 2.0;
+                SimulatedDevice.PlaceCavity(KwSide.Left, 2.0);
                 ((CheckBox)Field(mic, "but_run_left")).Checked = true;
                 DataGridView grid = (DataGridView)Field(mic, "dg");
                 Assert.Equal("Volume (cm3)", grid.Rows[3].Cells[0].Value);
