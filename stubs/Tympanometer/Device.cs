@@ -417,9 +417,8 @@ public unsafe partial struct IKwEarCup
                 StepSweep(h, speed);
                 break;
         }
-        // A sealed cavity follows the pump stroke; an open valve vents it within about 50 ms; the
-        // seal leaks slowly.
-        // Below a hundredth of a daPa the vented cavity is at ambient.
+        // A sealed cavity follows the pump stroke; an open valve vents it within about 50 ms, to
+        // ambient once a hundredth of a daPa is left; the seal leaks slowly.
         if (ValveOpen != 0)
             Pressure = Math.Abs(Pressure) < 0.01 ? 0 : Pressure * Math.Exp(-h / 0.05);
         else
@@ -538,8 +537,9 @@ public static unsafe partial class SimulatedDevice
         long now = Stopwatch.GetTimestamp();
         if (now - s_probes_checked < Stopwatch.Frequency / 4) return;
         s_probes_checked = now;
-        if (!File.Exists(ProbesFile) || File.GetLastWriteTimeUtc(ProbesFile) == s_probes_written) return;
-        s_probes_written = File.GetLastWriteTimeUtc(ProbesFile);
+        DateTime written = File.Exists(ProbesFile) ? File.GetLastWriteTimeUtc(ProbesFile) : s_probes_written;
+        if (written == s_probes_written) return;
+        s_probes_written = written;
         foreach (string line in File.ReadAllLines(ProbesFile))
         {
             string[] w = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
