@@ -505,6 +505,7 @@ public static unsafe partial class SimulatedDevice
         IKwEarCup* c = Cup(side);
         c->Update();
         c->ArtificialEar = 1;
+        c->EarPlaced = 0;
         c->Volume = ecv_cm3;
         c->ArtEcv = ecv_cm3;
         c->ArtPeak = peak_mmho;
@@ -517,6 +518,7 @@ public static unsafe partial class SimulatedDevice
         IKwEarCup* c = Cup(side);
         c->Update();
         c->ArtificialEar = 0;
+        c->EarPlaced = 0;
         c->Volume = volume_cm3;
     }
 

@@ -142,7 +142,7 @@ public unsafe partial struct IKwEarCup
     [FieldOffset(312)] public double EarPeak;       // mmho of the middle ear at its pressure
     [FieldOffset(320)] public double EarPressure;   // daPa
     [FieldOffset(328)] public double EarWidth;      // daPa, width at half the peak
-    [FieldOffset(336)] public double ReflexThreshold; // dBHL for tones; broadband noise is 15 dB lower
+    [FieldOffset(336)] public double ReflexThreshold; // dBHL for tones (4 kHz 5 dB higher); broadband noise is 15 dB lower
     [FieldOffset(344)] public int Manual;           // manual pressure control on
     [FieldOffset(348)] public int TympPending;      // a tympanogram sweep is running
     [FieldOffset(352)] public double MeasuredVolume;
@@ -151,6 +151,7 @@ public unsafe partial struct IKwEarCup
     [FieldOffset(368)] public int Kd;
     [FieldOffset(372)] public int RateErrorMultiplier;
     [FieldOffset(376)] public double ProbePhase;
+    [FieldOffset(384)] public int EarPlaced;        // the simulated ear sits on the probe (PlaceEar)
 
     public const double CheckSeconds = 1.0;
 
@@ -171,6 +172,7 @@ public unsafe partial struct IKwEarCup
     {
         EnsureEar();
         SimulatedDevice.PlaceArtificialEar((KwSide)Side, EarVolume, EarPeak, EarPressure);
+        EarPlaced = 1;
     }
 
     /// <summary>Starts the check of the probe against the cavity of the given index.</summary>
@@ -255,12 +257,15 @@ public unsafe partial struct IKwEarCup
         return nominal[rail] * (1 + 0.002 * NextNoise());
     }
 
-    /// <summary>Admittance change (mmho, negative) t seconds after a stimulus of the given length starts.</summary>
+    /// <summary>
+    /// Admittance change (mmho, negative) t seconds after a stimulus of the given length starts;
+    /// only the simulated ear has a middle-ear muscle, a cavity or an artificial ear gives none.
+    /// </summary>
     public double ReflexResponse(double hz, double dBHL, double t, double seconds)
     {
         EnsureEar();
-        double threshold = hz < 0 ? ReflexThreshold - 15 : hz >= 4000 ? ReflexThreshold + 10 : ReflexThreshold;
-        if (dBHL < threshold || t < 0) return 0;
+        double threshold = hz < 0 ? ReflexThreshold - 15 : hz >= 4000 ? ReflexThreshold + 5 : ReflexThreshold;
+        if (EarPlaced == 0 || dBHL < threshold || t < 0) return 0;
         double amplitude = Math.Min(0.02 * (1 + (dBHL - threshold) / 5), 0.2);
         double on = 1 - Math.Exp(-Math.Min(t, seconds) / 0.08);
         double off = t > seconds ? Math.Exp(-(t - seconds) / 0.1) : 1;

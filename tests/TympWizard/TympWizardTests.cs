@@ -207,6 +207,11 @@ namespace Tests.TympWizard
                 ((NumericUpDown)Field(reflexes, "numericUpDown_Reflexes_dBHL")).Value = 100;
                 Click(reflexes, "OnButtonStimulateLeft");
                 Run(f, 3);
+                Assert.Equal(0, chart.Series[0].Points.Max(p => p.YValues[0]));   // a cavity has no reflex
+
+                SimulatedDevice.Left->PlaceEar();
+                Click(reflexes, "OnButtonStimulateLeft");
+                Run(f, 3);
                 Assert.True(chart.Series[0].Points.Max(p => p.YValues[0]) > 0.02);
             }
         }
@@ -218,6 +223,7 @@ namespace Tests.TympWizard
             {
                 object reflexes = Field(f, "m_page_reflexes");
                 Screen.Call(f, "SelectPageJump", reflexes);
+                SimulatedDevice.Left->PlaceEar();
                 ((RadioButton)Field(reflexes, "rb_view_L_contra")).Checked = true;
                 Assert.True(((Button)Field(reflexes, "but_stim_left")).Enabled);
                 Assert.False(((Button)Field(reflexes, "but_stim_right")).Enabled);
