@@ -14,6 +14,7 @@ using System.Xml;
 using System.Linq;
 using System.Xml.Linq;
 using System.IO;
+using System.Globalization;
 
 namespace Utils
 {
@@ -177,7 +178,7 @@ namespace Utils
 
             // A malformed number, a repeated frequency or a null string throws here, which ends
             // parsing. Pairs added before the failure are kept and the rest are dropped silently.
-            // Numbers are parsed with the current culture.
+            // Numbers are parsed with the invariant culture.
             try
             {
                 var freqThresholdPairs = rawStr.Split('|');
@@ -188,7 +189,7 @@ namespace Utils
                     // "500;-5|1000;5" yields {500: -5, 1000: 5}. Fragments without exactly one
                     // semicolon, such as an empty string or a trailing "|", are skipped.
                     if (valSplit.Length == 2)
-                        dictRaw.Add(int.Parse(valSplit[0]), decimal.Parse(valSplit[1]));
+                        dictRaw.Add(int.Parse(valSplit[0], CultureInfo.InvariantCulture), decimal.Parse(valSplit[1], CultureInfo.InvariantCulture));
                 }
             }
             catch (Exception ex) { }

@@ -29,6 +29,7 @@ using Utils.SydazaEMR;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
+using System.Globalization;
 using NAudio.Wave;
 using NAudio.CoreAudioApi;
 
@@ -1014,7 +1015,7 @@ namespace Utils
 		/// Expects pairs joined by '|', each pair being "int;decimal". For example,
 		/// "500;20|1000;25" gives {500: 20, 1000: 25}. Pairs without exactly one ';' are skipped. A
 		/// parse error, a duplicate key or null input stops the loop and returns only what had been
-		/// added by then. Decimal.Parse uses the current culture.
+		/// added by then. Numbers are parsed with the invariant culture.
 		/// </summary>
 		public static Dictionary<int, decimal> ConvertRawToDict(string rawStr)
 		{
@@ -1025,7 +1026,7 @@ namespace Utils
 				foreach (var bone_left in bone_left_arr)
 				{
 					var data = bone_left.Split(';');
-					if (data.Length == 2) dict.Add(Int32.Parse(data[0]), Decimal.Parse(data[1]));
+					if (data.Length == 2) dict.Add(Int32.Parse(data[0], CultureInfo.InvariantCulture), Decimal.Parse(data[1], CultureInfo.InvariantCulture));
 				}
 			}
 			catch (Exception ex) { }
