@@ -112,12 +112,14 @@ namespace Utils
         public static List<AutoUpgradeJob> GetAutoUpgradesToInstall()
         {
             string sql = AUTO_UPGRADE_JOB_SELECT_FOR_STS;
+            List<AutoUpgradeJob> ls;
             using (SQLiteConnection conn = Query.GetConnectionObject())
             {
-                return conn.Query<AutoUpgradeJob>(
+                ls = conn.Query<AutoUpgradeJob>(
                         sql,
                         new object[] { (int)AutoUpgradeInstallStatus.NotInstalled });
             }
+            return ls.OrderBy(j => j.VersionNumber, new VersionNumberComparer()).ToList();
         }
 
         #endregion

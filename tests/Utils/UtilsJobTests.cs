@@ -222,6 +222,15 @@ namespace Tests.Utils
 			Assert.Empty(QueryLocal.GetAutoUpgradesToInstall());
 			Assert.Equal("1.4.2.0", QueryLocal.GetCurrentAppVersion());
 			Assert.Equal(DateTime.Today, QueryLocal.GetLastOnlineDate());
+
+			// A part of 10 or more counts by its value: 1.4.9.0 installs before 1.4.10.0, and
+			// 1.5.0.0 is newer than 1.4.10.0.
+			QueryLocal.InsertAutoUpgradeJob("1.4.10.0");
+			QueryLocal.InsertAutoUpgradeJob("1.4.9.0");
+			Assert.Equal(0, Example("local", "1.4.10.0"));
+			Assert.Equal("1.4.10.0", QueryLocal.GetCurrentAppVersion());
+			Assert.Equal(0, Example("local", "1.5.0.0"));
+			Assert.Equal("1.5.0.0", QueryLocal.GetCurrentAppVersion());
 		}
 
 		[Fact]
