@@ -505,8 +505,8 @@ namespace Utils
 
 		/// <summary>
 		/// Returns the exit code after waiting, or -1 when shouldWait is false. Output is
-		/// redirected but never read here. The working directory is the root of the path's drive,
-		/// such as "C:\", not the program's folder.
+		/// redirected and drained in the background, then discarded. The working directory is the
+		/// root of the path's drive, such as "C:\", not the program's folder.
 		/// </summary>
 		public static int StartProcessAndGetReturn(string path, string parameters = "", bool shouldWait = true)
 		{
@@ -526,6 +526,8 @@ namespace Utils
 
 			if (!string.IsNullOrWhiteSpace(parameters)) newProcess.StartInfo.Arguments = parameters;
 			newProcess.Start();
+			newProcess.BeginOutputReadLine();
+			newProcess.BeginErrorReadLine();
 			if (shouldWait)
 			{
 				newProcess.WaitForExit();
@@ -638,11 +640,8 @@ namespace Utils
 		}
 		public static XElement GetRowDataFromDelphiXMLString(string clindata)
 		{
-			// Encoding.ASCII turns any character above 127 into '?', so non-ASCII text in the XML
-			// does not come through intact.
-			byte[] byteArray = Encoding.ASCII.GetBytes(clindata);
-
-			using (var streamReader = new MemoryStream(byteArray))
+			// The text is read as characters, so non-ASCII text in the XML comes through intact.
+			using (var streamReader = new StringReader(clindata))
 			{
 				var xdoc1 = XDocument.Load(streamReader);
 				var row = xdoc1.Descendants("ROWDATA").ElementAt(0).Elements().ElementAt(0);
@@ -902,14 +901,16 @@ namespace Utils
 			return Regex.Replace(str, @"[^\d]", "");
 		}
 		/// <summary>
-		/// Both strings are turned into one integer by CalculateVersionValue, and the result is a
-		/// strict greater-than comparison.
+		/// Valid four-part versions are compared part by part through VersionNumberComparer;
+		/// otherwise the integers from CalculateVersionValue are compared with a strict
+		/// greater-than.
 		/// </summary>
 		public static bool QueryDbVersionIsNewerThanCurrent(string queryDbVersion, string currentDbVersion)
 		{
 			var queryVersion = CalculateVersionValue(queryDbVersion);
 			var currentVersion = CalculateVersionValue(currentDbVersion);
-			return queryVersion > currentVersion;
+			if (queryVersion == 0 || currentVersion == 0) return queryVersion > currentVersion;
+			return new VersionNumberComparer().Compare(queryDbVersion, currentDbVersion) > 0;
 		}
 		private static int CalculateVersionValue(string versionNumber)
 		{
