@@ -90,6 +90,10 @@ namespace Utils
             {
                 return false;
             }
+            catch (OverflowException)
+            {
+                return false;
+            }
         }
     }
     #endregion
