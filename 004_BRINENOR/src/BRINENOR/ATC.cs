@@ -21,6 +21,7 @@ namespace BRINENOR {
         /// Makes a later Init call poll every 100 ms until the running one clears it.
         /// </summary>
         private static volatile bool      InitBusy = false;
+        private static readonly object    InitLock = new object();
 
         /// <summary>
         /// Returns true when an instance already exists or one is created, and false if creation
@@ -29,10 +30,15 @@ namespace BRINENOR {
         /// </summary>
         public static bool Init() {
             var ret = false;
-            while (InitBusy) {
+            while (true) {
+                lock (InitLock) {
+                    if (!InitBusy) {
+                        InitBusy = true;
+                        break;
+                    }
+                }
                 Thread.Sleep(100);
             }
-            InitBusy = true;
             try {
                 if (Audiometer == null) {
                  	CleanupProcesses();
@@ -93,8 +99,7 @@ namespace BRINENOR {
 
         /// <summary>
         /// Splits the list on commas, strips double quotes, and drops entries starting with '$' or
-        /// '#' as well as one exact name. An empty entry makes dummy[0] throw, which ends the loop
-        /// and appends an error entry after any entries already added.
+        /// '#' as well as one exact name. Empty entries are skipped.
         /// </summary>
         public static List<string> SpeechLanguageList() {
             List<string> liste = new List<string>();
@@ -105,7 +110,7 @@ namespace BRINENOR {
                 foreach(string s0 in dummy.Split(","[0])) {
                     dummy = s0;
                     dummy = dummy.Replace("\"", "");
-                    if(dummy[0] != sc && dummy[0] != cm && dummy != "Zulu word list read by a man [BRINENOR zul ZA M2]")
+                    if(dummy.Length > 0 && dummy[0] != sc && dummy[0] != cm && dummy != "Zulu word list read by a man [BRINENOR zul ZA M2]")
                         liste.Add(dummy);
                 }
             } catch (Exception ex) {
