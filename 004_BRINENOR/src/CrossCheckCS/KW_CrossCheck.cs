@@ -255,12 +255,13 @@ namespace CrossCheckCS {
 
         /// <summary>
         /// Turns audiometer capture off for the run and restores it at the end; any exception from
-        /// a native call or a parse ends the run with capture still off and no list returned.
+        /// a native call or a parse ends the run with capture restored and no list returned.
         /// </summary>
         public List<KW_CrossCheckResult> RunAllFrequencies(Audiometer audiometer, char side, Action<string> UpdateProgress) {
             // disable audiometer capture
             var auc_al = audiometer.AudioCaptureLeftActive;
             var auc_ar = audiometer.AudioCaptureRightActive;
+            try {
             audiometer.AudioCaptureLeftActive = false;
             audiometer.AudioCaptureRightActive = false;
 
@@ -327,10 +328,12 @@ namespace CrossCheckCS {
             // Zero tells pollers that no frequency is in progress.
             m_current_frequency_hz = 0;
 
+            return l;
+            } finally {
             // restore audiometer capture
             audiometer.AudioCaptureLeftActive = auc_al;
             audiometer.AudioCaptureRightActive = auc_ar;
-            return l;
+            }
         }
 
         /// <summary>
