@@ -225,7 +225,7 @@ namespace ZalneLor
                     // (one) from its front. The trimmed text becomes the stored tone data that
                     // setUpTTchart and setUpSummary work from.
                     string TTXMLdata = xmlHandler.getKW_XMLData_TT();
-                    if (TTXMLdata.StartsWith(noBOM))
+                    if (TTXMLdata.StartsWith(noBOM, StringComparison.Ordinal))
                     {
                         TTXMLdata = TTXMLdata.Remove(0, noBOM.Length);
                     }
@@ -275,7 +275,7 @@ namespace ZalneLor
                     _TT_audiogram_Test_Completed = true;
 
                     string TTXMLdata = xmlHandler.getKW_XMLData_TT();
-                    if (TTXMLdata.StartsWith(noBOM))
+                    if (TTXMLdata.StartsWith(noBOM, StringComparison.Ordinal))
                     {
                         TTXMLdata = TTXMLdata.Remove(0, noBOM.Length);
                     }
@@ -313,7 +313,7 @@ namespace ZalneLor
                     _TT_audiogram_Test_Completed = true;
 
                     string TTXMLdata = xmlHandler.getKW_XMLData_TT();
-                    if (TTXMLdata.StartsWith(noBOM))
+                    if (TTXMLdata.StartsWith(noBOM, StringComparison.Ordinal))
                     {
                         TTXMLdata = TTXMLdata.Remove(0, noBOM.Length);
                     }
@@ -355,7 +355,7 @@ namespace ZalneLor
                     // The BOM is trimmed the same way as for tone data before the text is stored
                     // for setUpSDGraph.
                     string SDXMLdata = xmlHandler.getKW_XMLData_SD();
-                    if (SDXMLdata.StartsWith(noBOM))
+                    if (SDXMLdata.StartsWith(noBOM, StringComparison.Ordinal))
                     {
                         SDXMLdata = SDXMLdata.Remove(0, noBOM.Length);
                     }
@@ -383,7 +383,7 @@ namespace ZalneLor
                     _SR_audiogram_Test_Completed = true;
 
                     string SRTXMLdata = xmlHandler.getKW_XMLData_SRT();
-                    if (SRTXMLdata.StartsWith(noBOM))
+                    if (SRTXMLdata.StartsWith(noBOM, StringComparison.Ordinal))
                     {
                         SRTXMLdata = SRTXMLdata.Remove(0, noBOM.Length);
                     }
