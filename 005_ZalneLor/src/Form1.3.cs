@@ -143,7 +143,7 @@ namespace ZalneLor
             {
                 // Left ear, unmasked air, marktype_NotMeasurable. This mark type always maps to a
                 // MinPlateau image, just as marktype_NoResponse maps to MaxPlateau.
-                chart_TTAudiogram.Series.Add("Right Ear air not measurable series " + _current_numberOfTTSeries);
+                chart_TTAudiogram.Series.Add("Left Ear air not measurable series " + _current_numberOfTTSeries);
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].ChartType = SeriesChartType.Point;
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].MarkerSize = 12;
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].BorderWidth = 2;
@@ -195,7 +195,7 @@ namespace ZalneLor
             {
                 // Left ear, masked air, not measurable. It is blue with the left MinPlateauMasked
                 // image.
-                chart_TTAudiogram.Series.Add("Right Ear air not measurable series " + _current_numberOfTTSeries);
+                chart_TTAudiogram.Series.Add("Left Ear air not measurable series " + _current_numberOfTTSeries);
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].ChartType = SeriesChartType.Point;
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].MarkerSize = 12;
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].BorderWidth = 2;
@@ -461,9 +461,10 @@ namespace ZalneLor
             }
 
             // The counter is returned whether or not a branch added a series. When nothing
-            // matched, the value is one past the last valid series index. The counter then stays
-            // one ahead of the series count, so on the next call the indexer lookup after Add runs
-            // past the end of the collection.
+            // matched, the value is one past the last valid series index. The counter is then
+            // stepped back so it stays one below the series count for the next call.
+            if (chart_TTAudiogram.Series.Count <= _current_numberOfTTSeries)
+                return _current_numberOfTTSeries--;
             return _current_numberOfTTSeries;
         }
         #endregion

@@ -1145,7 +1145,7 @@ namespace ZalneLor {
             }
             else if (side == "Left" && type == "air" && !masked && Marktype == "marktype_NotMeasurable")
             {
-                chart_TTAudiogram.Series.Add("Right Ear air not measurable series " + _current_numberOfTTSeries);
+                chart_TTAudiogram.Series.Add("Left Ear air not measurable series " + _current_numberOfTTSeries);
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].ChartType = SeriesChartType.Point;
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].MarkerSize = 12;
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].BorderWidth = 2;
@@ -1185,7 +1185,7 @@ namespace ZalneLor {
             }
             else if (side == "Left" && type == "air" && masked && Marktype == "marktype_NotMeasurable")
             {
-                chart_TTAudiogram.Series.Add("Right Ear air not measurable series " + _current_numberOfTTSeries);
+                chart_TTAudiogram.Series.Add("Left Ear air not measurable series " + _current_numberOfTTSeries);
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].ChartType = SeriesChartType.Point;
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].MarkerSize = 12;
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].BorderWidth = 2;
@@ -1394,7 +1394,10 @@ namespace ZalneLor {
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].MarkerImage = "my_image_bone_unmasked_minPlateau";
             }
             // Returns the new series index. sortGraphType ignores it and indexes through the
-            // counter field.
+            // counter field. When no branch matched, the counter is stepped back so it stays one
+            // below the series count for the next call.
+            if (chart_TTAudiogram.Series.Count <= _current_numberOfTTSeries)
+                return _current_numberOfTTSeries--;
             return _current_numberOfTTSeries;
         }
 
