@@ -95,7 +95,7 @@ namespace ZalneLor
                     // separator on any machine; seperateMaskedAndMarktypeValues later looks tones
                     // up in these lists by this double value.
                     _left_air_frequencies_masked.Add(Convert.ToDouble(frequencies_masked[i], System.Globalization.CultureInfo.InvariantCulture));
-                    _left_air_levels_masked.Add(Convert.ToDouble(levels_masked[i].Replace(".0", "")));
+                    _left_air_levels_masked.Add(Convert.ToDouble(levels_masked[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
                 // The unmasked half repeats the masked steps on the tones that had no qualifying
                 // masking entry.
@@ -105,7 +105,7 @@ namespace ZalneLor
                     string _lefta_string = frequencies_NotMasked[i] + ";" + levels_NotMasked[i].Replace(".0", "") + "|";
                     _left_air_noMasking += _lefta_string;
                     _left_air_frequencies_NotMasked.Add(Convert.ToDouble(frequencies_NotMasked[i], System.Globalization.CultureInfo.InvariantCulture));
-                    _left_air_levels_NotMasked.Add(Convert.ToDouble(levels_NotMasked[i].Replace(".0", "")));
+                    _left_air_levels_NotMasked.Add(Convert.ToDouble(levels_NotMasked[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
             else if (type == "LeftBone")
@@ -117,7 +117,7 @@ namespace ZalneLor
                     string _leftb_Masking_string = frequencies_masked[i] + ";" + levels_masked[i].Replace(".0", "") + "|";
                     _left_bone_Masking += _leftb_Masking_string;
                     _left_bone_frequencies_masked.Add(Convert.ToDouble(frequencies_masked[i], System.Globalization.CultureInfo.InvariantCulture));
-                    _left_bone_levels_masked.Add(Convert.ToDouble(levels_masked[i].Replace(".0", "")));
+                    _left_bone_levels_masked.Add(Convert.ToDouble(levels_masked[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
                 _left_bone_noMasking = "";
                 for (int i = 0; i < frequencies_NotMasked.Count; i++)
@@ -125,7 +125,7 @@ namespace ZalneLor
                     string _leftb_string = frequencies_NotMasked[i] + ";" + levels_NotMasked[i].Replace(".0", "") + "|";
                     _left_bone_noMasking += _leftb_string;
                     _left_bone_frequencies_NotMasked.Add(Convert.ToDouble(frequencies_NotMasked[i], System.Globalization.CultureInfo.InvariantCulture));
-                    _left_bone_levels_NotMasked.Add(Convert.ToDouble(levels_NotMasked[i].Replace(".0", "")));
+                    _left_bone_levels_NotMasked.Add(Convert.ToDouble(levels_NotMasked[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
             else if (type == "BoneUnmasked")
@@ -138,7 +138,7 @@ namespace ZalneLor
                     string _bu_string = frequencies_NotMasked[i] + ";" + levels_NotMasked[i].Replace(".0", "") + "|";
                     _bone_unmasked_noMasking += _bu_string;
                     _bone_unmasked_frequencies_NotMasked.Add(Convert.ToDouble(frequencies_NotMasked[i], System.Globalization.CultureInfo.InvariantCulture));
-                    _bone_unmasked_levels_NotMasked.Add(Convert.ToDouble(levels_NotMasked[i].Replace(".0", "")));
+                    _bone_unmasked_levels_NotMasked.Add(Convert.ToDouble(levels_NotMasked[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
             else if (type == "RightAir")
@@ -150,7 +150,7 @@ namespace ZalneLor
                     string _righta_Masking_string = frequencies_masked[i] + ";" + levels_masked[i].Replace(".0", "") + "|";
                     _right_air_Masking += _righta_Masking_string;
                     _right_air_frequencies_masked.Add(Convert.ToDouble(frequencies_masked[i], System.Globalization.CultureInfo.InvariantCulture));
-                    _right_air_levels_masked.Add(Convert.ToDouble(levels_masked[i].Replace(".0", "")));
+                    _right_air_levels_masked.Add(Convert.ToDouble(levels_masked[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
                 _right_air_noMasking = "";
                 for (int i = 0; i < frequencies_NotMasked.Count; i++)
@@ -158,7 +158,7 @@ namespace ZalneLor
                     string _righta_string = frequencies_NotMasked[i] + ";" + levels_NotMasked[i].Replace(".0", "") + "|";
                     _right_air_noMasking += _righta_string;
                     _right_air_frequencies_NotMasked.Add(Convert.ToDouble(frequencies_NotMasked[i], System.Globalization.CultureInfo.InvariantCulture));
-                    _right_air_levels_NotMasked.Add(Convert.ToDouble(levels_NotMasked[i].Replace(".0", "")));
+                    _right_air_levels_NotMasked.Add(Convert.ToDouble(levels_NotMasked[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
             else if (type == "RightBone")
@@ -170,7 +170,7 @@ namespace ZalneLor
                     string _rightb_Masking_string = frequencies_masked[i] + ";" + levels_masked[i].Replace(".0", "") + "|";
                     _right_bone_Masking += _rightb_Masking_string;
                     _right_bone_frequencies_masked.Add(Convert.ToDouble(frequencies_masked[i], System.Globalization.CultureInfo.InvariantCulture));
-                    _right_bone_levels_masked.Add(Convert.ToDouble(levels_masked[i].Replace(".0", "")));
+                    _right_bone_levels_masked.Add(Convert.ToDouble(levels_masked[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
                 _right_bone_noMasking = "";
                 for (int i = 0; i < frequencies_NotMasked.Count; i++)
@@ -178,7 +178,7 @@ namespace ZalneLor
                     string _rightb_string = frequencies_NotMasked[i] + ";" + levels_NotMasked[i].Replace(".0", "") + "|";
                     _right_bone_noMasking += _rightb_string;
                     _right_bone_frequencies_NotMasked.Add(Convert.ToDouble(frequencies_NotMasked[i], System.Globalization.CultureInfo.InvariantCulture));
-                    _right_bone_levels_NotMasked.Add(Convert.ToDouble(levels_NotMasked[i].Replace(".0", "")));
+                    _right_bone_levels_NotMasked.Add(Convert.ToDouble(levels_NotMasked[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
         }

@@ -866,7 +866,7 @@ namespace ZalneLor {
                     // separator is read the same way on any machine.
                     _left_air_frequencies_masked.Add(Convert.ToDouble(responces_Masked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _left_air_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", "")));
+                    _left_air_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
 
                 _left_air_noMasking = "";
@@ -878,7 +878,7 @@ namespace ZalneLor {
 
                     _left_air_frequencies_NotMasked.Add(Convert.ToDouble(responces_NotMasked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _left_air_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", "")));
+                    _left_air_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
             else if (type == "LeftBone")
@@ -893,7 +893,7 @@ namespace ZalneLor {
 
                     _left_bone_frequencies_masked.Add(Convert.ToDouble(responces_Masked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _left_bone_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", "")));
+                    _left_bone_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
 
                 _left_bone_noMasking = "";
@@ -905,7 +905,7 @@ namespace ZalneLor {
 
                     _left_bone_frequencies_NotMasked.Add(Convert.ToDouble(responces_NotMasked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _left_bone_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", "")));
+                    _left_bone_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
             else if (type == "RightAir")
@@ -920,7 +920,7 @@ namespace ZalneLor {
 
                     _right_air_frequencies_masked.Add(Convert.ToDouble(responces_Masked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _right_air_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", "")));
+                    _right_air_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
 
                 _right_air_noMasking = "";
@@ -932,7 +932,7 @@ namespace ZalneLor {
 
                     _right_air_frequencies_NotMasked.Add(Convert.ToDouble(responces_NotMasked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _right_air_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", "")));
+                    _right_air_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
             else if (type == "RightBone")
@@ -947,7 +947,7 @@ namespace ZalneLor {
 
                     _right_bone_frequencies_masked.Add(Convert.ToDouble(responces_Masked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _right_bone_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", "")));
+                    _right_bone_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
 
                 _right_bone_noMasking = "";
@@ -959,7 +959,7 @@ namespace ZalneLor {
 
                     _right_bone_frequencies_NotMasked.Add(Convert.ToDouble(responces_NotMasked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _right_bone_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", "")));
+                    _right_bone_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
             else if (type == "BoneUnmasked")
@@ -974,7 +974,7 @@ namespace ZalneLor {
 
                     _bone_unmasked_frequencies_NotMasked.Add(Convert.ToDouble(responces_NotMasked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _bone_unmasked_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", "")));
+                    _bone_unmasked_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
         }
