@@ -159,11 +159,11 @@ namespace ZalneLor
                 // This is the position on the full testing scale, not in freqArray. IndexOf
                 // compares the text, and a frequency missing from the scale gives -1.
                 var currentIndex = Array.IndexOf(_testing_frequencies, freqArray[index]);
-                // (currentIndex - 1) > 0 needs currentIndex of at least 2, so a frequency at scale
-                // position 0 or 1, or one missing from the scale (-1), skips both checks and
+                // (currentIndex - 1) >= 0 needs currentIndex of at least 1, so a frequency at scale
+                // position 0, or one missing from the scale (-1), skips both checks and
                 // returns false. Example: if _testing_frequencies began 125, 250, 500, a point at
-                // 500 would check 250, but a point at 250 would check nothing.
-                if (side == "Left" && (currentIndex - 1) > 0)
+                // 250 would check 125, but a point at 125 would check nothing.
+                if (side == "Left" && (currentIndex - 1) >= 0)
                 {
                     // The immediate neighbour on the scale carries a mark type.
                     if (_left_air_frequency_marktype_all.Contains(_testing_frequencies[currentIndex - 1]))
@@ -182,7 +182,7 @@ namespace ZalneLor
                     }
 
                 }
-                else if (side == "Right" && (currentIndex - 1) > 0)
+                else if (side == "Right" && (currentIndex - 1) >= 0)
                 {
                     // Right-ear version of the direct-neighbour check, against
                     // _right_air_frequency_marktype_all.
@@ -200,7 +200,7 @@ namespace ZalneLor
                     }
                 }
                 // Reached for a side other than Left or Right, for a frequency below scale
-                // position 2, or when neither check found a marked predecessor.
+                // position 1, or when neither check found a marked predecessor.
                 return false;
             }
         }

@@ -1615,9 +1615,9 @@ namespace ZalneLor {
             int mid = Array.IndexOf(_testing_frequencies, freqArray[index]);
 
             if (side == "Left" || side == "LeftMasked") {
-                // Requiring mid - 1 greater than 0 means only 500 Hz and above are checked. 125
-                // and 250 never start a new series here.
-                if ((mid - 1) > 0) {
+                // Requiring mid - 1 of at least 0 means 250 Hz and above are checked; 125 has
+                // nothing below it on the scale.
+                if ((mid - 1) >= 0) {
                     if (_left_air_frequency_marktype_all.Contains(_testing_frequencies[mid - 1])) {
                         return true;
                     }
@@ -1630,7 +1630,7 @@ namespace ZalneLor {
                 }
             }
             if (side == "Right" || side == "RightMasked") {
-                if ((mid - 1) > 0) {
+                if ((mid - 1) >= 0) {
                     if (_right_air_frequency_marktype_all.Contains(_testing_frequencies[mid - 1])) {
                         return true;
                     }
