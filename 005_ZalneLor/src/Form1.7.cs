@@ -358,22 +358,26 @@ namespace ZalneLor
             Array.Sort(sortedLeft);
             Array.Sort(sortedRight);
 
+            int prevLeft = -1;
             for (int i = 0; i < 4; i++)
             {
                 int sortedNum5Freq = sortedLeft[i];
-                // Array.IndexOf returns the first match. If two amplitudes are equal, both loop
-                // passes therefore pick the same index, and that point is added twice.
-                int origIndex5Freq = Array.IndexOf(amplLeft, sortedLeft[i]);
+                // An amplitude equal to the one before is looked up after that one's index, so
+                // each of two equal amplitudes finds its own percentage.
+                int origIndex5Freq = Array.IndexOf(amplLeft, sortedLeft[i], (i > 0 && sortedLeft[i] == sortedLeft[i - 1]) ? prevLeft + 1 : 0);
+                prevLeft = origIndex5Freq;
                 // Entries whose amplitude is -10 are left off the chart.
                 if (amplLeft[origIndex5Freq] != -10)
                 {
                     chart_SDAudiogram.Series[0].Points.AddXY(amplLeft[origIndex5Freq], persLeft[origIndex5Freq]);
                 }
             }
+            int prevRight = -1;
             for (int i = 0; i < 4; i++)
             {
                 int sortedNum5Freq = sortedRight[i];
-                int origIndex5Freq = Array.IndexOf(amplRight, sortedRight[i]);
+                int origIndex5Freq = Array.IndexOf(amplRight, sortedRight[i], (i > 0 && sortedRight[i] == sortedRight[i - 1]) ? prevRight + 1 : 0);
+                prevRight = origIndex5Freq;
                 if (amplRight[origIndex5Freq] != -10)
                 {
                     chart_SDAudiogram.Series[1].Points.AddXY(amplRight[origIndex5Freq], persRight[origIndex5Freq]);

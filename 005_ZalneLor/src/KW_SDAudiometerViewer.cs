@@ -149,19 +149,23 @@ namespace ZalneLor
             // IndexOf maps each sorted amplitude back to its original slot to pick up the matching
             // percentage. For example, amplitudes 40, 20, 60, 30 sort to 20, 30, 40, 60, which
             // gives the indices 1, 3, 0, 2. Any amplitude of -10 is left off the chart.
+            int prev_l = -1;
             for (int x = 0; x < 4; x++)
             {
                 int temp = sorted_l[x];
-                int index = Array.IndexOf(datapoint_ampl_left, sorted_l[x]);
+                int index = Array.IndexOf(datapoint_ampl_left, sorted_l[x], (x > 0 && sorted_l[x] == sorted_l[x - 1]) ? prev_l + 1 : 0);
+                prev_l = index;
                 if (datapoint_ampl_left[index] != -10)
                 {
                     chart_SDAudiogram.Series[0].Points.AddXY(datapoint_ampl_left[index], datapoint_pers_left[index]);
                 }
             }
+            int prev_r = -1;
             for (int x = 0; x < 4; x++)
             {
                 int temp = sorted_r[x];
-                int index = Array.IndexOf(datapoint_ampl_right, sorted_r[x]);
+                int index = Array.IndexOf(datapoint_ampl_right, sorted_r[x], (x > 0 && sorted_r[x] == sorted_r[x - 1]) ? prev_r + 1 : 0);
+                prev_r = index;
                 if (datapoint_ampl_right[index] != -10)
                 {
                     chart_SDAudiogram.Series[1].Points.AddXY(datapoint_ampl_right[index], datapoint_pers_right[index]);

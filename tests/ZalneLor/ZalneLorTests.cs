@@ -66,9 +66,9 @@ namespace Tests
             "device_last_calibration_date", "20260115", "cyvovia_serial_number", "CV-20417", "pta_left", "33.75", "pta_right", "23.75",
             "care_giver_interpretation", "Mild loss left", "audiometer", "CyvoVia");
 
-        private static string SD(string leftFirstPercent) => Row(
+        private static string SD(string leftFirstPercent, string leftSecondLevel = "50") => Row(
             "pers_left_1", leftFirstPercent, "pers_left_2", "60", "pers_left_3", "85", "pers_left_4", "90",
-            "ampl_left_1", "40", "ampl_left_2", "50", "ampl_left_3", "60", "ampl_left_4", "70",
+            "ampl_left_1", "40", "ampl_left_2", leftSecondLevel, "ampl_left_3", "60", "ampl_left_4", "70",
             "pers_right_1", "30", "pers_right_2", "70", "pers_right_3", "95", "pers_right_4", "100",
             "ampl_right_1", "30", "ampl_right_2", "40", "ampl_right_3", "50", "ampl_right_4", "60");
 
@@ -255,15 +255,19 @@ namespace Tests
         [Fact]
         public void MagnifyButtonsOpenTheToneAndWordViewers()
         {
-            Host(Today, Export(TT, SD("20"), SRT));
+            // Two word tests of the left ear at 40 dB, each with its own score.
+            Host(Today, Export(TT, SD("20", "40"), SRT));
             using (var form = new Form1())
             {
+                var twoAt40 = new[] { (40.0, 20.0), (40.0, 60.0) };
+                Assert.Equal(twoAt40, Get<Chart>(form, "chart_SDAudiogram").Series[0].Points.Take(2).Select(p => (p.XValue, p.YValues[0])));
                 Click(form, "mag_TT_btn_Click");
                 Click(form, "mag_SD_btn_Click");
                 var tone = Application.OpenForms.OfType<KW_TTAudiometerViewer>().Single();
                 Assert.Contains((1000.0, 35.0, "my_image_masked_air_left"), Points(Get<Chart>(tone, "chart_TTAudiogram")));
                 var words = Application.OpenForms.OfType<KW_SDAudiometerViewer>().Single();
                 Assert.Equal(8, Points(Get<Chart>(words, "chart_SDAudiogram")).Count());
+                Assert.Equal(twoAt40, Get<Chart>(words, "chart_SDAudiogram").Series[0].Points.Take(2).Select(p => (p.XValue, p.YValues[0])));
             }
         }
 
