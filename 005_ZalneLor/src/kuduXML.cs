@@ -71,14 +71,14 @@ namespace ZalneLor
             // index.
             if (_Noah_XML_data_TT[0] != '<')
             {
-                _Noah_XML_data_TT.Replace("\n", string.Empty);
-                _Noah_XML_data_TT.Replace("\r", string.Empty);
-                _Noah_XML_data_TT.Replace("\t", string.Empty);
+                _Noah_XML_data_TT = _Noah_XML_data_TT.Replace("\n", string.Empty);
+                _Noah_XML_data_TT = _Noah_XML_data_TT.Replace("\r", string.Empty);
+                _Noah_XML_data_TT = _Noah_XML_data_TT.Replace("\t", string.Empty);
 
                 // Decoding the UTF-8 preamble gives the byte-order mark as a one-character string,
                 // which is how the mark appears once the bytes have already been turned into text.
                 string byteOrderMarkUtf8 = System.Text.Encoding.UTF8.GetString(System.Text.Encoding.UTF8.GetPreamble());
-                if (_Noah_XML_data_TT.StartsWith(byteOrderMarkUtf8))
+                if (_Noah_XML_data_TT.StartsWith(byteOrderMarkUtf8, StringComparison.Ordinal))
                 {
                     // Removes exactly the mark's length, so the text then starts at the markup
                     // that LoadXml expects.
@@ -87,8 +87,8 @@ namespace ZalneLor
             }
 
             // A parse error is only shown to the user in a message box and is not rethrown, so the
-            // caller receives no exception from this step and the method goes on to getXMLData
-            // with whatever KW_xml_doc holds.
+            // caller receives no exception from this step, and the method then returns without
+            // building a new document.
             try
             {
                 KW_xml_doc.LoadXml(_Noah_XML_data_TT);
@@ -96,7 +96,7 @@ namespace ZalneLor
             catch (Exception exc)
             {
                 MessageBox.Show(exc.ToString());
-
+                return;
             }
 
             // Create KW XML
@@ -199,7 +199,7 @@ namespace ZalneLor
             if (_Noah_XML_data_SD[0] != '<')
             {
                 string byteOrderMarkUtf8 = System.Text.Encoding.UTF8.GetString(System.Text.Encoding.UTF8.GetPreamble());
-                if (_Noah_XML_data_SD.StartsWith(byteOrderMarkUtf8))
+                if (_Noah_XML_data_SD.StartsWith(byteOrderMarkUtf8, StringComparison.Ordinal))
                 {
                     _Noah_XML_data_SD = _Noah_XML_data_SD.Remove(0, byteOrderMarkUtf8.Length);
                 }
@@ -212,6 +212,7 @@ namespace ZalneLor
             catch (Exception exc)
             {
                 MessageBox.Show(exc.ToString());
+                return;
             }
 
             // Create KW XML
@@ -283,16 +284,16 @@ namespace ZalneLor
         {
             XmlDocument KW_xml_doc = new XmlDocument();
             _Noah_XML_data_SRT = _Noah_XML_data;
-            _Noah_XML_data_SRT.Replace("\n", string.Empty);
-            _Noah_XML_data_SRT.Replace("\r", string.Empty);
-            _Noah_XML_data_SRT.Replace("\t", string.Empty);
+            _Noah_XML_data_SRT = _Noah_XML_data_SRT.Replace("\n", string.Empty);
+            _Noah_XML_data_SRT = _Noah_XML_data_SRT.Replace("\r", string.Empty);
+            _Noah_XML_data_SRT = _Noah_XML_data_SRT.Replace("\t", string.Empty);
 
             // The byte-order-mark removal matches the other extract methods and uses its own
             // field, so _Noah_XML_data is left unchanged.
             if (_Noah_XML_data_SRT[0] != '<')
             {
                 string byteOrderMarkUtf8 = System.Text.Encoding.UTF8.GetString(System.Text.Encoding.UTF8.GetPreamble());
-                if (_Noah_XML_data_SRT.StartsWith(byteOrderMarkUtf8))
+                if (_Noah_XML_data_SRT.StartsWith(byteOrderMarkUtf8, StringComparison.Ordinal))
                 {
                     _Noah_XML_data_SRT = _Noah_XML_data_SRT.Remove(0, byteOrderMarkUtf8.Length);
                 }
@@ -305,6 +306,7 @@ namespace ZalneLor
             catch (Exception exc)
             {
                 MessageBox.Show(exc.ToString());
+                return;
             }
 
             // Create KW XML
@@ -370,12 +372,12 @@ namespace ZalneLor
         public void extractData()
         {
             XmlDocument KW_xml_doc = new XmlDocument();
-            _Noah_XML_data.Replace("\n", string.Empty);
-            _Noah_XML_data.Replace("\r", string.Empty);
-            _Noah_XML_data.Replace("\t", string.Empty);
+            _Noah_XML_data = _Noah_XML_data.Replace("\n", string.Empty);
+            _Noah_XML_data = _Noah_XML_data.Replace("\r", string.Empty);
+            _Noah_XML_data = _Noah_XML_data.Replace("\t", string.Empty);
 
             string byteOrderMarkUtf8 = System.Text.Encoding.UTF8.GetString(System.Text.Encoding.UTF8.GetPreamble());
-            if (_Noah_XML_data.StartsWith(byteOrderMarkUtf8))
+            if (_Noah_XML_data.StartsWith(byteOrderMarkUtf8, StringComparison.Ordinal))
             {
                 // This reassigns the shared field itself, so later extract calls on this instance
                 // receive the text without its mark.
@@ -389,7 +391,7 @@ namespace ZalneLor
             catch (Exception exc)
             {
                 MessageBox.Show(exc.ToString());
-
+                return;
             }
 
             // Create KW XML
@@ -1883,7 +1885,7 @@ namespace ZalneLor
 
                 for (int index = 0; index < _left_PTA_intensity.Count(); index++)
                 {
-                    double db = Convert.ToDouble(_left_PTA_intensity[index].Replace(".0", ""));
+                    double db = Convert.ToDouble(_left_PTA_intensity[index].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture);
                     _temp_valueL = _temp_valueL + db;
                 }
 
@@ -1908,7 +1910,7 @@ namespace ZalneLor
 
                 for (int index = 0; index < _right_PTA_intensity.Count(); index++)
                 {
-                    _temp_valueR = _temp_valueR + Convert.ToDouble(_right_PTA_intensity[index].Replace(".0", ""));
+                    _temp_valueR = _temp_valueR + Convert.ToDouble(_right_PTA_intensity[index].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture);
                 }
 
                 return Convert.ToString(_temp_valueR / 4);
