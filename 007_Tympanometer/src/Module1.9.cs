@@ -250,9 +250,13 @@ internal partial class Module1
 	{
 		points.Clear();
 		long origin = 0;
+		if (normalize_x_to_0 && ods(samples) != 0)
+		{
+			origin = *(long*)odr(samples, 0);
+		}
 		for (uint index = 0; index != ods(samples); index = index + 1)
 		{
-			// Because origin is 0, x is the raw value times x_scale: 1500 with a scale of 0.001
+			// When origin is 0, x is the raw value times x_scale: 1500 with a scale of 0.001
 			// gives 1.5.
 			double y = *(double*)((int)odr(samples, index) + 8), x = (*(long*)odr(samples, index) - origin) * x_scale;
 			points.AddXY(x, y);
