@@ -129,7 +129,7 @@ partial class Module1
     /// </summary>
     internal static unsafe void iua(std.ez* s)
     {
-        while (*iwg(s) == 0)
+        while (*(uint*)((nint)s + 16) != 0u && *iwg(s) == 0)
         {
             iwh(s);
         }
