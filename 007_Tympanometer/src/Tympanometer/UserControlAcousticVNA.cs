@@ -345,7 +345,7 @@ namespace Tympanometer
 
         private void OnButtonCalibrate1(object sender, EventArgs e)
         {
-            StartCalibrationMeasurement(1.0);
+            StartCalibrationMeasurement(0.5);
 
         }
 
