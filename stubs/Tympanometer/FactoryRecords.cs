@@ -255,7 +255,7 @@ public unsafe partial struct FactoryTest_GaugePressureSensor
 
     /// <summary>
     /// One sample: feeds the noise history (until it is full) and the limit test; a limit flag is
-    /// true when the pressure went past the limit (an overshoot of a whole daPa or more).
+    /// true while the pressure has stayed within the limit (no overshoot of a whole daPa or more).
     /// </summary>
     public void Sample()
     {
@@ -269,12 +269,12 @@ public unsafe partial struct FactoryTest_GaugePressureSensor
         if (m_limit_test > 0)
         {
             m_limit_peak_daPa = Math.Max(m_limit_peak_daPa, p);
-            m_success_limits_upper = Math.Round(m_limit_peak_daPa) > UpperLimit_daPa;
+            m_success_limits_upper = Math.Round(m_limit_peak_daPa) <= UpperLimit_daPa;
         }
         else if (m_limit_test < 0)
         {
             m_limit_peak_daPa = Math.Min(m_limit_peak_daPa, p);
-            m_success_limits_lower = Math.Round(m_limit_peak_daPa) < LowerLimit_daPa;
+            m_success_limits_lower = Math.Round(m_limit_peak_daPa) >= LowerLimit_daPa;
         }
         if (m_range_side != 0)
         {

@@ -1202,8 +1202,8 @@ namespace Tympanometer
             pictureBox_Accuracy_PassFailPmax.BackColor = m_p->m_success_accuracy_Pmax ? colour_pass : colour_fail;
             pictureBox_Accuracy_PassFailPmin.BackColor = m_p->m_success_accuracy_Pmin ? colour_pass : colour_fail;
             pictureBox_Stability_PassFail.BackColor = m_p->m_success_stability ? colour_pass : colour_fail;
-            pictureBox_Limits_PassFailUpperLimit.BackColor = m_p->m_success_limits_upper ? colour_fail : colour_pass;
-            pictureBox_Limits_PassFailLowerLimit.BackColor = m_p->m_success_limits_lower ? colour_fail : colour_pass;
+            pictureBox_Limits_PassFailUpperLimit.BackColor = m_p->m_success_limits_upper ? colour_pass : colour_fail;
+            pictureBox_Limits_PassFailLowerLimit.BackColor = m_p->m_success_limits_lower ? colour_pass : colour_fail;
         }
 
         private void resetTestData()
