@@ -509,7 +509,7 @@ namespace Tympanometer
             // 
             this.numeric_Right_PGA.DecimalPlaces = 1;
             this.numeric_Right_PGA.Increment = new decimal(new int[] {
-            30,
+            5,
             0,
             0,
             0});
