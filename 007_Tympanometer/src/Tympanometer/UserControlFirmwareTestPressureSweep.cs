@@ -147,7 +147,7 @@ namespace Tympanometer
                 // Disabling the button stops a new sweep from being started while the state
                 // machine is still busy.
                 button_Sweep.Enabled = false;
-                button_Sweep.FlatAppearance.BorderColor = UnlockedBackgroundLight;
+                button_Sweep.FlatAppearance.BorderColor = LockedBorder;
             }
             else // We can run all tests
             {
