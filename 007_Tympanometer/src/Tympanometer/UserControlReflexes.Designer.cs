@@ -268,7 +268,7 @@ namespace Tympanometer
             this.tableLayoutPanel_Reflexes_Results_Right.ColumnCount = 2;
             this.tableLayoutPanel_Reflexes_Results_Right.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 58F));
             this.tableLayoutPanel_Reflexes_Results_Right.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 42F));
-            this.tableLayoutPanel_Reflexes_Results_Right.Controls.Add(this.label_right_V, 0, 5);
+            this.tableLayoutPanel_Reflexes_Results_Right.Controls.Add(this.label_right_V, 1, 5);
             this.tableLayoutPanel_Reflexes_Results_Right.Controls.Add(this.label_right_P, 1, 4);
             this.tableLayoutPanel_Reflexes_Results_Right.Controls.Add(this.label6, 0, 4);
             this.tableLayoutPanel_Reflexes_Results_Right.Controls.Add(this.label_Reflexes_Results_LabelRight, 0, 0);
@@ -462,7 +462,7 @@ namespace Tympanometer
             this.tableLayoutPanel_Reflexes_Results_Left.ColumnCount = 2;
             this.tableLayoutPanel_Reflexes_Results_Left.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 58F));
             this.tableLayoutPanel_Reflexes_Results_Left.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 42F));
-            this.tableLayoutPanel_Reflexes_Results_Left.Controls.Add(this.label_left_V, 0, 5);
+            this.tableLayoutPanel_Reflexes_Results_Left.Controls.Add(this.label_left_V, 1, 5);
             this.tableLayoutPanel_Reflexes_Results_Left.Controls.Add(this.label_left_P, 1, 4);
             this.tableLayoutPanel_Reflexes_Results_Left.Controls.Add(this.label4, 0, 4);
             this.tableLayoutPanel_Reflexes_Results_Left.Controls.Add(this.labelLeftReflexType, 0, 1);
