@@ -866,7 +866,7 @@ namespace ZalneLor {
                     // separator is read the same way on any machine.
                     _left_air_frequencies_masked.Add(Convert.ToDouble(responces_Masked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _left_air_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", "")));
+                    _left_air_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
 
                 _left_air_noMasking = "";
@@ -878,7 +878,7 @@ namespace ZalneLor {
 
                     _left_air_frequencies_NotMasked.Add(Convert.ToDouble(responces_NotMasked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _left_air_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", "")));
+                    _left_air_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
             else if (type == "LeftBone")
@@ -893,7 +893,7 @@ namespace ZalneLor {
 
                     _left_bone_frequencies_masked.Add(Convert.ToDouble(responces_Masked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _left_bone_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", "")));
+                    _left_bone_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
 
                 _left_bone_noMasking = "";
@@ -905,7 +905,7 @@ namespace ZalneLor {
 
                     _left_bone_frequencies_NotMasked.Add(Convert.ToDouble(responces_NotMasked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _left_bone_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", "")));
+                    _left_bone_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
             else if (type == "RightAir")
@@ -920,7 +920,7 @@ namespace ZalneLor {
 
                     _right_air_frequencies_masked.Add(Convert.ToDouble(responces_Masked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _right_air_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", "")));
+                    _right_air_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
 
                 _right_air_noMasking = "";
@@ -932,7 +932,7 @@ namespace ZalneLor {
 
                     _right_air_frequencies_NotMasked.Add(Convert.ToDouble(responces_NotMasked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _right_air_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", "")));
+                    _right_air_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
             else if (type == "RightBone")
@@ -947,7 +947,7 @@ namespace ZalneLor {
 
                     _right_bone_frequencies_masked.Add(Convert.ToDouble(responces_Masked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _right_bone_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", "")));
+                    _right_bone_levels_masked.Add(Convert.ToDouble(responces_Masked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
 
                 _right_bone_noMasking = "";
@@ -959,7 +959,7 @@ namespace ZalneLor {
 
                     _right_bone_frequencies_NotMasked.Add(Convert.ToDouble(responces_NotMasked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _right_bone_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", "")));
+                    _right_bone_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
             else if (type == "BoneUnmasked")
@@ -974,7 +974,7 @@ namespace ZalneLor {
 
                     _bone_unmasked_frequencies_NotMasked.Add(Convert.ToDouble(responces_NotMasked_frequncies[i],
                         System.Globalization.CultureInfo.InvariantCulture));
-                    _bone_unmasked_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", "")));
+                    _bone_unmasked_levels_NotMasked.Add(Convert.ToDouble(responces_NotMasked_levels[i].Replace(".0", ""), System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
         }
@@ -1145,7 +1145,7 @@ namespace ZalneLor {
             }
             else if (side == "Left" && type == "air" && !masked && Marktype == "marktype_NotMeasurable")
             {
-                chart_TTAudiogram.Series.Add("Right Ear air not measurable series " + _current_numberOfTTSeries);
+                chart_TTAudiogram.Series.Add("Left Ear air not measurable series " + _current_numberOfTTSeries);
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].ChartType = SeriesChartType.Point;
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].MarkerSize = 12;
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].BorderWidth = 2;
@@ -1185,7 +1185,7 @@ namespace ZalneLor {
             }
             else if (side == "Left" && type == "air" && masked && Marktype == "marktype_NotMeasurable")
             {
-                chart_TTAudiogram.Series.Add("Right Ear air not measurable series " + _current_numberOfTTSeries);
+                chart_TTAudiogram.Series.Add("Left Ear air not measurable series " + _current_numberOfTTSeries);
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].ChartType = SeriesChartType.Point;
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].MarkerSize = 12;
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].BorderWidth = 2;
@@ -1394,7 +1394,10 @@ namespace ZalneLor {
                 chart_TTAudiogram.Series[_current_numberOfTTSeries].MarkerImage = "my_image_bone_unmasked_minPlateau";
             }
             // Returns the new series index. sortGraphType ignores it and indexes through the
-            // counter field.
+            // counter field. When no branch matched, the counter is stepped back so it stays one
+            // below the series count for the next call.
+            if (chart_TTAudiogram.Series.Count <= _current_numberOfTTSeries)
+                return _current_numberOfTTSeries--;
             return _current_numberOfTTSeries;
         }
 
@@ -1612,9 +1615,9 @@ namespace ZalneLor {
             int mid = Array.IndexOf(_testing_frequencies, freqArray[index]);
 
             if (side == "Left" || side == "LeftMasked") {
-                // Requiring mid - 1 greater than 0 means only 500 Hz and above are checked. 125
-                // and 250 never start a new series here.
-                if ((mid - 1) > 0) {
+                // Requiring mid - 1 of at least 0 means 250 Hz and above are checked; 125 has
+                // nothing below it on the scale.
+                if ((mid - 1) >= 0) {
                     if (_left_air_frequency_marktype_all.Contains(_testing_frequencies[mid - 1])) {
                         return true;
                     }
@@ -1627,7 +1630,7 @@ namespace ZalneLor {
                 }
             }
             if (side == "Right" || side == "RightMasked") {
-                if ((mid - 1) > 0) {
+                if ((mid - 1) >= 0) {
                     if (_right_air_frequency_marktype_all.Contains(_testing_frequencies[mid - 1])) {
                         return true;
                     }
