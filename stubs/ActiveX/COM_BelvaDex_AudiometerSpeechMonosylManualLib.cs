@@ -3,7 +3,7 @@
  * outside ActiveX component, registered on the clinic's Windows machine and not part of this
  * repository). Written from the calls of its wrapper,
  * AxCOM_BelvaDex_AudiometerSpeechMonosylManualLib.Axcom_belvadex_audiometerspeechmonosylmanualX
- * (005_ZalneLor/src/AxCOM_BelvaDex_AudiometerSpeechMonosylManualLib.cs): the control's dual
+ * (ZalneLor/src/AxCOM_BelvaDex_AudiometerSpeechMonosylManualLib.cs): the control's dual
  * interface with the results the speech-discrimination dialog reads back, under the dispatch ids
  * of the bisyllable control's matching members. The interface GUID is this stand-in's own (the
  * control's comes from its type library). There is no COM under Mono, and AxHost cannot create the

@@ -2,7 +2,7 @@
  * STAND-IN for the type-library declarations of the bisyllable speech audiometer control
  * (com_belvadex_audiometerspeechbisylmanual.ocx, an outside ActiveX component that is registered
  * on the clinic's Windows machine and not part of this repository). Written from the calls of the
- * 002 wrapper (Axcom_belvadex_audiometerspeechbisylmanualX and its event multicaster): the
+ * bisyllable wrapper (Axcom_belvadex_audiometerspeechbisylmanualX and its event multicaster): the
  * control's dual interface with the properties the wrapper reads and writes, under the dispatch
  * ids the wrapper names; its events interface; and the three enums of its form properties. The
  * interface GUIDs are this stand-in's own (the control's come from its type library). There is no
@@ -273,7 +273,7 @@ namespace com_belvadex_audiometerspeechbisylmanual
 	}
 
 	/// <summary>
-	/// The events the control fires through IDispatch; the 002 multicaster implements it and is
+	/// The events the control fires through IDispatch; the wrapper's multicaster implements it and is
 	/// connected to it by AxHost.ConnectionPointCookie.
 	/// </summary>
 	[Guid("CF1D93FA-5069-45FF-998C-524106AF584B")]

@@ -1,10 +1,11 @@
 /*
  * Stand-in for the AudioTympCtrl COM server (AudioTympCtrl.exe, the CyvoVia audiometer controller)
- * and the audiometer it drives. The interface holds the members that 004 and 006 call; the class
- * is a plain in-memory controller: a pure tone started on a side sounds for PureToneSignalDuration
- * and then stops by itself, and each tone is handed to the CrossCheckCpp stand-in, which "records"
- * it. Setting CROSSCHECK_DRIFT ("6" for every frequency, or "4000:6" for one) makes the device play
- * that many dB off its calibration, so the cross-check sees a deviation. Not the maker's code.
+ * and the audiometer it drives. The interface holds the members that the cross-check calls; the
+ * class is a plain in-memory controller: a pure tone started on a side sounds for
+ * PureToneSignalDuration and then stops by itself, and each tone is handed to the CrossCheckCpp
+ * stand-in, which "records" it. Setting CROSSCHECK_DRIFT ("6" for every frequency, or "4000:6" for
+ * one) makes the device play that many dB off its calibration, so the cross-check sees a deviation.
+ * Not the maker's code.
  */
 using System;
 using System.Collections.Generic;

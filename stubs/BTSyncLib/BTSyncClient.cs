@@ -1,6 +1,6 @@
 /*
  * Stand-in for Arendee.BTSyncLib.BTSyncClient, the BitTorrent Sync web-API client library that is
- * not served. It holds only the members 001_Utils/src/Utils.cs (BtsHelper) calls and talks to the
+ * not served. It holds only the members Utils/src/Utils.cs (BtsHelper) calls and talks to the
  * sync program's web API (GET /api?method=...) over HTTP with basic authentication. Failures the
  * API reports come back as BTSyncException, so the callers' "fail - " strings carry the reason.
  */

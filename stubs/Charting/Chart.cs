@@ -1,7 +1,7 @@
 /*
  * Stand-in for System.Windows.Forms.DataVisualization.Charting.Chart (the WinForms chart
  * control). Mono 6.8 ships that assembly as a shell that throws NotImplementedException, so
- * 005_ZalneLor and 007_Tympanometer reference this plain replacement instead. It keeps what the
+ * ZalneLor and Tympanometer reference this plain replacement instead. It keeps what the
  * code sets and draws it with System.Drawing: titles, legends, each chart area with its axes,
  * grids and tick marks, and the series (points by marker image or marker style, lines).
  * SaveImage writes the same drawing to an image.

@@ -2,7 +2,7 @@
  * Stand-in for System.Windows.Forms.DataVisualization.Charting (the WinForms chart control):
  * the elements a chart holds (chart areas with their axes, series with their points, legends,
  * titles, marker images, the annotation list) and their collections, with the members that
- * 005_ZalneLor and 007_Tympanometer use. They keep what the code sets; Chart draws them.
+ * ZalneLor and Tympanometer use. They keep what the code sets; Chart draws them.
  */
 using System;
 using System.Collections.ObjectModel;

@@ -1,6 +1,6 @@
 /*
  * Stand-in for System.Windows.Forms.DataVisualization.Charting (the WinForms chart control):
- * the enumerations that 005_ZalneLor and 007_Tympanometer name. Mono 6.8 ships that assembly
+ * the enumerations that ZalneLor and Tympanometer name. Mono 6.8 ships that assembly
  * as a shell that throws NotImplementedException, so this plain replacement is built under the
  * same assembly name and referenced in its place.
  */

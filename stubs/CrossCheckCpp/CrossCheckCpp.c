@@ -13,7 +13,7 @@
  * amplitude deviation -> Amplitude Deviation Too High. Settings (environment, read at creation):
  *   CROSSCHECK_HF=1            the device is a high-frequency CyvoVia (17 frequencies)
  *   CROSSCHECK_TYPE=x|m|n      the cross-check type reported by GetXcheckType (default x)
- * Not the maker's code: built by 004_BRINENOR/BRINENOR.csproj as libCrossCheckCpp.so.
+ * Not the maker's code: built by BRINENOR/BRINENOR.csproj as libCrossCheckCpp.so.
  */
 #include <stdio.h>
 #include <stdlib.h>

@@ -1,6 +1,6 @@
 /*
  * Stand-in for the Noah host system (the audiological office system that starts measurement
- * modules and stores their results). It is not the host's SDK: it holds only what 005's Noah
+ * modules and stores their results). It is not the host's SDK: it holds only what ZalneLor's Noah
  * window asks of the host, kept as plain files in one folder (app setting "NoahDataFolder", default
  * "NoahData" beside the program):
  *   noah.xml                          <Noah Version="4.7.1" Patient="1001" Session="" />

@@ -1,5 +1,5 @@
 /*
- * 005: the tone-threshold viewer's job. KW_TTAudiometerViewer reads a DATAPACKET/ROW document
+ * ZalneLor: the tone-threshold viewer's job. KW_TTAudiometerViewer reads a DATAPACKET/ROW document
  * (left and right air, bone, masked and no-response points) and getTTChartBytes returns a JPEG of
  * the audiogram. The test finds the audiogram's grid in the picture (octaves 125 ... 16000 Hz
  * across, -20 ... 110 dB down) and looks for each ear's colour where each point belongs.
@@ -14,7 +14,7 @@ using ZalneLor;
 
 namespace Tests
 {
-	// With the other 005 tests: libgdiplus' font lookup must not run on two threads at once.
+	// With the other ZalneLor tests: libgdiplus' font lookup must not run on two threads at once.
 	[Collection("ZalneLor")]
 	public class ViewerChartsTests
 	{

@@ -1,7 +1,7 @@
 /*
- * 004: the cross-check over all frequencies of one side against the AudioTympCtrl and CrossCheckCpp
- * stand-ins (pass, deviation, retries of recoverable failures, level tables, native errors), and
- * the parsing of the native result text.
+ * BRINENOR: the cross-check over all frequencies of one side against the AudioTympCtrl and
+ * CrossCheckCpp stand-ins (pass, deviation, retries of recoverable failures, level tables, native
+ * errors), and the parsing of the native result text.
  */
 using System;
 using System.Linq;

@@ -1,6 +1,6 @@
 /*
- * 011: the installer check's exit code. (010's tables in a new database: UtilsRuleTests, through
- * DatabaseManager.)
+ * CheckIfKUDUisInstalled: the installer check's exit code. (The tables of a new database:
+ * UtilsRuleTests, through DatabaseManager.)
  */
 using System;
 using System.IO;

@@ -1,10 +1,10 @@
 /*
- * 003: the export back to the older file layout. A database is filled through 001 (two patients in
- * two clinics with addresses, contacts, identifications, a tone test and a note), then the export
- * runs as MainWindow.MigrateData joins it: patients, then the tone-test plugin ids, then the note
- * plugin id, each through DataRevertToLive.DataMigrationHelper. MainWindow itself is a WPF window
- * that Mono cannot load, so its folder-layout step is repeated here for the "Subdivision > Folder"
- * layout.
+ * DataRevertToLive: the export back to the older file layout. A database is filled through Utils
+ * (two patients in two clinics with addresses, contacts, identifications, a tone test and a note),
+ * then the export runs as MainWindow.MigrateData joins it: patients, then the tone-test plugin ids,
+ * then the note plugin id, each through DataRevertToLive.DataMigrationHelper. MainWindow itself is
+ * a WPF window that Mono cannot load, so its folder-layout step is repeated here for the
+ * "Subdivision > Folder" layout.
  */
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 /*
- * 001: one test for each job of the Utils library (J1-J16), called the way the example program
+ * Utils: one test for each job of the Utils library (J1-J16), called the way the example program
  * and the host call it, or through the example's own command.
  */
 using System;

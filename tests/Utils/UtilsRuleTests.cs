@@ -1,6 +1,6 @@
 /*
- * 001: the rules the jobs rest on (the new database, lookups, the import's patient match) and their
- * error paths.
+ * Utils: the rules the jobs rest on (the new database, lookups, the import's patient match) and
+ * their error paths.
  */
 using System;
 using System.IO;

@@ -1,5 +1,5 @@
 /*
- * 001: what every Utils test starts from, as the host program starts: a new database in a folder
+ * Utils: what every Utils test starts from, as the host program starts: a new database in a folder
  * of its own (created and seeded by DatabaseManager), the current division, subdivision and user,
  * and an installation. The example program's sample files serve as input; some jobs run through
  * the example's commands.
@@ -35,9 +35,9 @@ namespace Tests.Utils
 		private static string FindSamples()
 		{
 			for (var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
-				if (Directory.Exists(Path.Combine(dir.FullName, "001_Utils", "example", "samples")))
-					return Path.Combine(dir.FullName, "001_Utils", "example", "samples");
-			throw new DirectoryNotFoundException("001_Utils/example/samples");
+				if (Directory.Exists(Path.Combine(dir.FullName, "Utils", "example", "samples")))
+					return Path.Combine(dir.FullName, "Utils", "example", "samples");
+			throw new DirectoryNotFoundException("Utils/example/samples");
 		}
 
 		protected static string LiveRoot
@@ -46,7 +46,7 @@ namespace Tests.Utils
 		}
 
 		/// <summary>
-		/// Runs one command of the example program (001's start) on this test's database; returns
+		/// Runs one command of the example program (the library's start) on this test's database; returns
 		/// its exit code.
 		/// </summary>
 		protected static int Example(params string[] command)

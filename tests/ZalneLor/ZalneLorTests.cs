@@ -1,10 +1,10 @@
 /*
- * 005: the Noah measurement module. Form1 is built as the Noah host starts it, against the Noah
- * stand-in (stubs/Noah) in a fresh folder: the patient shown (F1), a stored session charted (F2),
- * a new measurement and an edited session saved through Noah with the fast view (F6-F8), the
+ * ZalneLor: the Noah measurement module. Form1 is built as the Noah host starts it, against the
+ * Noah stand-in (stubs/Noah) in a fresh folder: the patient shown (F1), a stored session charted
+ * (F2), a new measurement and an edited session saved through Noah with the fast view (F6-F8), the
  * viewers (F9/F10), the Noah window (F11) and the close prompt (F12). The test dialogs' ActiveX
- * controls cannot run on Mono, so a test puts their clinical data where Form1's run methods put
- * it. Then the rules these rest on: the export to Noah's audiogram XML and its reading back.
+ * controls cannot run on Mono, so a test puts their clinical data where Form1's run methods put it.
+ * Then the rules these rest on: the export to Noah's audiogram XML and its reading back.
  */
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,7 @@
 /*
- * The tone-threshold test dialog: hosts the pure-tone manual audiometer control (009), which runs
- * the test on the CyvoVia audiometer; Form1 shows it modally and takes its clinical data
- * (TestDialog).
+ * The tone-threshold test dialog: hosts the pure-tone manual audiometer control through its
+ * wrapper, which runs the test on the CyvoVia audiometer; Form1 shows it modally and takes its
+ * clinical data (TestDialog).
  */
 namespace ZalneLor
 {

@@ -1,7 +1,7 @@
 /*
  * Holds the paths of the two SQLite files the Query classes open: the main database (DBPath) and
  * the sync database (DBPathSync). A new DatabaseManager creates a file that is missing: the main
- * database gets a table for each entity of syraTec.Data (010) and the lookup and value
+ * database gets a table for each entity of syraTec.Data and the lookup and value
  * rows shipped as CSV files in the Global.PATH_DBFROMSCRATCH_LKP folder, one file per table with
  * the column names in its first line; the sync database gets the FileSync table. Dates are stored
  * as text, as every connection of the Query classes expects.

@@ -1,7 +1,7 @@
 /*
  * The speech-reception-threshold test dialog: hosts the bisyllable speech audiometer control
- * (002), which runs the test on the CyvoVia audiometer; Form1 shows it modally and takes its
- * clinical data (TestDialog).
+ * through its wrapper, which runs the test on the CyvoVia audiometer; Form1 shows it modally and
+ * takes its clinical data (TestDialog).
  */
 namespace ZalneLor
 {

@@ -1,5 +1,5 @@
 /*
- * The cross-check command of the example program (004 BRINENOR): runs KW_CrossCheck over all
+ * The cross-check command of the example program (BRINENOR): runs KW_CrossCheck over all
  * frequencies of one side, the way the X-check wizard's test page does, against the AudioTympCtrl
  * controller and the native CrossCheckCpp library (both stand-ins here, see stubs/).
  *

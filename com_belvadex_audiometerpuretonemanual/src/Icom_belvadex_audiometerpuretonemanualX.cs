@@ -1,9 +1,9 @@
 /*
  * Declares the control's dual interface: its form properties (visibility, caption, colour, font,
  * help, cursor), the patient and tester data the host pushes in, and the results it reads back
- * (ClinicalData, LogData, CanClose, PatientClinicalNoteID). The dispatch ids are the ones the 009
- * wrapper names. Font is split into a property, whose set assigns by reference, and let_Font,
- * which assigns by value; both share one dispatch id.
+ * (ClinicalData, LogData, CanClose, PatientClinicalNoteID). The dispatch ids are the ones the
+ * AxHost wrapper names. Font is split into a property, whose set assigns by reference, and
+ * let_Font, which assigns by value; both share one dispatch id.
  */
 using System;
 using System.Runtime.CompilerServices;
