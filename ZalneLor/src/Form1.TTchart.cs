@@ -1,11 +1,12 @@
 /*
  * Draws a tone-threshold result (_TT_KW_Clinical_Data, KW XML) on chart_TTAudiogram and fills the
- * summary beside it. setUpTTchart drives the sorting and plotting helpers of Form1.3 to Form1.6 in
- * the order that KW_TTAudiometerViewer.setGraph uses: read the attributes, split each result into
- * masked and not-masked tones and into normal, no-response and not-measurable marks, draw the
+ * summary beside it. setUpTTchart drives the sorting and plotting helpers of the other Form1 parts
+ * in the order that KW_TTAudiometerViewer.setGraph uses: read the attributes, split each result
+ * into masked and not-masked tones and into normal, no-response and not-measurable marks, draw the
  * connecting lines and then one point series per group; UCL and MCL come last, with dashed lines.
  * The frequency scale and the connecting-line series are the viewer's (_testing_frequencies,
- * addNewConnectionPointSeries). setUpSummary shows the device, PTA and notes, and the masking table.
+ * addNewConnectionPointSeries). setUpSummary shows the device, PTA and notes, and the masking
+ * table.
  */
 using System.Collections;
 using System.Windows.Forms;

@@ -1,9 +1,9 @@
 /*
  * Declares the creatable control. The empty interface carries CoClass, so host code can write new
  * on it and get an instance of the class below. That class shares its GUID and combines the
- * control's properties (the rest are in com_belvadex_audiometerpuretonemanualXClass.2.cs) with the
- * event interface. ComSourceInterfaces names the events interface whose events the provider
- * connects.
+ * control's properties (the rest are in
+ * com_belvadex_audiometerpuretonemanualXClass.PropertiesAndEvents.cs) with the event interface.
+ * ComSourceInterfaces names the events interface whose events the provider connects.
  */
 using System;
 using System.Runtime.CompilerServices;
