@@ -107,7 +107,7 @@ namespace UtilsExample
             }
         }
 
-        // J1: import-xml|import-csv FOLDER
+        // import-xml|import-csv FOLDER
         static int BulkImport(string format, string[] args)
         {
             BulkImportHelper helper = BulkImportHelper.GetInstance();
@@ -121,7 +121,7 @@ namespace UtilsExample
             return WaitForBulkJob(helper);
         }
 
-        // J2: export CSV|XML|Sydaza FOLDER FROM TO (dates yyyy-MM-dd)
+        // export CSV|XML|Sydaza FOLDER FROM TO (dates yyyy-MM-dd)
         static int Export(string[] args)
         {
             DateTime from = DateTime.Parse(args[2]), to = DateTime.Parse(args[3]);
@@ -150,7 +150,7 @@ namespace UtilsExample
             return errors == 0 ? 0 : 1;
         }
 
-        // J3: auto-import IMPORTFILE CLINICALDATA.xml - the import file is consumed (backed up and deleted)
+        // auto-import IMPORTFILE CLINICALDATA.xml - the import file is consumed (backed up and deleted)
         static int AutoImport(string[] args)
         {
             ImportXMLHelper helper = ImportXMLHelper.GetInstance();
@@ -173,7 +173,7 @@ namespace UtilsExample
             return 0;
         }
 
-        // J4: migrate ROOT (the export's ...\<client>\Patients\Current folder)
+        // migrate ROOT (the export's ...\<client>\Patients\Current folder)
         static int Migrate(string[] args)
         {
             DataMigrationHelper helper = DataMigrationHelper.GetInstance();
@@ -192,7 +192,7 @@ namespace UtilsExample
             return errors == 0 ? 0 : 1;
         }
 
-        // J5: ai CLINICALDATA.xml...
+        // ai CLINICALDATA.xml...
         static int Ai(string[] args)
         {
             foreach (string file in args)
@@ -200,7 +200,7 @@ namespace UtilsExample
             return 0;
         }
 
-        // J6/J7: patient add FIRST LAST IDNUMBER DOB [COMPANY] | update ID FIRST LAST DOB [COMPANY]
+        // patient add FIRST LAST IDNUMBER DOB [COMPANY] | update ID FIRST LAST DOB [COMPANY]
         //        | contact ID EMAIL MOBILE | find IDNUMBER | list [TAG] | delete ID
         static int Patient(string[] args)
         {
@@ -256,7 +256,7 @@ namespace UtilsExample
             return 0;
         }
 
-        // J8: test add PATIENTID CLINICALDATA.xml | significance TESTID NAME [NOTE] | list PATIENTID
+        // test add PATIENTID CLINICALDATA.xml | significance TESTID NAME [NOTE] | list PATIENTID
         static int Test(string[] args)
         {
             switch (args[0])
@@ -311,7 +311,7 @@ namespace UtilsExample
             return 0;
         }
 
-        // J9: lookups [VARIABLE VALUE] - sets a client value first when given
+        // lookups [VARIABLE VALUE] - sets a client value first when given
         static int Lookups(string[] args)
         {
             if (args.Length == 2)
@@ -327,7 +327,7 @@ namespace UtilsExample
             return 0;
         }
 
-        // J10: site NAME COMPANY - a site with a setup, its biological test, an alert, the version
+        // site NAME COMPANY - a site with a setup, its biological test, an alert, the version
         static int Site(string[] args)
         {
             QueryClient.CreateNewSite(args[0], args[1]);
@@ -354,7 +354,7 @@ namespace UtilsExample
             return 0;
         }
 
-        // J11: local VERSION - last online date, database version and an upgrade job for VERSION
+        // local VERSION - last online date, database version and an upgrade job for VERSION
         //      when it is newer than the database
         static int Local(string[] args)
         {
@@ -374,7 +374,7 @@ namespace UtilsExample
             return 0;
         }
 
-        // J12: divisions
+        // divisions
         static int Divisions(string[] args)
         {
             foreach (string division in QuerySecurity.GetDivisions())
@@ -387,7 +387,7 @@ namespace UtilsExample
             return 0;
         }
 
-        // J13: sync - a file record and an audit record as the sync services write them, then the marks
+        // sync - a file record and an audit record as the sync services write them, then the marks
         static int Sync(string[] args)
         {
             Guid fileId = Guid.NewGuid();
@@ -422,7 +422,7 @@ namespace UtilsExample
             }
         }
 
-        // J14: btsync FOLDER - against the sync program's stand-in on BtsHelper's address
+        // btsync FOLDER - against the sync program's stand-in on BtsHelper's address
         static int BtSync(string[] args)
         {
             string folder = Path.GetFullPath(args[0]);
@@ -443,7 +443,7 @@ namespace UtilsExample
             return 0;
         }
 
-        // J15: station - the checks that can run on this machine
+        // station - the checks that can run on this machine
         static int Station(string[] args)
         {
             Console.WriteLine("server " + Tools.ServerAddress + " answers HTTP: " + Tools.CheckForInternetConnection() + ", ping: " + Tools.IsConnectedToInternet());
@@ -458,7 +458,7 @@ namespace UtilsExample
             return 0;
         }
 
-        // J16: serialize
+        // serialize
         static int Serialize(string[] args)
         {
             string notes = Tools.CreatePatientNotes("Hearing aid in left ear", "Afrikaans");

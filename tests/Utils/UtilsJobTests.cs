@@ -1,6 +1,6 @@
 /*
- * Utils: one test for each job of the Utils library (J1-J16), called the way the example program
- * and the host call it, or through the example's own command.
+ * Utils: one test for each job of the Utils library, called the way the example program and the
+ * host call it, or through the example's own command.
  */
 using System;
 using System.Collections.Generic;
@@ -23,7 +23,7 @@ namespace Tests.Utils
 	public class UtilsJobTests : UtilsTestHost
 	{
 		[Fact]
-		public void J1_BulkCsvImportCreatesPatientsAndWarnsOnBadLines()
+		public void BulkCsvImportCreatesPatientsAndWarnsOnBadLines()
 		{
 			var helper = BulkImportHelper.GetInstance();
 			int count, errors, warnings, imported;
@@ -43,7 +43,7 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void J2_ExportWritesTheRangesAudiologyTestsInEachFormat()
+		public void ExportWritesTheRangesAudiologyTestsInEachFormat()
 		{
 			Migrate(LiveRoot);
 			var helper = BulkImportHelper.GetInstance();
@@ -71,7 +71,7 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void J3_AutoImportHandsTheResultBackInTheImportedShape()
+		public void AutoImportHandsTheResultBackInTheImportedShape()
 		{
 			string folder = Path.Combine(Work, "kudu");
 			Directory.CreateDirectory(folder);
@@ -95,7 +95,7 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void J4_MigrationBringsPatientDetailsAndTestsOver()
+		public void MigrationBringsPatientDetailsAndTestsOver()
 		{
 			Migrate(LiveRoot);
 			Guid patient = new Guid("8dfdeab0fcb311e4b9b80002a5d5c51b");
@@ -118,7 +118,7 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void J5_AiGivesEachOutcome()
+		public void AiGivesEachOutcome()
 		{
 			var ai = new AIEngine();
 			Func<string, string> run = name => ai.PerformAI(File.ReadAllText(Path.Combine(Samples, "clinical", name + ".xml")));
@@ -130,7 +130,7 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void J6_PatientUpdateAddsAVersionAndDeleteHidesThePatient()
+		public void PatientUpdateAddsAVersionAndDeleteHidesThePatient()
 		{
 			Guid id = QueryDemogr.CreateOrUpdatePatient(new SyratecPatient { FirstName = "Zanele", LastName = "Khumalo", IDNumber = "9105050800086", DateOfBirth = "1991-05-05", CompanyName = "Harbour Works" });
 			Guid same = QueryDemogr.CreateOrUpdatePatient(new SyratecPatient { PatientSyratecGuid = id.ToString(), FirstName = "Zanele", LastName = "Khumalo", DateOfBirth = "1991-05-05", CompanyName = "Deep Gold Mine" });
@@ -147,7 +147,7 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void J7_PatientsAreFoundByNumberAndTag()
+		public void PatientsAreFoundByNumberAndTag()
 		{
 			Guid id = QueryDemogr.CreateOrUpdatePatient(new SyratecPatient { FirstName = "Ravi", LastName = "Naidoo", IDNumber = "8808085800084", EmployeeNumber = "H-301", DateOfBirth = "1988-08-08", CompanyName = "Harbour Works" }, true, "Imported");
 
@@ -160,7 +160,7 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void J8_SignificanceChangeWritesANewVersionOfTheTest()
+		public void SignificanceChangeWritesANewVersionOfTheTest()
 		{
 			Guid patient = QueryDemogr.CreateOrUpdatePatient(new SyratecPatient { FirstName = "Ann", LastName = "Lee", DateOfBirth = "1980-01-01" });
 			string unknown = Guid.NewGuid().ToString();
@@ -180,7 +180,7 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void J9_LookupsAndClientValues()
+		public void LookupsAndClientValues()
 		{
 			Assert.Equal(new[] { "Default", "Mobile", "Home", "Work", "Fax", "Other" }, QueryLkp.GetPhoneNumberTypes());
 			Assert.Equal("South Africa", QueryLkp.GetCountry("ZA"));
@@ -191,7 +191,7 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void J10_SiteSetupBiologicalTestAlertsAndDelete()
+		public void SiteSetupBiologicalTestAlertsAndDelete()
 		{
 			QueryClient.CreateNewSite("Shaft 3 clinic", "Deep Gold Mine");
 			SiteDetail site = QueryClient.GetSitesForVC(AppManager.CurrentDivision, AppManager.CurrentSubdivision).Single();
@@ -212,7 +212,7 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void J11_UpgradeJobsAndDatabaseVersion()
+		public void UpgradeJobsAndDatabaseVersion()
 		{
 			Assert.Equal(0, Example("local", "1.4.2.0"));
 			Assert.Equal(0, Example("local", "1.3.9.9"));
@@ -234,7 +234,7 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void J12_DivisionLookups()
+		public void DivisionLookups()
 		{
 			Assert.Equal("Default Division", QuerySecurity.GetDivisions().Single());
 			Assert.Equal(new[] { "Default Clinic" }, QuerySecurity.GetSubdivisionsForDiv("default division"));
@@ -243,7 +243,7 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void J13_SyncQueueMarks()
+		public void SyncQueueMarks()
 		{
 			Guid id = Guid.NewGuid();
 			using (var conn = Query.GetConnectionObjectSync())
@@ -268,7 +268,7 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void J14_SyncFolderCreateKeyRemove()
+		public void SyncFolderCreateKeyRemove()
 		{
 			string folder = Path.Combine(Work, "shared");
 			using (new BTSyncServer(BtsHelper.IP, BtsHelper.Port, BtsHelper.UserName, BtsHelper.Password))
@@ -284,7 +284,7 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void J15_ServerCheckReachesTheConfiguredAddress()
+		public void ServerCheckReachesTheConfiguredAddress()
 		{
 			string saved = Tools.ServerAddress;
 			Tools.ServerAddress = "127.0.0.1:18731";
@@ -303,7 +303,7 @@ namespace Tests.Utils
 		}
 
 		[Fact]
-		public void J16_SerializersRoundTrip()
+		public void SerializersRoundTrip()
 		{
 			string notes = Tools.CreatePatientNotes("Hearing aid left", "");
 			Assert.Equal("English", Tools.GetPatientNotes(notes).Language);
