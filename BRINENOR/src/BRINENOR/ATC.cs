@@ -102,23 +102,19 @@ namespace BRINENOR {
         /// '#' as well as one exact name. Empty entries are skipped.
         /// </summary>
         public static List<string> SpeechLanguageList() {
-            List<string> liste = new List<string>();
-            char sc = "$"[0];
-            char cm = "#"[0];
+            List<string> entries = new List<string>();
             try {
-                string dummy = Audiometer.SpeechLanguageList;
-                foreach(string s0 in dummy.Split(","[0])) {
-                    dummy = s0;
-                    dummy = dummy.Replace("\"", "");
-                    if(dummy.Length > 0 && dummy[0] != sc && dummy[0] != cm && dummy != "Zulu word list read by a man [BRINENOR zul ZA M2]")
-                        liste.Add(dummy);
+                foreach(string item in Audiometer.SpeechLanguageList.Split(',')) {
+                    string entry = item.Replace("\"", "");
+                    if(entry.Length > 0 && entry[0] != '$' && entry[0] != '#' && entry != "Zulu word list read by a man [BRINENOR zul ZA M2]")
+                        entries.Add(entry);
                 }
             } catch (Exception ex) {
                 // The error comes back as an entry prefixed "*error* " instead of being thrown, so
                 // callers must filter it out.
-                liste.Add("*error* "+ex.Message);
+                entries.Add("*error* "+ex.Message);
             }
-            return liste;
+            return entries;
         }
 
         /// <summary>
@@ -135,18 +131,15 @@ namespace BRINENOR {
         /// Splits and strips quotes like the language list, but without the prefix filter.
         /// </summary>
         public static List<string> SpeechCategoryList() {
-            List<string> liste = new List<string>();
+            List<string> entries = new List<string>();
             try {
-                string dummy = Audiometer.SpeechCategoryList;
-                foreach(string s0 in dummy.Split(","[0])) {
-                    dummy = s0;
-                    dummy = dummy.Replace("\"", "");
-                    liste.Add(dummy);
+                foreach(string item in Audiometer.SpeechCategoryList.Split(',')) {
+                    entries.Add(item.Replace("\"", ""));
                 }
             } catch (Exception ex) {
-                liste.Add("*error* "+ex.Message);
+                entries.Add("*error* "+ex.Message);
             }
-            return liste;
+            return entries;
         }
 
         public static void SpeechCategory(string SpeechCategory) {
@@ -161,16 +154,14 @@ namespace BRINENOR {
         /// entry.
         /// </summary>
         public static List<string> SpeechItemList() {
-            List<string> liste = new List<string>();
+            List<string> entries = new List<string>();
             try {
-                string dummy = Audiometer.SpeechItemList;
-                foreach(string s0 in dummy.Split(","[0])) {
-                    dummy = s0;
-                    liste.Add(dummy);
+                foreach(string item in Audiometer.SpeechItemList.Split(',')) {
+                    entries.Add(item);
                 }
             } catch (Exception) {
             }
-            return liste;
+            return entries;
         }
 
         /// <summary>

@@ -279,7 +279,7 @@ namespace CrossCheckCS {
 
             var l = new List<KW_CrossCheckResult>();
             // The native side is told the side before any recording starts.
-            GeniallyAdviseRecordingSide(side);
+            PreSelectRecordingSide(side);
             // first run low frequencies
             for (var i = 0; i != _low_frequencies.Count(); ++i) {
                 m_current_frequency_hz = _low_frequencies[i];
@@ -349,10 +349,10 @@ namespace CrossCheckCS {
         /// </summary>
         public bool IsHF_CyvoVia() {
             ThrowIfUninitialized();
-            bool tmp = false;
-            var result = IsHF_CyvoVia(_impl_p, out tmp);
+            bool isHighFrequency = false;
+            var result = IsHF_CyvoVia(_impl_p, out isHighFrequency);
             ThrowIfFailed(result);
-            return tmp;
+            return isHighFrequency;
         }
 
         /// <summary>
@@ -365,10 +365,10 @@ namespace CrossCheckCS {
 
         public char GetXcheckType() {
             ThrowIfUninitialized();
-            char tmp = '\0';
-            var result = GetXcheckType(_impl_p, out tmp);
+            char xcheckType = '\0';
+            var result = GetXcheckType(_impl_p, out xcheckType);
             ThrowIfFailed(result);
-            return tmp;
+            return xcheckType;
         }
 
         /// <summary>
@@ -416,7 +416,7 @@ namespace CrossCheckCS {
             return true;
         }
 
-        private void GeniallyAdviseRecordingSide(char side) {
+        private void PreSelectRecordingSide(char side) {
             ThrowIfUninitialized();
             var result = PreSelectRecordingSide(_impl_p, side);
             ThrowIfFailed(result);
