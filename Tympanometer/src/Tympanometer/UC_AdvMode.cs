@@ -556,7 +556,7 @@ namespace Tympanometer
 			m_uc_firmware_commands = null;
 			// Becomes true only after every construction step succeeds; the finally block uses it
 			// to tell success from an exception.
-			bool flag = false;
+			bool constructed = false;
 			try
 			{
 				// Assigned before the firmware control is built, because that control receives
@@ -584,13 +584,13 @@ namespace Tympanometer
 				// Shared module-level state, so it is visible outside this control as soon as
 				// construction ends.
 				Module1.dns = dns;
-				flag = true;
+				constructed = true;
 			}
 			finally
 			{
 				// On failure the control's base resources are released here, and the exception
 				// still propagates to the caller because there is no catch.
-				if (!flag)
+				if (!constructed)
 				{
 					base.Dispose(disposing: true);
 				}

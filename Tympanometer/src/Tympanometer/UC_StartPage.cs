@@ -201,35 +201,31 @@ public partial class UC_StartPage : UserControl, UserControlBase
     private bool m_user_preferences_prevent_update;
 
     /// <summary>
-    /// If any setup step throws, flag stays false and the finally block disposes the control. The
-    /// exception still propagates, because there is no catch. The steps must run in this order:
-    /// UserPreferencesToUI and CalibrationOnlyMode act on controls that InitializeComponent
-    /// creates.
+    /// If any setup step throws, constructed stays false and the finally block disposes the
+    /// control. The exception still propagates, because there is no catch. The steps must run in
+    /// this order: UserPreferencesToUI and CalibrationOnlyMode act on controls that
+    /// InitializeComponent creates.
     /// </summary>
     public unsafe UC_StartPage(ICyvoVia* ikw)
     {
         ikw_p = null;
         m_user_preferences_prevent_update = false;
-        string text = null;
-        System.Reflection.Assembly assembly = null;
-        bool flag = false;
+        bool constructed = false;
         try
         {
             ikw_p = ikw;
-            text = "Tympanometer.Resource";
-            assembly = GetType().Assembly;
-            m_resources = new ResourceManager(text, assembly);
+            m_resources = new ResourceManager("Tympanometer.Resource", GetType().Assembly);
             InitializeComponent();
             InitializePageProperties();
             UserPreferencesToUI();
             CalibrationOnlyMode();
             // Reached only when every step above has succeeded, so the finally block skips
             // disposal.
-            flag = true;
+            constructed = true;
         }
         finally
         {
-            if (!flag)
+            if (!constructed)
             {
                 base.Dispose(true);
             }
@@ -1665,9 +1661,9 @@ public partial class UC_StartPage : UserControl, UserControlBase
     /// finally block, so it still runs if component disposal throws.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             try
             {

@@ -103,22 +103,18 @@ namespace Tympanometer
     public unsafe UC_Tympanogram(ICyvoVia* ikw)
     {
       this.ikw_p = null;
-      bool flag = false;
-      string name = (string) null;
-      Assembly assembly = (Assembly) null;
+      bool constructed = false;
       try
       {
         this.ikw_p = ikw;
-        name = "Tympanometer.Resource";
-        assembly = this.GetType().Assembly;
-        this.m_resources = new ResourceManager(name, assembly);
+        this.m_resources = new ResourceManager("Tympanometer.Resource", this.GetType().Assembly);
         this.InitializeComponent();
         this.InitializeUI();
-        flag = true;
+        constructed = true;
       }
       finally
       {
-        if (!flag)
+        if (!constructed)
           base.Dispose(true);
       }
     }

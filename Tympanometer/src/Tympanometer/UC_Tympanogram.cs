@@ -84,8 +84,7 @@ namespace Tympanometer
             button_SweepBothSides.Enabled = false;
             // Disabled borders use light shades (225) and enabled borders dark ones (100). Left
             // keeps blue at 255, right keeps red at 255, and the both-sides button is grey.
-            Color Bothcruft = Color.FromArgb(225, 225, 225);
-            button_SweepBothSides.FlatAppearance.BorderColor = Bothcruft;
+            button_SweepBothSides.FlatAppearance.BorderColor = Color.FromArgb(225, 225, 225);
         }
 
         /// <summary>
@@ -100,8 +99,7 @@ namespace Tympanometer
                 return;
             }
             button_SweepBothSides.Enabled = true;
-            Color Bothcruft = Color.FromArgb(100, 100, 100);
-            button_SweepBothSides.FlatAppearance.BorderColor = Bothcruft;
+            button_SweepBothSides.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 100);
         }
 
         /// <summary>
@@ -117,8 +115,7 @@ namespace Tympanometer
             }
             disableTympButtonsBoth();
             button_SweepLeftSide.Enabled = false;
-            Color Lcruft = Color.FromArgb(225, 225, 255);
-            button_SweepLeftSide.FlatAppearance.BorderColor = Lcruft;
+            button_SweepLeftSide.FlatAppearance.BorderColor = Color.FromArgb(225, 225, 255);
         }
 
         /// <summary>
@@ -129,18 +126,16 @@ namespace Tympanometer
         private void enableTympButtonsLeft()
         {
             // run whenever turning left side on; re-enables the both-sides button if the right side is already on
-            bool flag = true;
             if (button_SweepLeftSide.Enabled)
             {
                 return;
             }
-            if (button_SweepRightSide.Enabled == flag)
+            if (button_SweepRightSide.Enabled)
             {
                 enableTympButtonsBoth();
             }
             button_SweepLeftSide.Enabled = true;
-            Color Lcruft = Color.FromArgb(100, 100, 255);
-            button_SweepLeftSide.FlatAppearance.BorderColor = Lcruft;
+            button_SweepLeftSide.FlatAppearance.BorderColor = Color.FromArgb(100, 100, 255);
         }
 
         /// <summary>
@@ -151,8 +146,7 @@ namespace Tympanometer
         {
             disableTympButtonsBoth();
             button_SweepRightSide.Enabled = false;
-            Color Rcruft = Color.FromArgb(255, 225, 225);
-            button_SweepRightSide.FlatAppearance.BorderColor = Rcruft;
+            button_SweepRightSide.FlatAppearance.BorderColor = Color.FromArgb(255, 225, 225);
         }
 
         /// <summary>
@@ -161,14 +155,12 @@ namespace Tympanometer
         /// </summary>
         private void enableTympButtonsRight()
         {
-            bool flag = true;
-            if (button_SweepLeftSide.Enabled == flag)
+            if (button_SweepLeftSide.Enabled)
             {
                 enableTympButtonsBoth();
             }
             button_SweepRightSide.Enabled = true;
-            Color Rcruft = Color.FromArgb(255, 100, 100);
-            button_SweepRightSide.FlatAppearance.BorderColor = Rcruft;
+            button_SweepRightSide.FlatAppearance.BorderColor = Color.FromArgb(255, 100, 100);
         }
 
         /// <summary>
@@ -350,16 +342,14 @@ namespace Tympanometer
             Label output_label = null;
             if (Module1.tec(T) && Module1.szo(ikw_p) == 226.0)
             {
-                Label output_label2;
                 if (*(int*)side == 1)
                 {
-                    output_label2 = label_DisplayLeft_TympanogramType;
+                    output_label = label_DisplayLeft_TympanogramType;
                 }
                 else
                 {
-                    output_label2 = label_DisplayRight_TympanogramType;
+                    output_label = label_DisplayRight_TympanogramType;
                 }
-                output_label = output_label2;
                 switch (*(int*)((byte*)T + 132))
                 {
                     case 0:

@@ -37,7 +37,7 @@ namespace Tympanometer
         public unsafe UserControl_IEC60645_5_8p6p1(FormTymp form_tymp, bool pump_test_mode)
         {
             this.m_test_result_p = null;
-            bool flag = false;
+            bool constructed = false;
             try
             {
                 this.InitializeComponent();
@@ -48,11 +48,11 @@ namespace Tympanometer
                     this.radioButton2p0cc.Checked = true;
                     this.groupBoxCavity.Enabled = false;
                 }
-                flag = true;
+                constructed = true;
             }
             finally
             {
-                if (!flag)
+                if (!constructed)
                 {
                     base.Dispose(true);
                 }
