@@ -13,7 +13,7 @@ namespace CheckIfKUDUisInstalled
 
             // File.Exists returns false rather than throwing on invalid or inaccessible paths, so
             // those cases also exit 1.
-            if (System.IO.File.Exists(fullPath.ToString()))
+            if (System.IO.File.Exists(fullPath))
             {
                 return 0;
             }

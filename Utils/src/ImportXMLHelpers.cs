@@ -517,9 +517,7 @@ namespace Utils
             try
             {
                 var xmlContent  = File.ReadAllText(fileLocation);
-                SyratecPatient p  = new SyratecPatient();
-                p               = (SyratecPatient)XMLHelper.Deserialize<SyratecPatient>(xmlContent);
-                return p;
+                return XMLHelper.Deserialize<SyratecPatient>(xmlContent);
             }
             catch (Exception e)
             {
@@ -535,8 +533,7 @@ namespace Utils
             try
             {
                 var xmlContent      = File.ReadAllText(fileLocation);
-                var sydazaPatient   = (Utils.SydazaEMR.Patient)XMLHelper.Deserialize<Utils.SydazaEMR.Patient>(xmlContent);
-                return sydazaPatient;
+                return XMLHelper.Deserialize<Utils.SydazaEMR.Patient>(xmlContent);
             }
             catch (Exception e)
             {

@@ -173,9 +173,9 @@ namespace ZalneLor
             chart_TTAudiogram.ChartAreas[0].AxisY.Interval = 10;
             chart_TTAudiogram.ChartAreas[0].AxisY.IsReversed = true;
             chart_TTAudiogram.ChartAreas[0].AxisY.Title = "Hearing Level (dB)";
-            chart_TTAudiogram.ChartAreas[0].AxisY.LabelStyle.Font = new System.Drawing.Font("Trebuchet MS", (float)10, System.Drawing.FontStyle.Bold);
+            chart_TTAudiogram.ChartAreas[0].AxisY.LabelStyle.Font = new System.Drawing.Font("Trebuchet MS", 10f, System.Drawing.FontStyle.Bold);
             chart_TTAudiogram.ChartAreas[0].AxisY.MajorGrid.LineDashStyle = ChartDashStyle.Solid;
-            chart_TTAudiogram.ChartAreas[0].AxisY.TitleFont = new System.Drawing.Font("Trebuchet MS", (float)10, System.Drawing.FontStyle.Bold);
+            chart_TTAudiogram.ChartAreas[0].AxisY.TitleFont = new System.Drawing.Font("Trebuchet MS", 10f, System.Drawing.FontStyle.Bold);
             chart_TTAudiogram.ChartAreas[0].BorderWidth = 0;
             chart_TTAudiogram.ChartAreas[0].AxisX.MajorGrid.LineDashStyle = ChartDashStyle.Solid;
             // Without this setting, the axis could start at 0 and ignore the 125 minimum. The
@@ -187,8 +187,8 @@ namespace ZalneLor
             // 16000 is labelled "16000" and not "16,000".
             chart_TTAudiogram.ChartAreas[0].AxisX.LabelStyle.Format = "#"; // Don't show as thousands!
             chart_TTAudiogram.ChartAreas[0].AxisX.Title = "Frequency (Hz)";
-            chart_TTAudiogram.ChartAreas[0].AxisX.TitleFont = new System.Drawing.Font("Trebuchet MS", (float)10, System.Drawing.FontStyle.Bold);
-            chart_TTAudiogram.ChartAreas[0].AxisX.LabelStyle.Font = new System.Drawing.Font("Trebuchet MS", (float)10, System.Drawing.FontStyle.Bold);
+            chart_TTAudiogram.ChartAreas[0].AxisX.TitleFont = new System.Drawing.Font("Trebuchet MS", 10f, System.Drawing.FontStyle.Bold);
+            chart_TTAudiogram.ChartAreas[0].AxisX.LabelStyle.Font = new System.Drawing.Font("Trebuchet MS", 10f, System.Drawing.FontStyle.Bold);
             // A single light grey is used for both grids and both axis lines on the pure-tone
             // chart.
             chart_TTAudiogram.ChartAreas[0].AxisX.MajorGrid.LineColor = System.Drawing.Color.FromArgb(175, 175, 175);
@@ -202,9 +202,9 @@ namespace ZalneLor
             chart_SDAudiogram.ChartAreas[0].AxisX.Maximum = 115;
             chart_SDAudiogram.ChartAreas[0].AxisX.Interval = 10;
             chart_SDAudiogram.ChartAreas[0].AxisX.Title = "Hearing Level (dB)";
-            chart_SDAudiogram.ChartAreas[0].AxisX.LabelStyle.Font = new System.Drawing.Font("Trebuchet MS", (float)10, System.Drawing.FontStyle.Bold);
+            chart_SDAudiogram.ChartAreas[0].AxisX.LabelStyle.Font = new System.Drawing.Font("Trebuchet MS", 10f, System.Drawing.FontStyle.Bold);
             chart_SDAudiogram.ChartAreas[0].AxisX.MajorGrid.LineDashStyle = ChartDashStyle.Solid;
-            chart_SDAudiogram.ChartAreas[0].AxisX.TitleFont = new System.Drawing.Font("Trebuchet MS", (float)10, System.Drawing.FontStyle.Bold);
+            chart_SDAudiogram.ChartAreas[0].AxisX.TitleFont = new System.Drawing.Font("Trebuchet MS", 10f, System.Drawing.FontStyle.Bold);
 
             chart_SDAudiogram.ChartAreas[0].BorderWidth = 0;
             chart_SDAudiogram.ChartAreas[0].AxisY.MajorGrid.LineDashStyle = ChartDashStyle.Solid;
@@ -214,8 +214,8 @@ namespace ZalneLor
             chart_SDAudiogram.ChartAreas[0].AxisY.Minimum = 0;
             chart_SDAudiogram.ChartAreas[0].AxisY.IsReversed = false;
             chart_SDAudiogram.ChartAreas[0].AxisY.Title = "Percentage (%)";
-            chart_SDAudiogram.ChartAreas[0].AxisY.TitleFont = new System.Drawing.Font("Trebuchet MS", (float)10, System.Drawing.FontStyle.Bold);
-            chart_SDAudiogram.ChartAreas[0].AxisY.LabelStyle.Font = new System.Drawing.Font("Trebuchet MS", (float)10, System.Drawing.FontStyle.Bold);
+            chart_SDAudiogram.ChartAreas[0].AxisY.TitleFont = new System.Drawing.Font("Trebuchet MS", 10f, System.Drawing.FontStyle.Bold);
+            chart_SDAudiogram.ChartAreas[0].AxisY.LabelStyle.Font = new System.Drawing.Font("Trebuchet MS", 10f, System.Drawing.FontStyle.Bold);
             chart_SDAudiogram.ChartAreas[0].AxisX.MajorGrid.LineColor = System.Drawing.Color.FromArgb(168, 168, 168);
             chart_SDAudiogram.ChartAreas[0].AxisY.MajorGrid.LineColor = System.Drawing.Color.FromArgb(168, 168, 168);
             chart_SDAudiogram.ChartAreas[0].AxisY.MajorGrid.Interval = 10;

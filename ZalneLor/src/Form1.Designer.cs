@@ -1,6 +1,6 @@
 /*
- * Form1's designer part: creates the controls that Form1.cs declares and wires the handlers of
- * Form1.2 to Form1.7. The window has the patient header, the tone-threshold area (a button page and
+ * Form1's designer part: creates the controls that Form1.cs declares and wires the handlers of the
+ * other Form1 parts. The window has the patient header, the tone-threshold area (a button page and
  * a chart page with the masking tables and device summary), the word-recognition and
  * speech-reception areas (each a button page and a result page; InitialiseTabs hides the tab
  * headers) and the Noah, save and close buttons. The tone chart starts with two series and the

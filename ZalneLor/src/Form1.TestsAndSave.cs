@@ -119,7 +119,7 @@ namespace ZalneLor
         /// </summary>
         public static Image resizeImage(Image imgToResize, Size size)
         {
-            return (Image)(new Bitmap(imgToResize, size));
+            return new Bitmap(imgToResize, size);
         }
 
         /// <summary>
@@ -361,26 +361,24 @@ namespace ZalneLor
             int prevLeft = -1;
             for (int i = 0; i < 4; i++)
             {
-                int sortedNum5Freq = sortedLeft[i];
                 // An amplitude equal to the one before is looked up after that one's index, so
                 // each of two equal amplitudes finds its own percentage.
-                int origIndex5Freq = Array.IndexOf(amplLeft, sortedLeft[i], (i > 0 && sortedLeft[i] == sortedLeft[i - 1]) ? prevLeft + 1 : 0);
-                prevLeft = origIndex5Freq;
+                int index = Array.IndexOf(amplLeft, sortedLeft[i], (i > 0 && sortedLeft[i] == sortedLeft[i - 1]) ? prevLeft + 1 : 0);
+                prevLeft = index;
                 // Entries whose amplitude is -10 are left off the chart.
-                if (amplLeft[origIndex5Freq] != -10)
+                if (amplLeft[index] != -10)
                 {
-                    chart_SDAudiogram.Series[0].Points.AddXY(amplLeft[origIndex5Freq], persLeft[origIndex5Freq]);
+                    chart_SDAudiogram.Series[0].Points.AddXY(amplLeft[index], persLeft[index]);
                 }
             }
             int prevRight = -1;
             for (int i = 0; i < 4; i++)
             {
-                int sortedNum5Freq = sortedRight[i];
-                int origIndex5Freq = Array.IndexOf(amplRight, sortedRight[i], (i > 0 && sortedRight[i] == sortedRight[i - 1]) ? prevRight + 1 : 0);
-                prevRight = origIndex5Freq;
-                if (amplRight[origIndex5Freq] != -10)
+                int index = Array.IndexOf(amplRight, sortedRight[i], (i > 0 && sortedRight[i] == sortedRight[i - 1]) ? prevRight + 1 : 0);
+                prevRight = index;
+                if (amplRight[index] != -10)
                 {
-                    chart_SDAudiogram.Series[1].Points.AddXY(amplRight[origIndex5Freq], persRight[origIndex5Freq]);
+                    chart_SDAudiogram.Series[1].Points.AddXY(amplRight[index], persRight[index]);
                 }
             }
 

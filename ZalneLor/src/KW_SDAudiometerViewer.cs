@@ -152,7 +152,6 @@ namespace ZalneLor
             int prev_l = -1;
             for (int x = 0; x < 4; x++)
             {
-                int temp = sorted_l[x];
                 int index = Array.IndexOf(datapoint_ampl_left, sorted_l[x], (x > 0 && sorted_l[x] == sorted_l[x - 1]) ? prev_l + 1 : 0);
                 prev_l = index;
                 if (datapoint_ampl_left[index] != -10)
@@ -163,7 +162,6 @@ namespace ZalneLor
             int prev_r = -1;
             for (int x = 0; x < 4; x++)
             {
-                int temp = sorted_r[x];
                 int index = Array.IndexOf(datapoint_ampl_right, sorted_r[x], (x > 0 && sorted_r[x] == sorted_r[x - 1]) ? prev_r + 1 : 0);
                 prev_r = index;
                 if (datapoint_ampl_right[index] != -10)
@@ -208,7 +206,7 @@ namespace ZalneLor
         /// </summary>
         public static Image resizeImage(Image imgToResize, Size size)
         {
-            return (Image)(new Bitmap(imgToResize, size));
+            return new Bitmap(imgToResize, size);
         }
 
         /// <summary>

@@ -4,6 +4,7 @@
  * UpdateProgress and UpdateStatus, naming the side 'L' or 'R'.
  */
 using syraTecPluginManager;
+using CrossCheckCS;
 
 namespace KWCrossCheckWizard.ViewModel
 {
@@ -26,7 +27,7 @@ namespace KWCrossCheckWizard.ViewModel
         /// </summary>
         public void UpdateProgress(char side, int percent)
         {
-            if (side == 'L')
+            if (side == KW_CrossCheck.SIDE_LEFT)
                 ProgressLeft = percent;
             else
                 ProgressRight = percent;
@@ -34,7 +35,7 @@ namespace KWCrossCheckWizard.ViewModel
 
         public void UpdateStatus(char side, string status)
         {
-            if (side == 'L')
+            if (side == KW_CrossCheck.SIDE_LEFT)
                 StatusLeft = status;
             else
                 StatusRight = status;

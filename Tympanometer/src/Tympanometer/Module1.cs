@@ -140,7 +140,7 @@ namespace Tympanometer
         /// </summary>
         internal static unsafe void toggle(bool* toggle_me)
         {
-            if (*(bool*)toggle_me == false)
+            if (*toggle_me == false)
             {
                 *(sbyte*)toggle_me = 1;
             }

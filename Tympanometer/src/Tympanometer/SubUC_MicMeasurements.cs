@@ -104,7 +104,7 @@ namespace Tympanometer
         {
             // The side goes into the control record first, then ctlset applies that record, so the
             // order matters.
-            Module1.ctl2dev(Module1.cctl(m_ikw_p->c_p), (KwSide)KwSide.KW_SIDE_BOTH);
+            Module1.ctl2dev(Module1.cctl(m_ikw_p->c_p), KwSide.KW_SIDE_BOTH);
             Module1.ctlset(Module1.cctl(m_ikw_p->c_p));
         }
 

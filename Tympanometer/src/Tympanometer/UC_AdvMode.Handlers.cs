@@ -484,7 +484,7 @@ namespace Tympanometer
             if (db_level >= dbMax)
             {
                 db_level = dbMax - 2;
-                numericUpDown_AdvModeReflexes_StimulusLevel.Value = (decimal)(int)db_level;
+                numericUpDown_AdvModeReflexes_StimulusLevel.Value = (int)db_level;
             }
 
             // The stimulus goes through the audiometer with the side given explicitly, while the
@@ -524,7 +524,7 @@ namespace Tympanometer
             if (db_level >= dbMax)
             {
                 db_level = dbMax - 2;
-                numericUpDown_AdvModeReflexes_StimulusLevel.Value = (decimal)(int)db_level;
+                numericUpDown_AdvModeReflexes_StimulusLevel.Value = (int)db_level;
             }
 
             ICyvoviaNet.audiometer_stimulus_reflex_state_present_stimulus_signal(ikw_p->get_audiometer(), db_level, nFrequency, stimulusduration, KwSide.Right);

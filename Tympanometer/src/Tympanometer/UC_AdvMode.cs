@@ -672,8 +672,7 @@ namespace Tympanometer
 		/// </summary>
 		public virtual bool UC_NextAllowed()
 		{
-			bool result = default(bool);
-			return result;
+			return false;
 		}
 
 		/// <summary>

@@ -1239,8 +1239,7 @@ public partial class UC_StartPage : UserControl, UserControlBase
         comboBox_PumpSpeed.DropDownStyle = ComboBoxStyle.DropDownList;
         comboBox_PumpSpeed.DropDownWidth = 120;
         comboBox_PumpSpeed.FormattingEnabled = true;
-        object[] array17 = new object[5] { "200 daPa/s", "400 daPa/s", "50 daPa/s", "100 daPa/s", "300 daPa/s" };
-        comboBox_PumpSpeed.Items.AddRange(array17);
+        comboBox_PumpSpeed.Items.AddRange(new object[5] { "200 daPa/s", "400 daPa/s", "50 daPa/s", "100 daPa/s", "300 daPa/s" });
         comboBox_PumpSpeed.Location = new Point(10, 4);
         comboBox_PumpSpeed.Name = "comboBox_PumpSpeed";
         comboBox_PumpSpeed.Size = new Size(82, 21);

@@ -592,8 +592,7 @@ namespace Tympanometer
             0,
             0,
             0});
-            decimal temp = -this.numUpDwnPressureSetPoint.Maximum;
-            this.numUpDwnPressureSetPoint.Minimum = temp;
+            this.numUpDwnPressureSetPoint.Minimum = -this.numUpDwnPressureSetPoint.Maximum;
 			this.numUpDwnPressureSetPoint.Name = "numUpDwnPressureSetPoint";
 			this.numUpDwnPressureSetPoint.Size = new System.Drawing.Size(73, 20);
 			this.numUpDwnPressureSetPoint.TabIndex = 33;
@@ -658,8 +657,7 @@ namespace Tympanometer
             0,
             0,
             0});
-            decimal temp2 = -this.numUpDwn_Mic_kpra.Maximum;
-            this.numUpDwn_Mic_kpra.Minimum = temp2;
+            this.numUpDwn_Mic_kpra.Minimum = -this.numUpDwn_Mic_kpra.Maximum;
 			this.numUpDwn_Mic_kpra.Name = "numUpDwn_Mic_kpra";
 			this.numUpDwn_Mic_kpra.Size = new System.Drawing.Size(96, 20);
 			this.numUpDwn_Mic_kpra.TabIndex = 39;
@@ -693,8 +691,7 @@ namespace Tympanometer
             0,
             0,
             0});
-            decimal temp3 = -this.numUpDwn_Mic_kpra.Maximum;
-            this.numUpDwn_Mic_kprm.Minimum = temp3;
+            this.numUpDwn_Mic_kprm.Minimum = -this.numUpDwn_Mic_kpra.Maximum;
 			this.numUpDwn_Mic_kprm.Name = "numUpDwn_Mic_kprm";
 			this.numUpDwn_Mic_kprm.Size = new System.Drawing.Size(96, 20);
 			this.numUpDwn_Mic_kprm.TabIndex = 37;
@@ -728,8 +725,7 @@ namespace Tympanometer
             0,
             0,
             0});
-            decimal temp4 = -this.numUpDwn_Mic_kpsa.Maximum;
-            this.numUpDwn_Mic_kpsa.Minimum = temp4;
+            this.numUpDwn_Mic_kpsa.Minimum = -this.numUpDwn_Mic_kpsa.Maximum;
 			this.numUpDwn_Mic_kpsa.Name = "numUpDwn_Mic_kpsa";
 			this.numUpDwn_Mic_kpsa.Size = new System.Drawing.Size(96, 20);
 			this.numUpDwn_Mic_kpsa.TabIndex = 35;
@@ -763,8 +759,7 @@ namespace Tympanometer
             0,
             0,
             0});
-            decimal temp5 = -this.numUpDwn_Mic_kpsm.Maximum;
-            this.numUpDwn_Mic_kpsm.Minimum = temp5;
+            this.numUpDwn_Mic_kpsm.Minimum = -this.numUpDwn_Mic_kpsm.Maximum;
 			this.numUpDwn_Mic_kpsm.Name = "numUpDwn_Mic_kpsm";
 			this.numUpDwn_Mic_kpsm.Size = new System.Drawing.Size(96, 20);
 			this.numUpDwn_Mic_kpsm.TabIndex = 33;
@@ -977,8 +972,7 @@ namespace Tympanometer
             0,
             0,
             0});
-			decimal temp6 = -this.numPressurizeOnce.Maximum;
-            this.numPressurizeOnce.Minimum = temp6;
+			this.numPressurizeOnce.Minimum = -this.numPressurizeOnce.Maximum;
 			this.numPressurizeOnce.Name = "numPressurizeOnce";
 			this.numPressurizeOnce.Size = new System.Drawing.Size(73, 20);
 			this.numPressurizeOnce.TabIndex = 32;

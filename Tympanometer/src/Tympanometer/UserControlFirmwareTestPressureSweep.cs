@@ -268,8 +268,8 @@ namespace Tympanometer
             {
                 XAxis_range = 6;
             }
-            chart_Pressure_Sweep.ChartAreas[0].AxisX.Maximum = (double)XAxis_range;
-            chartGradient.ChartAreas[0].AxisX.Maximum = (double)XAxis_range;
+            chart_Pressure_Sweep.ChartAreas[0].AxisX.Maximum = XAxis_range;
+            chartGradient.ChartAreas[0].AxisX.Maximum = XAxis_range;
         }
 
         private unsafe void OnSideCheckedChanged(object sender, EventArgs e)

@@ -555,10 +555,7 @@ namespace Tympanometer
             IntPtr intPtr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(s);
             newS = (sbyte*)intPtr.ToPointer();
             os->operatorEq(newS);
-            // FreeHGlobal gets an IntPtr built from the same address, matching the HGlobal
-            // allocation made by StringToHGlobalAnsi above.
-            IntPtr ptr = new IntPtr(newS);
-            System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(intPtr);
         }
 
         /// <summary>

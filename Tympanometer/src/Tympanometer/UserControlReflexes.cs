@@ -394,9 +394,7 @@ public partial class UserControlReflexes : UserControl , UserControlBase
 	[return: MarshalAs(UnmanagedType.U1)]
 	public bool UC_NextAllowed ()
 	{
-		bool next_allowed = false;
-
-		return next_allowed;
+		return false;
 	}
 
 // === instanziated methods =================================

@@ -548,8 +548,7 @@ namespace Tympanometer
             this.button1.Text = "Close Valve Left";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.OnClickCloseValveLeft);
-            SizeF autoScaleDimensions = new SizeF(6f, 13f);
-            this.AutoScaleDimensions = autoScaleDimensions;
+            this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.tableLayoutPanel1);
             this.Name = "UserControl_60645_5_5p2p3";
