@@ -223,14 +223,14 @@ namespace DataRevertToLive
             try
             {
                 // The order matters: RetrieveDivSubdiv must fill tags, div and subdiv before
-                // FolderLayout1 draws the preview from them.
+                // PreviewFolderOnlyLayout draws the preview from them.
                 DetermineBestSyratecLiveFolder();
                 CalculateCounts();
                 RetrieveDivSubdiv();
 
                 // Draws the first layout's preview straight away without clearing the Inlines
                 // first, since nothing has been added to them yet at load time.
-                FolderLayout1();
+                PreviewFolderOnlyLayout();
             }
             catch (Exception ex)
             {
@@ -269,20 +269,20 @@ namespace DataRevertToLive
                     // CreatePatientFolderStructure compares against the same strings, so a label
                     // changed in the XAML must be changed in both places.
                     if (selected == "Folder only")
-                        FolderLayout1();
+                        PreviewFolderOnlyLayout();
                     else if (selected == "Subdivision > Folder")
-                        FolderLayout2();
+                        PreviewSubdivisionLayout();
                     else if (selected == "Division > Subdiision > Folder")
-                        FolderLayout3();
+                        PreviewDivisionSubdivisionLayout();
                     else if (selected == "Imported > Folder")
-                        FolderLayout4();
+                        PreviewImportedLayout();
                 }
             }
 
         }
 
 
-        private void FolderLayout1()
+        private void PreviewFolderOnlyLayout()
         {
             try
             {
@@ -307,7 +307,7 @@ namespace DataRevertToLive
             }
         }
 
-        private void FolderLayout2()
+        private void PreviewSubdivisionLayout()
         {
             try
             {
@@ -332,7 +332,7 @@ namespace DataRevertToLive
         }
 
 
-        private void FolderLayout3()
+        private void PreviewDivisionSubdivisionLayout()
         {
             try
             {
@@ -359,7 +359,7 @@ namespace DataRevertToLive
             }
         }
 
-        private void FolderLayout4()
+        private void PreviewImportedLayout()
         {
             try
             {
@@ -791,18 +791,18 @@ namespace DataRevertToLive
                 // check before each.
                 List<Guid> patientIdList = Utils.QueryDemogr.GetAllPatientIdsInSystem();
 
-                foreach (Guid eMyPatientId in patientIdList)
+                foreach (Guid patientId in patientIdList)
                 {
                     if (importWorker.CancellationPending)
                         return false;
 
                     try
                     {
-                        if (!patientExists(eMyPatientId))
+                        if (!patientExists(patientId))
                         {
                             // Only the first entry of the returned list is used; an empty list
                             // throws, and the per-patient catch records that as a patient error.
-                            var patient = QueryDemogr.GetPersonDetail(eMyPatientId)[0];
+                            var patient = QueryDemogr.GetPersonDetail(patientId)[0];
                             PersonMdl personMdl = new PersonMdl(patient);
 
                             //Create patient folder
@@ -811,14 +811,14 @@ namespace DataRevertToLive
                             // The non-short-circuit | makes all eight writers run for every
                             // patient. The patient counts as imported if any writer returns true,
                             // and as a duplicate only when all eight return false.
-                            if (migratePatientXml(patient, patientFolder, eMyPatientId) |
-                                migratePatient1Xml(patient, patientFolder, eMyPatientId) |
-                                migratePatient2Xml(personMdl, patientFolder, eMyPatientId) |
-                                migrateAddressXml(personMdl, patientFolder, eMyPatientId) |
-                                migrateAssosiatedContacts(personMdl, patientFolder, eMyPatientId) |
-                                migrateEmailAddresses(personMdl, patientFolder, eMyPatientId) |
-                                migrateIdentifications(personMdl, patientFolder, eMyPatientId) |
-                                migratePhoneNumbers(personMdl, patientFolder, eMyPatientId))
+                            if (migratePatientXml(patient, patientFolder, patientId) |
+                                migratePatient1Xml(patient, patientFolder, patientId) |
+                                migratePatient2Xml(personMdl, patientFolder, patientId) |
+                                migrateAddressXml(personMdl, patientFolder, patientId) |
+                                migrateAssosiatedContacts(personMdl, patientFolder, patientId) |
+                                migrateEmailAddresses(personMdl, patientFolder, patientId) |
+                                migrateIdentifications(personMdl, patientFolder, patientId) |
+                                migratePhoneNumbers(personMdl, patientFolder, patientId))
                             {
                                 errorLog.AppendLine("Imported patient " + patient.PersonId + " " + patient.Name + " " + patient.Surname);
                                 viewModel.TmPatients--;
@@ -833,7 +833,7 @@ namespace DataRevertToLive
                         }
                         else
                         {
-                            errorLog.AppendLine("Patient exists: " + eMyPatientId);
+                            errorLog.AppendLine("Patient exists: " + patientId);
                             viewModel.TmPatients--;
                             viewModel.DuPatients++;
                         }
@@ -842,7 +842,7 @@ namespace DataRevertToLive
                     {
                         // ReportPatientError logs the failure and moves one from the to-migrate
                         // count to the error count.
-                        ReportPatientError("Patient Id: " + eMyPatientId, ptErr);
+                        ReportPatientError("Patient Id: " + patientId, ptErr);
                     }
                 }
 

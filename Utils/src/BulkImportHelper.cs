@@ -809,7 +809,7 @@ namespace Utils
             string passportNumber = QueryDemogr.GetPersonInformation("Identification", "IdentificationNumber", patient.PersonId, QueryLkp.GetLkpTpId("IdentificationTp", "Passport Number"));
             // The id field is the identification number followed by " 0", and the company field is
             // "0 " followed by the company name; for example, id 123 gives "123 0".
-            SydazaEMR.Patient inPatient = new SydazaEMR.Patient
+            SydazaEMR.Patient sydazaPatient = new SydazaEMR.Patient
             {
                 Name = patient.Name,
                 Lastname = patient.Surname,
@@ -821,7 +821,7 @@ namespace Utils
                 Cpr_id = idNumber + " " + "0",
                 Firm_school = "0 " + patient.Company
             };
-            SyratecAudiogram eAu = new SyratecAudiogram
+            SyratecAudiogram syratecAudiogram = new SyratecAudiogram
             {
                 syraTecTestId = clinTest.ClinicalTestId.ToString(),
                 TestDateTime = clinTest.DateCreated.ToString("yyyy-MM-dd HH:mm:ss"),
@@ -830,19 +830,19 @@ namespace Utils
                 PLH = Tools.GetXDocRowAttribute(row, "plh"),
                 TotalFalsePositives = Tools.GetXDocRowAttribute(row, "total_false_pos_responses"),
             };
-            eAu.Significance = GetSignificance(clinTest.SignificanceTpId).ToString();
+            syratecAudiogram.Significance = GetSignificance(clinTest.SignificanceTpId).ToString();
             // Passed by ref, so the helper may replace the audiogram object itself, not only set
             // its fields.
-            ImportXMLHelper.PopulateAirThresholds(ref eAu, airLeft, airRight);
-            ImportXMLHelper.PopulateBoneThresholds(ref eAu, boneLeft, boneRight);
-            Utils.SydazaEMR.Audiogram inAu = new SydazaEMR.Audiogram(eAu);
+            ImportXMLHelper.PopulateAirThresholds(ref syratecAudiogram, airLeft, airRight);
+            ImportXMLHelper.PopulateBoneThresholds(ref syratecAudiogram, boneLeft, boneRight);
+            Utils.SydazaEMR.Audiogram sydazaAudiogram = new SydazaEMR.Audiogram(syratecAudiogram);
             // The external layout takes the test time in a compact date_time form without
             // separators, unlike the native TestDateTime.
-            inAu.Date_Time_of_meassure = clinTest.DateCreated.ToString("yyyyMMdd_HHmmss");
+            sydazaAudiogram.Date_Time_of_meassure = clinTest.DateCreated.ToString("yyyyMMdd_HHmmss");
 
-            inPatient.Audiogram = inAu;
+            sydazaPatient.Audiogram = sydazaAudiogram;
 
-            string file = XMLHelper.Serialize(inPatient);
+            string file = XMLHelper.Serialize(sydazaPatient);
             // Output goes straight into mainPath, with no dated subfolder, unlike the native XML
             // export.
             outputFileName = mainPath;
@@ -880,7 +880,7 @@ namespace Utils
             Tools.GetDelphiData(row, out boneLeft, out boneRight, out mask, out macroname, "bone_left", "bone_right");
             string idNumber = QueryDemogr.GetPersonInformation("Identification", "IdentificationNumber", patient.PersonId, QueryLkp.GetLkpTpId("IdentificationTp", "ID / SS number"));
             string passportNumber = QueryDemogr.GetPersonInformation("Identification", "IdentificationNumber", patient.PersonId, QueryLkp.GetLkpTpId("IdentificationTp", "Passport Number"));
-            SyratecPatient emPatient = new SyratecPatient
+            SyratecPatient syratecPatient = new SyratecPatient
             {
                 FirstName = patient.Name,
                 LastName = patient.Surname,
@@ -896,7 +896,7 @@ namespace Utils
                 OperatorName = clinTest.CreatedByHCPRegBodyName,
                 OperatorRegNo = clinTest.CreatedByHCPRegBodyNo
             };
-            SyratecAudiogram emAu = new SyratecAudiogram
+            SyratecAudiogram syratecAudiogram = new SyratecAudiogram
             {
                 syraTecTestId = clinTest.ClinicalTestId.ToString(),
                 TestDateTime = clinTest.DateCreated.ToString("yyyy-MM-dd HH:mm:ss"),
@@ -905,12 +905,12 @@ namespace Utils
                 PLH = Tools.GetXDocRowAttribute(row, "plh"),
                 TotalFalsePositives = Tools.GetXDocRowAttribute(row, "total_false_pos_responses"),
             };
-            emAu.Significance = GetSignificance(clinTest.SignificanceTpId).ToString();
-            ImportXMLHelper.PopulateAirThresholds(ref emAu, airLeft, airRight);
-            ImportXMLHelper.PopulateBoneThresholds(ref emAu, boneLeft, boneRight);
-            emPatient.Audiogram = emAu;
+            syratecAudiogram.Significance = GetSignificance(clinTest.SignificanceTpId).ToString();
+            ImportXMLHelper.PopulateAirThresholds(ref syratecAudiogram, airLeft, airRight);
+            ImportXMLHelper.PopulateBoneThresholds(ref syratecAudiogram, boneLeft, boneRight);
+            syratecPatient.Audiogram = syratecAudiogram;
 
-            string file = XMLHelper.Serialize(emPatient);
+            string file = XMLHelper.Serialize(syratecPatient);
             // The day folder is based on the time of export, not on the test date, so all exports
             // run on the same day share one folder.
             outputFileName = Path.Combine(mainPath, DateTime.Now.ToString("yyyyMMdd"));

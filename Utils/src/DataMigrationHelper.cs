@@ -689,11 +689,11 @@ namespace Utils
             clinicalTestDetail.TestCompletedInd = true;
             clinicalTestDetail.ReportPtName = Tools.GetXDocRowAttribute(xNote, "report_pt_name") + " " + Tools.GetXDocRowAttribute(xNote, "report_pt_surname");
             string age = Tools.GetXDocRowAttribute(xNote, "age");
-            int age2 = 0;
+            int parsedAge = 0;
             // PatientAge is set only when the age text parses as an integer; otherwise it keeps
             // its default.
-            if (Int32.TryParse(age, out age2))
-                clinicalTestDetail.PatientAge = age2;
+            if (Int32.TryParse(age, out parsedAge))
+                clinicalTestDetail.PatientAge = parsedAge;
             clinicalTestDetail.EditorName = plGeneral.EditorName;
             clinicalTestDetail.ViewerName = plGeneral.ViewerName;
             clinicalTestDetail.NoteName = plGeneral.Name;
@@ -813,9 +813,9 @@ namespace Utils
             clinicalTestDetail.TestCompletedInd = true;
             clinicalTestDetail.ReportPtName = Tools.GetXDocRowAttribute(xRoot, "report_pt_name") + " " + Tools.GetXDocRowAttribute(xRoot, "report_pt_surname");
             string age = Tools.GetXDocRowAttribute(xRoot, "age");
-            int age2 = 0;
-            if (Int32.TryParse(age, out age2))
-                clinicalTestDetail.PatientAge = age2;            
+            int parsedAge = 0;
+            if (Int32.TryParse(age, out parsedAge))
+                clinicalTestDetail.PatientAge = parsedAge;            
             clinicalTestDetail.EditorName = pl.EditorName;
             clinicalTestDetail.ViewerName = pl.ViewerName;
             clinicalTestDetail.NoteName = pl.Name;

@@ -45,8 +45,8 @@ namespace ZalneLor
             NamedImage NImg3 = new NamedImage("my_image_masked_air_right", newImageTriangleRed);
             chart_TTAudiogram.Images.Add(NImg3);
 
-            Drawing.Image newImageX = resizeImage(Properties.Resources.boneLeftSquare, new Drawing.Size(15, 15));
-            NamedImage NImg4 = new NamedImage("my_image_masked_air_left", newImageX);
+            Drawing.Image newImageBoneLeftSquare = resizeImage(Properties.Resources.boneLeftSquare, new Drawing.Size(15, 15));
+            NamedImage NImg4 = new NamedImage("my_image_masked_air_left", newImageBoneLeftSquare);
             chart_TTAudiogram.Images.Add(NImg4);
 
             // Add markers for max and min plateaus

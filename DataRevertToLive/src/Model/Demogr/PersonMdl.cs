@@ -573,14 +573,14 @@ namespace DataRevertToLive.Model.Demogr
         /// </summary>
         public static List<PersonMdl> getPatientRecentListLight()
         {
-            List<PersonMdl> rRList = new List<PersonMdl>();
-            List<syraTec.Data.Demogr.PersonDetail> patujentFileList = Utils.QueryDemogr.GetRecentPatientList();
-            foreach (syraTec.Data.Demogr.PersonDetail person in patujentFileList)
+            List<PersonMdl> models = new List<PersonMdl>();
+            List<syraTec.Data.Demogr.PersonDetail> recentPatients = Utils.QueryDemogr.GetRecentPatientList();
+            foreach (syraTec.Data.Demogr.PersonDetail person in recentPatients)
             {
-                PersonMdl Person = getLightPersonMdl(person);
-                rRList.Add(Person);
+                PersonMdl model = getLightPersonMdl(person);
+                models.Add(model);
             }
-            return rRList;
+            return models;
         }
 
         /// <summary>
