@@ -890,12 +890,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Clears the flag byte at offset 564 before returning its address, so the caller always starts
-    /// from false.
+    /// Address of the flag byte at offset 564, returned as it is stored.
     /// </summary>
     internal static unsafe bool* ocz(UserPreferences* preferences)
     {
-        *((sbyte*)((nint)preferences + 564)) = 0;
         bool* result = ((bool*)((nint)preferences + 564));
         return result;
     }

@@ -751,7 +751,7 @@ partial class Module1
     internal static unsafe uint iyg(std.hv* vector)
     {
         int* slots = (int*)vector;
-        return (uint)(slots[1] - slots[0] >> 2);
+        return (uint)(slots[2] - slots[0] >> 2);
     }
 
     internal static unsafe void iyh(std.kb* allocator, std.ft* _Ptr, uint _Count)

@@ -176,9 +176,9 @@ namespace Utils
         {
             Dictionary<int, decimal> dictRaw = new Dictionary<int, decimal>();
 
-            // A malformed number, a repeated frequency or a null string throws here, which ends
-            // parsing. Pairs added before the failure are kept and the rest are dropped silently.
-            // Numbers are parsed with the invariant culture.
+            // A null string gives an empty map. A pair with a malformed number or a repeated
+            // frequency is skipped alone, and the pairs after it are still read. Numbers are
+            // parsed with the invariant culture.
             try
             {
                 var freqThresholdPairs = rawStr.Split('|');
@@ -188,8 +188,12 @@ namespace Utils
                     var valSplit = pair.Split(';');
                     // "500;-5|1000;5" yields {500: -5, 1000: 5}. Fragments without exactly one
                     // semicolon, such as an empty string or a trailing "|", are skipped.
-                    if (valSplit.Length == 2)
-                        dictRaw.Add(int.Parse(valSplit[0], CultureInfo.InvariantCulture), decimal.Parse(valSplit[1], CultureInfo.InvariantCulture));
+                    try
+                    {
+                        if (valSplit.Length == 2)
+                            dictRaw.Add(int.Parse(valSplit[0], CultureInfo.InvariantCulture), decimal.Parse(valSplit[1], CultureInfo.InvariantCulture));
+                    }
+                    catch (Exception ex) { }
                 }
             }
             catch (Exception ex) { }

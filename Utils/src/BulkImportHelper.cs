@@ -10,6 +10,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.IO;
@@ -660,22 +661,22 @@ namespace Utils
             Dictionary<int, decimal> boneRight;
             Tools.GetDelphiData(row, out boneLeft, out boneRight, out mask, out macroname, "bone_left", "bone_right");
 
-            return patient.Name                                                             //FirstName
-                 + "," + patient.Surname                                                    //LastName
-                 + "," + idNumber                                                           //IDNumber
-                 + "," + passportNumber                                                     //PassportNumber
-                 + "," + patient.Company                                                    //CompanyName
-                 + "," + patient.Department                                                 //Department
-                 + "," + patient.JobTitle                                                   //JobTitle
-                 + "," + patient.EmployeeNumber                                             //EmployeeNumber
+            return CsvField(patient.Name)                                                   //FirstName
+                 + "," + CsvField(patient.Surname)                                          //LastName
+                 + "," + CsvField(idNumber)                                                 //IDNumber
+                 + "," + CsvField(passportNumber)                                           //PassportNumber
+                 + "," + CsvField(patient.Company)                                          //CompanyName
+                 + "," + CsvField(patient.Department)                                       //Department
+                 + "," + CsvField(patient.JobTitle)                                         //JobTitle
+                 + "," + CsvField(patient.EmployeeNumber)                                   //EmployeeNumber
                  + "," + patient.DateOfBirth.ToString("yyyy-MM-dd")                         //DateOfBirth
 
                  + "," + GetSignificance(clinTest.SignificanceTpId).ToString()               //Significance
                  + "," + patient.PersonId.ToString()                                        //PatientSyratecGuid
                  + "," + ""                                                                 //MacroName
-                 + "," + clinTest.CreatedByHCPRegBody                                       //OperatorRegBody
-                 + "," + clinTest.CreatedByHCPRegBodyNo                                     //OperatorRegNo
-                 + "," + clinTest.CreatedByHCPRegBodyName                                  //OperatorName
+                 + "," + CsvField(clinTest.CreatedByHCPRegBody)                             //OperatorRegBody
+                 + "," + CsvField(clinTest.CreatedByHCPRegBodyNo)                           //OperatorRegNo
+                 + "," + CsvField(clinTest.CreatedByHCPRegBodyName)                        //OperatorName
                  + "," + clinTest.ClinicalTestId.ToString()                                 //syraTecTestGuid
                  + "," + clinTest.DateCreated.ToString("yyyy-MM-dd HH:mm:ss")               //TestDateTime
                  + "," + ""                                                                 //PdfFileLocation
@@ -731,13 +732,25 @@ namespace Utils
 
         /// <summary>
         /// A frequency with no measured value is written as "--", so the column count stays fixed.
+        /// Values are written with the invariant culture, so a fraction keeps its point.
         /// </summary>
         private static string GetThreshold(Dictionary<int, decimal> dict, int freq)
         {
             if (dict.Keys.Contains(freq))
-                return dict[freq].ToString();
+                return dict[freq].ToString(CultureInfo.InvariantCulture);
             else
                 return "--";
+        }
+
+        /// <summary>
+        /// Quotes a text value that holds a comma, a quote or a line break, doubling its quotes, so
+        /// the value stays in its own column.
+        /// </summary>
+        private static string CsvField(string value)
+        {
+            if (value == null || value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0)
+                return value;
+            return "\"" + value.Replace("\"", "\"\"") + "\"";
         }
 
         /// <summary>

@@ -475,7 +475,7 @@ namespace Utils
         {            
             // Splits on the folder separator and walks every segment. Once a segment equal to
             // "Current" (case-sensitive) has been seen, each later segment is added unless it
-            // equals the patient id written as 32 lower-case hex digits, compared
+            // equals the patient id written as 32 hex digits, with or without dashes, compared
             // case-insensitively. Segments after a second "Current" are also added, including that
             // "Current" itself.
             List<string> result = new List<string>() ;
@@ -483,7 +483,7 @@ namespace Utils
             bool currentFound = false;
             foreach (string segment in patientIdSegments)
             {
-                if (currentFound && segment.ToLower() != patientId.ToString().Replace("-", "").ToLower())
+                if (currentFound && segment.Replace("-", "").ToLower() != patientId.ToString().Replace("-", "").ToLower())
                     result.Add(segment);
 
                 if (segment == "Current")

@@ -265,20 +265,18 @@ namespace Utils
 
             // if we did find a patient, we also compare the patient details found against the details provided.
             bool newPerson = true;
-            // newPerson starts true. Only an id found or supplied above that also comes with a
-            // date of birth and passes CheckPatientMatch is reused. Every other case, including a
-            // found id with no date of birth, creates a brand new Person with a fresh Guid.
+            // newPerson starts true. Only an id found or supplied above that passes
+            // CheckPatientMatch is reused; every other case creates a brand new Person with a fresh
+            // Guid. A missing or unreadable date of birth is passed as DateTime.MinValue, which the
+            // match treats as no date, so the names and site decide.
             if (personId != Guid.Empty)
             {
-                if (!string.IsNullOrWhiteSpace(syratecPatient.DateOfBirth))
-                {   // Date of birth is given
-                    //We DESPERATELY attempt to match the patient details before moving on...
-                    if (CheckPatientMatch(personId, syratecPatient.FirstName, syratecPatient.LastName,
-                        Tools.ConvertDateYYYY_MM_DD(syratecPatient.DateOfBirth).Value, AppManager.CurrentDivision, AppManager.CurrentSubdivision))
-                        newPerson = false;
-                    else
-                        newPerson = true;
-                }
+                //We DESPERATELY attempt to match the patient details before moving on...
+                if (CheckPatientMatch(personId, syratecPatient.FirstName, syratecPatient.LastName,
+                    Tools.ConvertDateYYYY_MM_DD(syratecPatient.DateOfBirth) ?? DateTime.MinValue, AppManager.CurrentDivision, AppManager.CurrentSubdivision))
+                    newPerson = false;
+                else
+                    newPerson = true;
             }
 
             // The new Person row holds only the id and the current site; everything descriptive
@@ -328,11 +326,12 @@ namespace Utils
                 if (!string.IsNullOrWhiteSpace(syratecPatient.DateOfBirth)) recPatient.DateOfBirth = Tools.ConvertDateYYYY_MM_DD(syratecPatient.DateOfBirth).Value;
             }
             catch (Exception) { }
-            // Site, notes, patient flag and view date are set on every call. An existing person
-            // has already matched the current site, but any earlier Notes text is replaced.
+            // Site, patient flag and view date are set on every call; an existing person has
+            // already matched the current site. Notes are set only for a new person, so an existing
+            // person keeps the stored notes.
             recPatient.Division = AppManager.CurrentDivision;
             recPatient.SubDivision = AppManager.CurrentSubdivision;
-            recPatient.Notes = "Created from XML Auto Import";
+            if (newPerson) recPatient.Notes = "Created from XML Auto Import";
             recPatient.PatientFlag = true;
             recPatient.LastViewed = DateTime.Now;
 

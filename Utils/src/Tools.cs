@@ -1014,9 +1014,9 @@ namespace Utils
 		}
 		/// <summary>
 		/// Expects pairs joined by '|', each pair being "int;decimal". For example,
-		/// "500;20|1000;25" gives {500: 20, 1000: 25}. Pairs without exactly one ';' are skipped. A
-		/// parse error, a duplicate key or null input stops the loop and returns only what had been
-		/// added by then. Numbers are parsed with the invariant culture.
+		/// "500;20|1000;25" gives {500: 20, 1000: 25}. Pairs without exactly one ';' are skipped, and
+		/// so is a pair with a parse error or a duplicate key, without stopping the loop. Null input
+		/// gives an empty dictionary. Numbers are parsed with the invariant culture.
 		/// </summary>
 		public static Dictionary<int, decimal> ConvertRawToDict(string rawStr)
 		{
@@ -1027,7 +1027,11 @@ namespace Utils
 				foreach (var bone_left in bone_left_arr)
 				{
 					var data = bone_left.Split(';');
-					if (data.Length == 2) dict.Add(Int32.Parse(data[0], CultureInfo.InvariantCulture), Decimal.Parse(data[1], CultureInfo.InvariantCulture));
+					try
+					{
+						if (data.Length == 2) dict.Add(Int32.Parse(data[0], CultureInfo.InvariantCulture), Decimal.Parse(data[1], CultureInfo.InvariantCulture));
+					}
+					catch (Exception ex) { }
 				}
 			}
 			catch (Exception ex) { }

@@ -260,8 +260,9 @@ namespace Tests.TympWizard
                 ((RadioButton)Field(adv, "radioButton_SideSelectRight")).Checked = true;
                 Click(adv, "button_ValveOpen_Click");
                 int right = SimulatedDevice.Right->ValveOpen, left = SimulatedDevice.Left->ValveOpen;
+                Assert.Equal(1, right);
                 Click(adv, "button_ValveClose_Click");
-                Assert.NotEqual(right, SimulatedDevice.Right->ValveOpen);
+                Assert.Equal(0, SimulatedDevice.Right->ValveOpen);
                 Assert.Equal(left, SimulatedDevice.Left->ValveOpen);
             }
         }

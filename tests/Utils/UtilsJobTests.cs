@@ -4,6 +4,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -45,26 +46,36 @@ namespace Tests.Utils
 		[Fact]
 		public void ExportWritesTheRangesAudiologyTestsInEachFormat()
 		{
-			Migrate(LiveRoot);
+			string root = CopyOfLive(), patientFolder = Path.Combine(root, "Occupational", "Deep Gold Mine", "8dfdeab0-fcb3-11e4-b9b8-0002a5d5c51b");
+			string patient1 = Path.Combine(patientFolder, "Patient1.xml"), data = Path.Combine(patientFolder, "Clinical Data", "e587edc48eaf11e4af0b0002a5d5c51b", "Data");
+			File.WriteAllText(patient1, File.ReadAllText(patient1).Replace("JobTitle=\"Blaster\"", "JobTitle=\"Blaster, &quot;B&quot;\""));
+			File.WriteAllText(data, File.ReadAllText(data).Replace("2000;35", "2000;27.5"));
+			Migrate(root);
 			var helper = BulkImportHelper.GetInstance();
 			var outputs = new Dictionary<string, string>();
-			foreach (string format in new[] { "CSV", "XML", "Sydaza" })
+			CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
+			try
 			{
-				string folder = Path.Combine(Work, format);
-				Directory.CreateDirectory(folder);
-				helper.StartBulkExportJob(format, folder, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
-				int errors, warnings, exported;
-				string log;
-				bool done = false;
-				WaitUntil(() => { helper.GetImportStatus(out errors, out warnings, out exported, out log, out done); return done; });
-				helper.GetImportStatus(out errors, out warnings, out exported, out log, out done);
-				Assert.Equal(1, exported);
-				outputs[format] = File.ReadAllText(Directory.GetFiles(folder, "*", SearchOption.AllDirectories).Single());
+				foreach (string format in new[] { "CSV", "XML", "Sydaza" })
+				{
+					string folder = Path.Combine(Work, format);
+					Directory.CreateDirectory(folder);
+					helper.StartBulkExportJob(format, folder, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+					int errors, warnings, exported;
+					string log;
+					bool done = false;
+					WaitUntil(() => { helper.GetImportStatus(out errors, out warnings, out exported, out log, out done); return done; });
+					helper.GetImportStatus(out errors, out warnings, out exported, out log, out done);
+					Assert.Equal(1, exported);
+					outputs[format] = File.ReadAllText(Directory.GetFiles(folder, "*", SearchOption.AllDirectories).Single());
+				}
 			}
+			finally { CultureInfo.DefaultThreadCurrentCulture = null; }
 
 			string[] csv = outputs["CSV"].Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
-			Assert.Equal(66, csv[1].Split(',').Length);
-			Assert.StartsWith("Johannes,Botha,8005155800085,,Deep Gold Mine,Shaft 1,Blaster,E-0042,1980-05-15,B,", csv[1]);
+			Assert.Equal(66, csv[1].Replace("\"Blaster, \"\"B\"\"\"", "Blaster").Split(',').Length);
+			Assert.StartsWith("Johannes,Botha,8005155800085,,Deep Gold Mine,Shaft 1,\"Blaster, \"\"B\"\"\",E-0042,1980-05-15,B,", csv[1]);
+			Assert.Contains(",15,--,20,--,27.5,--,55,", csv[1]);
 			Assert.Contains("<AIR_L_4000>55</AIR_L_4000>", outputs["XML"]);
 			Assert.Contains("<Significance>B</Significance>", outputs["Sydaza"]);
 			Assert.Contains("<Cpr_id>8005155800085 0</Cpr_id>", outputs["Sydaza"]);
@@ -97,7 +108,7 @@ namespace Tests.Utils
 		[Fact]
 		public void MigrationBringsPatientDetailsAndTestsOver()
 		{
-			Migrate(LiveRoot);
+			Migrate(CopyOfLive());
 			Guid patient = new Guid("8dfdeab0fcb311e4b9b80002a5d5c51b");
 
 			PersonDetail detail = QueryDemogr.GetPersonDetail(patient).Single();
@@ -115,6 +126,9 @@ namespace Tests.Utils
 			Assert.Equal("Baseline Test", QueryLkp.GetLkpTpName("SignificanceTp", tta.SignificanceTpId));
 			Assert.Equal(new DateTime(2026, 11, 20, 8, 30, 0), tta.DateCreated);
 			Assert.Contains("air_left=\"500;15|1000;20|2000;35|4000;55\"", File.ReadAllText(syraTecPlugin.UnzipSyratecFile(tta.ClinicalDataFilePath)));
+
+			QueryDemogr.CreateOrUpdatePatient(new SyratecPatient { PatientSyratecGuid = patient.ToString(), FirstName = "Johannes", LastName = "Botha", DateOfBirth = "1980-05-15" });
+			Assert.Equal(detail.Notes, QueryDemogr.GetPersonDetail(patient).Single().Notes);
 		}
 
 		[Fact]
@@ -127,6 +141,8 @@ namespace Tests.Utils
 			Assert.Equal(AIEngine.AI_RESULT_TOO_MANY_FALSE_POSITIVES, run("false-presses"));
 			Assert.Equal(AIEngine.AI_RESULT_INCONSISTENT_BUTTON_PRESSES, run("inconsistent"));
 			Assert.Equal(AIEngine.AI_RESULT_NOISE_LEVELS_TOO_HIGH, run("noise"));
+			string badFirstPairs = File.ReadAllText(Path.Combine(Samples, "clinical", "problem.xml")).Replace("air_left=\"500;15", "air_left=\"500;x").Replace("air_right=\"500;10", "air_right=\"500;x");
+			Assert.Equal(AIEngine.AI_RESULT_HEARING_PROBLEM, ai.PerformAI(badFirstPairs));
 		}
 
 		[Fact]

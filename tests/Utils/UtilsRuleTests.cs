@@ -79,6 +79,8 @@ namespace Tests.Utils
 			Assert.NotEqual(first, second);
 			Assert.Equal(second, third);
 			Assert.Equal("Lee", QueryDemogr.GetPersonDetail(third).Single().Surname);
+			Assert.Equal(third, QueryDemogr.CreateOrUpdatePatient(new SyratecPatient { FirstName = "Ann", IDNumber = "123" }));
+			Assert.Equal(third, QueryDemogr.CreateOrUpdatePatient(new SyratecPatient { FirstName = "Ann", IDNumber = "123", DateOfBirth = "unknown" }));
 		}
 	}
 }

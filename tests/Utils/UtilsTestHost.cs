@@ -46,6 +46,22 @@ namespace Tests.Utils
 		}
 
 		/// <summary>
+		/// Copies the sample live folder into this test's folder with the patient folder named by its
+		/// dashed Guid, as the export layout names it, and returns the copy's Patients\Current.
+		/// </summary>
+		protected string CopyOfLive()
+		{
+			string source = Path.Combine(Samples, "live"), target = Path.Combine(Work, "live");
+			foreach (string file in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
+			{
+				string copy = target + file.Substring(source.Length).Replace("8dfdeab0fcb311e4b9b80002a5d5c51b", "8dfdeab0-fcb3-11e4-b9b8-0002a5d5c51b");
+				Directory.CreateDirectory(Path.GetDirectoryName(copy));
+				File.Copy(file, copy);
+			}
+			return LiveRoot.Replace(source, target);
+		}
+
+		/// <summary>
 		/// Runs one command of the example program (the library's start) on this test's database; returns
 		/// its exit code.
 		/// </summary>

@@ -139,11 +139,11 @@ namespace Tympanometer
         {
             if (UI_SIDE_SELECT == KwSide.Left)
             {
-                ICyvoviaNet.closeValve(ikw_p->get_pump_control_left());
+                ICyvoviaNet.openValve(ikw_p->get_pump_control_left());
             }
             else if (UI_SIDE_SELECT == KwSide.Right)
             {
-                ICyvoviaNet.closeValve(ikw_p->get_pump_control_right());
+                ICyvoviaNet.openValve(ikw_p->get_pump_control_right());
             }
 
         }
@@ -151,11 +151,11 @@ namespace Tympanometer
         {
             if (UI_SIDE_SELECT == KwSide.Left)
             {
-                ICyvoviaNet.openValve(ikw_p->get_pump_control_left());
+                ICyvoviaNet.closeValve(ikw_p->get_pump_control_left());
             }
             else if (UI_SIDE_SELECT == KwSide.Right)
             {
-                ICyvoviaNet.openValve(ikw_p->get_pump_control_right());
+                ICyvoviaNet.closeValve(ikw_p->get_pump_control_right());
             }
         }
 
